@@ -1,0 +1,49 @@
+#pragma warning disable 1591
+
+namespace GALRIVAN.Fensatro.DraneTo.WebService {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class GroupUser : Entity {
+        
+        private System.Guid idField;
+        
+        private string gROUPUSERNAMEField;
+        
+        private string nOTEField;
+        
+        public System.Guid Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string GROUPUSERNAME {
+            get {
+                return this.gROUPUSERNAMEField;
+            }
+            set {
+                this.gROUPUSERNAMEField = value;
+            }
+        }
+        
+        public string NOTE {
+            get {
+                return this.nOTEField;
+            }
+            set {
+                this.nOTEField = value;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

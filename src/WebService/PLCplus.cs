@@ -1,0 +1,121 @@
+namespace GALRIVAN.Fensatro.DraneTo.WebService {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class PLCplus : Entity {
+        
+        private System.Guid idField;
+        
+        private System.Guid iDHopDongField;
+        
+        private string soPLField;
+        
+        private System.DateTime ngayKyField;
+        
+        private double tienKyQuyField;
+        
+        private string ghiChuField;
+        
+        private System.DateTime ngayThanhLyField;
+        
+        private string lyDoThanhLyField;
+        
+        private System.Data.DataTable accountsField;
+        
+        private System.Guid[] deletedAccountsField;
+        
+        public System.Guid Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public System.Guid IDHopDong {
+            get {
+                return this.iDHopDongField;
+            }
+            set {
+                this.iDHopDongField = value;
+            }
+        }
+        
+        public string SoPL {
+            get {
+                return this.soPLField;
+            }
+            set {
+                this.soPLField = value;
+            }
+        }
+        
+        public System.DateTime NgayKy {
+            get {
+                return this.ngayKyField;
+            }
+            set {
+                this.ngayKyField = value;
+            }
+        }
+        
+        public double TienKyQuy {
+            get {
+                return this.tienKyQuyField;
+            }
+            set {
+                this.tienKyQuyField = value;
+            }
+        }
+        
+        public string GhiChu {
+            get {
+                return this.ghiChuField;
+            }
+            set {
+                this.ghiChuField = value;
+            }
+        }
+
+        public System.DateTime NgayThanhLy {
+            get {
+                return this.ngayThanhLyField;
+            }
+            set {
+                this.ngayThanhLyField = value;
+            }
+        }
+
+        public string LyDoThanhLy {
+            get {
+                return this.lyDoThanhLyField;
+            }
+            set {
+                this.lyDoThanhLyField = value;
+            }
+        }
+        
+        public System.Data.DataTable Accounts {
+            get {
+                return this.accountsField;
+            }
+            set {
+                this.accountsField = value;
+            }
+        }
+        
+        public System.Guid[] DeletedAccounts {
+            get {
+                return this.deletedAccountsField;
+            }
+            set {
+                this.deletedAccountsField = value;
+            }
+        }
+    }
+}
