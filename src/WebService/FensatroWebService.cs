@@ -824,6 +824,1543 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		
 		private bool useDefaultCredentialsSetExplicitly;
 		
+		public FensatroWebService() {
+			this.Url = global::GALRIVAN.Fensatro.DraneTo.Properties.Settings.Default.GALRIVAN_Fensatro_DraneTo_WebService_FensatroWebService;
+			if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
+				this.UseDefaultCredentials = true;
+				this.useDefaultCredentialsSetExplicitly = false;
+			}
+			else {
+				this.useDefaultCredentialsSetExplicitly = true;
+			}
+		}
+		
+		public new string Url {
+			get {
+				return base.Url;
+			}
+			set {
+				if ((((this.IsLocalFileSystemWebService(base.Url) == true) 
+							&& (this.useDefaultCredentialsSetExplicitly == false)) 
+							&& (this.IsLocalFileSystemWebService(value) == false))) {
+					base.UseDefaultCredentials = false;
+				}
+				base.Url = value;
+			}
+		}
+		
+		public new bool UseDefaultCredentials {
+			get {
+				return base.UseDefaultCredentials;
+			}
+			set {
+				base.UseDefaultCredentials = value;
+				this.useDefaultCredentialsSetExplicitly = true;
+			}
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ActionLog_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public ActionLog ActionLog_Save(ActionLog entity, string username, string password) {
+			object[] results = this.Invoke("ActionLog_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((ActionLog)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ActionLog_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet ActionLog_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("ActionLog_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucDanh_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public ChucDanh ChucDanh_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("ChucDanh_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((ChucDanh)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucDanh_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet ChucDanh_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("ChucDanh_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucVu_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet ChucVu_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("ChucVu_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChungLoaiThietBi_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public ChungLoaiThietBi ChungLoaiThietBi_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("ChungLoaiThietBi_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((ChungLoaiThietBi)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChungLoaiThietBi_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet ChungLoaiThietBi_SelectAll(string username, string password) {
+			object[] results = this.Invoke("ChungLoaiThietBi_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChungLoaiThietBi_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet ChungLoaiThietBi_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("ChungLoaiThietBi_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet CoQuan_SelectAll(string username, string password) {
+			object[] results = this.Invoke("CoQuan_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet CoQuan_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("CoQuan_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CongViec_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void CongViec_Delete(System.Guid id, string username, string password) {
+			this.Invoke("CongViec_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CongViec_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public CongViec CongViec_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("CongViec_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((CongViec)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CongViec_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public CongViec CongViec_Save(CongViec entity, string username, string password) {
+			object[] results = this.Invoke("CongViec_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((CongViec)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CongViec_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet CongViec_SelectCondition(System.Guid idUser, string tenLoaiKH, string maKH, string tenKH, string tenLoaiCV, string tenTinhTrangCV, string mucUuTien, string p8, string p9, string dateSql, string extraSql, string username, string password) {
+			object[] results = this.Invoke("CongViec_SelectCondition", new object[] {
+						idUser,
+						tenLoaiKH,
+						maKH,
+						tenKH,
+						tenLoaiCV,
+						tenTinhTrangCV,
+						mucUuTien,
+						p8,
+						p9,
+						dateSql,
+						extraSql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CongViec_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet CongViec_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("CongViec_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DataGridColumnSize_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public DataGridColumnSize DataGridColumnSize_Save(DataGridColumnSize entity, string username, string password) {
+			object[] results = this.Invoke("DataGridColumnSize_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((DataGridColumnSize)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DataGridColumnSize_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet DataGridColumnSize_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("DataGridColumnSize_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DonHang_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void DonHang_Delete(System.Guid id, string username, string password) {
+			this.Invoke("DonHang_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DonHang_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public DonHang DonHang_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("DonHang_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((DonHang)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DonHang_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet DonHang_SelectCondition(string tenLoaiKH, string maKH, string tenKH, string tenLoaiDV, string nguoiXuLy, string dateSql, string user, string username, string password) {
+			object[] results = this.Invoke("DonHang_SelectCondition", new object[] {
+						tenLoaiKH,
+						maKH,
+						tenKH,
+						tenLoaiDV,
+						nguoiXuLy,
+						dateSql,
+						user,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Email_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Email_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("Email_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Genenral_CheckUnique", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public bool Genenral_CheckUnique(string value, string columnNameOrExpr, string tableName, string idColumnName, System.Guid excludeId, string[] otherValues, string op, string username, string password) {
+			object[] results = this.Invoke("Genenral_CheckUnique", new object[] {
+						value,
+						columnNameOrExpr,
+						tableName,
+						idColumnName,
+						excludeId,
+						otherValues,
+						op,
+						username,
+						password});
+			return ((bool)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Genenral_ExecuteDataSet", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Genenral_ExecuteDataSet(PrintDataSource ds, string username, string password) {
+			object[] results = this.Invoke("Genenral_ExecuteDataSet", new object[] {
+						ds,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Genenral_FensatroData", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Genenral_FensatroData(string username, string password) {
+			object[] results = this.Invoke("Genenral_FensatroData", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUser_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet GroupUser_SelectAll(string username, string password) {
+			object[] results = this.Invoke("GroupUser_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUser_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet GroupUser_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("GroupUser_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HinhThucDV_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HinhThucDV HinhThucDV_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("HinhThucDV_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((HinhThucDV)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HinhThucDV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HinhThucDV_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("HinhThucDV_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void HopDong_Delete(System.Guid id, string username, string password) {
+			this.Invoke("HopDong_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong HopDong_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("HopDong_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectCondition(string tenLoaiKH, string maKH, string tenKH, string soHopDong, string soPL, string extraSql, string dateSql, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectCondition", new object[] {
+						tenLoaiKH,
+						maKH,
+						tenKH,
+						soHopDong,
+						soPL,
+						extraSql,
+						dateSql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectConditionPage", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectConditionPage(string tenLoaiKH, string maKH, string tenKH, string soHopDong, string soPL, string extraSql, string dateSql, int pageIndex, int pageSize, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectConditionPage", new object[] {
+						tenLoaiKH,
+						maKH,
+						tenKH,
+						soHopDong,
+						soPL,
+						extraSql,
+						dateSql,
+						pageIndex,
+						pageSize,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectPLCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectPLCondition(string tenLoaiKH, string maKH, string tenKH, string soHopDong, string dateSql, string extraSql, string plTable, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectPLCondition", new object[] {
+						tenLoaiKH,
+						maKH,
+						tenKH,
+						soHopDong,
+						dateSql,
+						extraSql,
+						plTable,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectPLIMNThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectPLIMNThongKe(string tenLoaiPhuongTien, string gmdss, string tenISP, string tenChungLoaiThietBi, string tenLoaiThietBi, string ngayCapSql, string ngayHoaMangSql, string ngayHuyHoaMangSql, string p9, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectPLIMNThongKe", new object[] {
+						tenLoaiPhuongTien,
+						gmdss,
+						tenISP,
+						tenChungLoaiThietBi,
+						tenLoaiThietBi,
+						ngayCapSql,
+						ngayHoaMangSql,
+						ngayHuyHoaMangSql,
+						p9,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectPLKhacThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectPLKhacThongKe(string tenDonViKy, string ngayKySql, string ngayThanhLySql, string extraSql, string p5, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectPLKhacThongKe", new object[] {
+						tenDonViKy,
+						ngayKySql,
+						ngayThanhLySql,
+						extraSql,
+						p5,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectPLKyThuatThietBiThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectPLKyThuatThietBiThongKe(string tenDonViKy, string ngayKySql, string ngayHetHanSql, string ngayThanhLySql, string extraSql, string p6, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectPLKyThuatThietBiThongKe", new object[] {
+						tenDonViKy,
+						ngayKySql,
+						ngayHetHanSql,
+						ngayThanhLySql,
+						extraSql,
+						p6,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectPLMMSIThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectPLMMSIThongKe(string ngayCapMaSql, string tenLoaiPhuongTien, string tenMucDich, double tongDungTichFrom, double tongDungTichTo, string tenCoQuanDangKiem, string tenCoQuanDangKy, string p8, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectPLMMSIThongKe", new object[] {
+						ngayCapMaSql,
+						tenLoaiPhuongTien,
+						tenMucDich,
+						tongDungTichFrom,
+						tongDungTichTo,
+						tenCoQuanDangKiem,
+						tenCoQuanDangKy,
+						p8,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectPLVT02ThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectPLVT02ThongKe(string tenDonViKy, string ngayKySql, string ngayThanhLySql, string p4, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectPLVT02ThongKe", new object[] {
+						tenDonViKy,
+						ngayKySql,
+						ngayThanhLySql,
+						p4,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ISP_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void ISP_Delete(System.Guid id, string username, string password) {
+			this.Invoke("ISP_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ISP_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public ISP ISP_Save(ISP entity, string username, string password) {
+			object[] results = this.Invoke("ISP_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((ISP)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ISP_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet ISP_SelectAll(string username, string password) {
+			object[] results = this.Invoke("ISP_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ISP_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet ISP_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("ISP_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void KhachHang_Delete(System.Guid id, string username, string password) {
+			this.Invoke("KhachHang_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public KhachHang KhachHang_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("KhachHang_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((KhachHang)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public KhachHang KhachHang_Save(KhachHang entity, NguoiLienHe[] contacts, System.Guid[] deletedContactIds, string username, string password) {
+			object[] results = this.Invoke("KhachHang_Save", new object[] {
+						entity,
+						contacts,
+						deletedContactIds,
+						username,
+						password});
+			return ((KhachHang)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet KhachHang_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("KhachHang_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_SelectThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet KhachHang_SelectThongKe(string tenPhanLoaiKH1, string tenPhanLoaiKH2, string tenLoaiKH, string tenTinh, int slNhanVienFrom, int slNhanVienTo, double doanhThuFrom, double doanhThuTo, string username, string password) {
+			object[] results = this.Invoke("KhachHang_SelectThongKe", new object[] {
+						tenPhanLoaiKH1,
+						tenPhanLoaiKH2,
+						tenLoaiKH,
+						tenTinh,
+						slNhanVienFrom,
+						slNhanVienTo,
+						doanhThuFrom,
+						doanhThuTo,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhieuNai_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public KhieuNai KhieuNai_Save(KhieuNai entity, string username, string password) {
+			object[] results = this.Invoke("KhieuNai_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((KhieuNai)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiCV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiCV_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiCV_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVCPlus_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiDVCPlus_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiDVCPlus_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVCPlus_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDVCPlus LoaiDVCPlus_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("LoaiDVCPlus_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((LoaiDVCPlus)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVCPlus_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDVCPlus LoaiDVCPlus_Save(LoaiDVCPlus entity, string username, string password) {
+			object[] results = this.Invoke("LoaiDVCPlus_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiDVCPlus)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVCPlus_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiDVCPlus_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiDVCPlus_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDVIMN LoaiDVIMN_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("LoaiDVIMN_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((LoaiDVIMN)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVIMN_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiDVIMN_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiDVIMN_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVKhac_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiDVKhac_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiDVKhac_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDV LoaiDV_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((LoaiDV)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_GetFromIDTenLoaiDV", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDV LoaiDV_GetFromIDTenLoaiDV(string tenLoaiDV, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_GetFromIDTenLoaiDV", new object[] {
+						tenLoaiDV,
+						username,
+						password});
+			return ((LoaiDV)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiDV_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiKH_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiKH_SelectAll(string username, string password) {
+			object[] results = this.Invoke("LoaiKH_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiKH_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiKH_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiKH_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiLienHe_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiLienHe_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiLienHe_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPL_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiPL_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiPL_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiPhuongTien LoaiPhuongTien_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("LoaiPhuongTien_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((LoaiPhuongTien)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiPhuongTien_SelectAll(string username, string password) {
+			object[] results = this.Invoke("LoaiPhuongTien_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiPhuongTien_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiPhuongTien_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiThietBi_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiThietBi_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiThietBi_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiThietBi_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiThietBi LoaiThietBi_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("LoaiThietBi_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((LoaiThietBi)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiThietBi_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiThietBi LoaiThietBi_Save(LoaiThietBi entity, string username, string password) {
+			object[] results = this.Invoke("LoaiThietBi_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiThietBi)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiThietBi_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiThietBi_SelectAll(string username, string password) {
+			object[] results = this.Invoke("LoaiThietBi_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiThietBi_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiThietBi_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiThietBi_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Log_Read", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Log_Read(string tableName, System.Guid rowId, string username, string password) {
+			object[] results = this.Invoke("Log_Read", new object[] {
+						tableName,
+						rowId,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MauSac_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet MauSac_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("MauSac_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MucDich_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet MucDich_SelectAll(string username, string password) {
+			object[] results = this.Invoke("MucDich_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MucDich_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet MucDich_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("MucDich_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NguoiLienHe_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet NguoiLienHe_SelectCondition(System.Guid idKhachHang, string username, string password) {
+			object[] results = this.Invoke("NguoiLienHe_SelectCondition", new object[] {
+						idKhachHang,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NguoiLienHe_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet NguoiLienHe_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("NguoiLienHe_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXTB_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet NhaSXTB_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("NhaSXTB_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLCPlusAccount_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLCPlusAccount_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLCPlusAccount_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLCplus_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLCplus_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLCplus_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMNDichVu_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLIMNDichVu_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLIMNDichVu_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLIMN PLIMN_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PLIMN_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PLIMN)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLIMN PLIMN_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
+			object[] results = this.Invoke("PLIMN_GetFromIDHopDong", new object[] {
+						idHopDong,
+						username,
+						password});
+			return ((PLIMN)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLIMN_Save(HopDong hopDong, PLIMN plimn, PLIMNDichVu[] dichVus, System.Guid[] deletedPLIMNDichVuIds, string username, string password) {
+			object[] results = this.Invoke("PLIMN_Save", new object[] {
+						hopDong,
+						plimn,
+						dichVus,
+						deletedPLIMNDichVuIds,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLIMN_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLIMN_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsatIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLInmarsatIMN PLInmarsatIMN_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PLInmarsatIMN_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PLInmarsatIMN)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsatIMN_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLInmarsatIMN_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLInmarsatIMN_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsat_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLInmarsat PLInmarsat_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PLInmarsat_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PLInmarsat)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsat_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLInmarsat_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLInmarsat_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKhac_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLKhac PLKhac_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
+			object[] results = this.Invoke("PLKhac_GetFromIDHopDong", new object[] {
+						idHopDong,
+						username,
+						password});
+			return ((PLKhac)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKhac_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLKhac_Save(HopDong hopDong, PLKhac plKhac, string username, string password) {
+			object[] results = this.Invoke("PLKhac_Save", new object[] {
+						hopDong,
+						plKhac,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKyThuatThietBi_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLKyThuatThietBi[] PLKyThuatThietBi_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
+			object[] results = this.Invoke("PLKyThuatThietBi_GetFromIDHopDong", new object[] {
+						idHopDong,
+						username,
+						password});
+			return ((PLKyThuatThietBi[])(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKyThuat_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLKyThuat_Save(HopDong hopDong, PLKyThuatThietBi[] thietBis, System.Guid[] deletedPLKyThuatThietBiIds, string username, string password) {
+			object[] results = this.Invoke("PLKyThuat_Save", new object[] {
+						hopDong,
+						thietBis,
+						deletedPLKyThuatThietBiIds,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLMMSI PLMMSI_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
+			object[] results = this.Invoke("PLMMSI_GetFromIDHopDong", new object[] {
+						idHopDong,
+						username,
+						password});
+			return ((PLMMSI)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLMMSI_Save(HopDong hopDong, PLMMSI plmmsi, EPIRB[] epirbs, System.Guid[] deletedEPIRBIds, string username, string password) {
+			object[] results = this.Invoke("PLMMSI_Save", new object[] {
+						hopDong,
+						plmmsi,
+						epirbs,
+						deletedEPIRBIds,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLMMSI_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLMMSI_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVT02_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLVT02_Save(HopDong hopDong, PLVT02[] current, PLVT02[] deleted, string username, string password) {
+			object[] results = this.Invoke("PLVT02_Save", new object[] {
+						hopDong,
+						current,
+						deleted,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVT02_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLVT02_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLVT02_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHaiThueBao_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLVTDHangHaiThueBao PLVTDHangHaiThueBao_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PLVTDHangHaiThueBao_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PLVTDHangHaiThueBao)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHaiThueBao_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLVTDHangHaiThueBao_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLVTDHangHaiThueBao_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHai_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLVTDHangHai_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLVTDHangHai_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTHangHai_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLVTHangHai_Save(HopDong hopDong, System.Data.DataSet deletedIds, PLCplus[] plCplus, PLInmarsat[] plInmarsat, PLVTDHangHai[] plVTDHangHai, string username, string password) {
+			object[] results = this.Invoke("PLVTHangHai_Save", new object[] {
+						hopDong,
+						deletedIds,
+						plCplus,
+						plInmarsat,
+						plVTDHangHai,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Parameter_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Parameter_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("Parameter_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Permission_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Permission_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("Permission_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH1_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PhanLoaiKH1_SelectAll(string username, string password) {
+			object[] results = this.Invoke("PhanLoaiKH1_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH1_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PhanLoaiKH1_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PhanLoaiKH1_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH2_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PhanLoaiKH2_SelectAll(string username, string password) {
+			object[] results = this.Invoke("PhanLoaiKH2_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH2_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PhanLoaiKH2_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PhanLoaiKH2_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhongBan_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PhongBan_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PhongBan_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintDataSource_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PrintDataSource PrintDataSource_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PrintDataSource_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PrintDataSource)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintDataSource_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PrintDataSource PrintDataSource_Save(PrintDataSource ds, string username, string password) {
+			object[] results = this.Invoke("PrintDataSource_Save", new object[] {
+						ds,
+						username,
+						password});
+			return ((PrintDataSource)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintItem_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PrintItem_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PrintItem_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintPage_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void PrintPage_Delete(System.Guid id, string username, string password) {
+			this.Invoke("PrintPage_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintPage_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PrintPage PrintPage_Save(PrintPage page, PrintItem[] items, PrintTable[] tables, string username, string password) {
+			object[] results = this.Invoke("PrintPage_Save", new object[] {
+						page,
+						items,
+						tables,
+						username,
+						password});
+			return ((PrintPage)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintPage_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PrintPage_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PrintPage_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintPage_SelectDynamicNoImage", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PrintPage_SelectDynamicNoImage(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PrintPage_SelectDynamicNoImage", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintParameter_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PrintParameter_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PrintParameter_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintTableField_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PrintTableField_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PrintTableField_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintTable_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PrintTable_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PrintTable_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/QuocGia_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet QuocGia_SelectAll(string username, string password) {
+			object[] results = this.Invoke("QuocGia_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/RecordSecurity_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet RecordSecurity_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("RecordSecurity_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienDichVu_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public TienDichVu TienDichVu_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("TienDichVu_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((TienDichVu)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienDichVu_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet TienDichVu_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("TienDichVu_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienTe_GetFromTenTienTe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public TienTe TienTe_GetFromTenTienTe(string tenTienTe, string username, string password) {
+			object[] results = this.Invoke("TienTe_GetFromTenTienTe", new object[] {
+						tenTienTe,
+						username,
+						password});
+			return ((TienTe)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienTe_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet TienTe_SelectAll(string username, string password) {
+			object[] results = this.Invoke("TienTe_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangCV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet TinhTrangCV_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("TinhTrangCV_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangKhieuNai_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void TinhTrangKhieuNai_Delete(System.Guid id, string username, string password) {
+			this.Invoke("TinhTrangKhieuNai_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangKhieuNai_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public TinhTrangKhieuNai TinhTrangKhieuNai_Save(TinhTrangKhieuNai entity, string username, string password) {
+			object[] results = this.Invoke("TinhTrangKhieuNai_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((TinhTrangKhieuNai)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangKhieuNai_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet TinhTrangKhieuNai_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("TinhTrangKhieuNai_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_SelectByQuocGia", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Tinh_SelectByQuocGia(System.Guid idQuocGia, string username, string password) {
+			object[] results = this.Invoke("Tinh_SelectByQuocGia", new object[] {
+						idQuocGia,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Tinh_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("Tinh_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TyGia_HienTai", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public double TyGia_HienTai(string username, string password) {
+			object[] results = this.Invoke("TyGia_HienTai", new object[] {
+						username,
+						password});
+			return ((double)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet UserPermission_SelectCondition(System.Guid idUser, string formName, string username, string password) {
+			object[] results = this.Invoke("UserPermission_SelectCondition", new object[] {
+						idUser,
+						formName,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/User_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public User User_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("User_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((User)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/User_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet User_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("User_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		private bool IsLocalFileSystemWebService(string url) {
+			if (((url == null) 
+						|| (url == string.Empty))) {
+				return false;
+			}
+			System.Uri wsUri = new System.Uri(url);
+			if (((wsUri.Port >= 1024) 
+						&& (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+				return true;
+			}
+			return false;
+		}
+		
+		
 		public event MauSac_SaveCompletedEventHandler MauSac_SaveCompleted;
 		
 		public event MauSac_DeleteCompletedEventHandler MauSac_DeleteCompleted;
@@ -1634,4 +3171,410 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		
 		public event CongViec_SelectAllCompletedEventHandler CongViec_SelectAllCompleted;
 	}
+	
+	public delegate void MauSac_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void MauSac_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void MauSac_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void MauSac_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void MauSac_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangDonHang_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangDonHang_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangDonHang_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangDonHang_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangDonHang_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChucDanh_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChucDanh_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChucDanh_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChucDanh_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChucDanh_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVKhac_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVKhac_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVKhac_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVKhac_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVKhac_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLIMNDichVu_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLIMNDichVu_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLIMNDichVu_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLIMNDichVu_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLIMNDichVu_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintDataSource_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintDataSource_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintDataSource_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintDataSource_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintDataSource_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintItem_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintItem_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintItem_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintItem_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintItem_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintPage_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintPage_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintPage_GetNoImageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintPage_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintPage_SelectDynamicNoImageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintPage_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintParameter_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintParameter_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintParameter_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintParameter_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintParameter_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintService_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintService_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintService_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintService_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintService_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintTable_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintTable_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintTable_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintTable_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintTable_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintTableField_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintTableField_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintTableField_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintTableField_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintTableField_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Email_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Email_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Email_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Email_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Email_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void DataGridColumnSize_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void DataGridColumnSize_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void DataGridColumnSize_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void DataGridColumnSize_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void DataGridColumnSize_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Tinh_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangCV_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangCV_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangCV_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangCV_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangCV_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangKhieuNai_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangKhieuNai_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangKhieuNai_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangKhieuNai_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TinhTrangKhieuNai_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void User_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void User_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void User_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void User_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void UserPermission_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void UserPermission_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void UserPermission_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void UserPermission_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void UserPermission_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiLienHe_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiLienHe_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiLienHe_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiLienHe_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiLienHe_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLCplus_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLCplus_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLCplus_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLCPlusAccount_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLCPlusAccount_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLCPlusAccount_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLIMN_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLIMN_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLIMN_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLInmarsat_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLInmarsat_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLInmarsat_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLInmarsatIMN_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLInmarsatIMN_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLInmarsatIMN_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLKhac_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLKhac_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLKhac_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLKyThuat_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLKyThuat_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLKyThuat_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLKyThuatThietBi_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLKyThuatThietBi_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLKyThuatThietBi_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLMMSI_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLMMSI_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLMMSI_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLVT02_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLVT02_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLVT02_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLVTDHangHai_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLVTDHangHai_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLVTDHangHai_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLVTDHangHaiThueBao_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLVTDHangHaiThueBao_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLVTDHangHaiThueBao_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void RecordSecurity_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void RecordSecurity_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void RecordSecurity_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void RecordSecurity_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ISP_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ISP_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ISP_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ISP_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ISP_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TienDichVu_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TienDichVu_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TienDichVu_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TienDichVu_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TienDichVu_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiPL_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiPL_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiPL_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiPL_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiPL_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void CoQuan_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void CoQuan_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void CoQuan_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void CoQuan_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void CoQuan_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Log_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LogError_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LogError_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LogError_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LogError_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LogError_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Module_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Module_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Module_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Module_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Module_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void MucDich_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void MucDich_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void MucDich_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void MucDich_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void MucDich_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NguoiLienHe_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NguoiLienHe_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NguoiLienHe_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NguoiLienHe_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NguoiLienHe_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NhaSXEPIRB_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NhaSXEPIRB_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NhaSXEPIRB_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NhaSXEPIRB_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NhaSXEPIRB_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NhaSXTB_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NhaSXTB_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NhaSXTB_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NhaSXTB_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NhaSXTB_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Parameter_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Parameter_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Parameter_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Parameter_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Parameter_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Permission_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Permission_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Permission_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Permission_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Permission_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhanLoaiKH1_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhanLoaiKH1_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhanLoaiKH1_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhanLoaiKH1_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhanLoaiKH1_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhanLoaiKH2_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhanLoaiKH2_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhanLoaiKH2_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhanLoaiKH2_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhanLoaiKH2_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhongBan_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhongBan_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhongBan_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhongBan_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PhongBan_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void QuocGia_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void QuocGia_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void QuocGia_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void QuocGia_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void QuocGia_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Site_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Site_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Site_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Site_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Site_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Sync_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Sync_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Sync_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Sync_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Sync_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void SyncDetail_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void SyncDetail_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void SyncDetail_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void SyncDetail_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void SyncDetail_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TienTe_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TienTe_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TienTe_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TienTe_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TienTe_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Tinh_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Tinh_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Tinh_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Tinh_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void DonHang_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void DonHang_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void DonHang_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void DonHang_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void DonHang_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void EPIRB_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void EPIRB_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void EPIRB_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void EPIRB_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void EPIRB_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void GroupUser_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void GroupUser_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void GroupUser_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void GroupUser_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void GroupUserPermission_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void GroupUserPermission_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void GroupUserPermission_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void GroupUserPermission_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void GroupUserPermission_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HinhThucDV_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HinhThucDV_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HinhThucDV_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HinhThucDV_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HinhThucDV_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhachHang_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhachHang_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhachHang_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhieuNai_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhieuNai_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhieuNai_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhieuNai_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhieuNai_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiCV_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiCV_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiCV_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiCV_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiCV_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDV_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDV_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDV_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDV_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDV_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVCPlus_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVCPlus_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVCPlus_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVCPlus_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVCPlus_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVIMN_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVIMN_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVIMN_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVIMN_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDVIMN_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiEPIRB_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiEPIRB_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiEPIRB_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiEPIRB_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiEPIRB_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiKH_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiKH_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiKH_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiKH_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiKH_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiPhuongTien_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiPhuongTien_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiPhuongTien_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiPhuongTien_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiPhuongTien_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiTau_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiTau_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiTau_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiTau_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiTau_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiThietBi_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiThietBi_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiThietBi_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiThietBi_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiThietBi_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Log_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Log_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Log_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Log_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhachHang_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhachHang_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhachHang_SelectConditionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhachHang_GetNextMaKHCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhachHang_SearchAdvanceCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhachHang_SelectThongKeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhachHang_SelectTinhCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_SelectLoaiDVCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_SelectConditionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_SelectConditionPageCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_SelectPLMMSIThongKeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_SelectPLIMNThongKeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_SelectPLVT02ThongKeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_SelectPLKyThuatThietBiThongKeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_SelectPLKhacThongKeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_SelectPLVTHangHaiThongKeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_SelectAccountThongKeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void HopDong_SelectPLConditionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLIMN_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLIMN_GetFromIDHopDongCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLKhac_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLKhac_GetFromIDHopDongCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLKyThuat_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLKyThuat_GetFromIDHopDongCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLKyThuatThietBi_GetFromIDHopDongCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLVTHangHai_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLMMSI_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLMMSI_GetFromIDHopDongCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLMMSI_GetPhuongTienCuuSinhCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PLVT02_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Tinh_SelectByQuocGiaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Log_ReadCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Log_WriteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void User_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void User_SelectDepartmentAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void User_SelectConditionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void User_LoginCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void UserPermission_SelectConditionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiDV_GetFromIDTenLoaiDVCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TienTe_GetFromTenTienTeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TyGia_HienTaiCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void GroupUser_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void NguoiLienHe_SelectConditionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void EPIRB_SelectConditionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void TienDichVu_SelectConditionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhieuNai_SelectConditionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void KhieuNai_SelectThongKeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void CongViec_SelectConditionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void DonHang_SelectConditionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void DonHang_SelectThongKeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void LoaiPL_SelectConditionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void PrintPage_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Report_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Report_BaoCaoTongHopCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Genenral_MethodCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Genenral_CheckUniqueCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Genenral_ExecuteDataSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void Genenral_FensatroDataCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ActionLog_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ActionLog_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ActionLog_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ActionLog_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ActionLog_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChucVu_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChucVu_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChucVu_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChucVu_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChucVu_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChungLoaiThietBi_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChungLoaiThietBi_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChungLoaiThietBi_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChungLoaiThietBi_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void ChungLoaiThietBi_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void CongViec_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void CongViec_DeleteCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void CongViec_GetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void CongViec_SelectDynamicCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+	public delegate void CongViec_SelectAllCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 }

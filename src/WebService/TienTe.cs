@@ -1,0 +1,36 @@
+#pragma warning disable 1591
+
+namespace GALRIVAN.Fensatro.DraneTo.WebService {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.4927")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public class TienTe : Entity {
+        
+        private System.Guid idField;
+        
+        private string tenTienTeField;
+        
+        public System.Guid Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string TenTienTe {
+            get {
+                return this.tenTienTeField;
+            }
+            set {
+                this.tenTienTeField = value;
+            }
+        }
+    }
+}
