@@ -1,11 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
-using GALRIVAN.Fensatro.DraneTo.Windows;
-using GALRIVAN.Fensatro.DraneTo.Forms.Import;
 using GALRIVAN.Fensatro.DraneTo.WebService;
-using GALRIVAN.Fensatro.DraneTo.Forms.Monitors;
-using GALRIVAN.Fensatro.DraneTo.Forms.Booking;
 using GALRIVAN.Fensatro.DraneTo.Forms;
 using GALRIVAN.Fensatro.DraneTo.Components;
 namespace GALRIVAN.Fensatro.DraneTo

@@ -3,12 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
-using GALRIVAN.Fensatro.DraneTo.Forms;
-using GALRIVAN.Windows.Forms.Classes;
-using GALRIVAN.Windows.Forms;
-using GALRIVAN.Windows.Forms.Eli;
 using System.Data.SqlClient;
-using GALRIVAN.Fensatro.DraneTo.Windows;
 
 namespace GALRIVAN.Fensatro.DraneTo.Components
 {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace GALRIVAN.Fensatro.DraneTo.Controls
 {
-    public delegate object ValueChange(object sender);
+    public delegate void ValueChange(object sender);
     public partial class uscDate : UserControl
     {
         public event ValueChange ValueChange;

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 using System.Windows.Forms;
-using GALRIVAN.Fensatro.DraneTo.Utilities;
 
 namespace GALRIVAN.Fensatro.DraneTo.Forms
 {
@@ -930,7 +929,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
         private Components.FormTheme formTheme1;
         private Components.Security security1;
         private GALRIVAN.Fensatro.DraneTo.Controls.ucKhachHang ucKhachHang;
-        private WebService.LoaiPL loaiPL = Utilities.MappingWebServiceDataRow.ToEntityLoaiPL(Utilities.Cache.GetWebService().LoaiPL_SelectDynamic("TenLoaiPL='MMSI'", "", Cache.UserName, Cache.Password).Tables[0].Rows[0]);
+        private WebService.LoaiPL loaiPL = MappingWebServiceDataRow.ToEntityLoaiPL(Cache.GetWebService().LoaiPL_SelectDynamic("TenLoaiPL='MMSI'", "", Cache.UserName, Cache.Password).Tables[0].Rows[0]);
         private Button btnLogInformation;
         private TabPage tabPage1;
         private Label label13;

@@ -4,11 +4,8 @@ using System.Data;
 using System.Windows.Forms;
 using GALRIVAN.Fensatro.DraneTo.WebService;
 using GALRIVAN.Fensatro.DraneTo.FensatroInterface;
-using GALRIVAN.Fensatro.DraneTo.Utilities;
 using GALRIVAN.Interface;
-using GALRIVAN.Windows.Controls.BusyCtrl;
 using GALRIVAN.Commons;
-using GALRIVAN.Fensatro.DraneTo.FensatroInterface.Report;
 
 namespace GALRIVAN.Fensatro.DraneTo.Forms
 {

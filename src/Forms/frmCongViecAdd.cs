@@ -303,7 +303,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             }
         }
 
-        public Entity GeneralEntity
+        public WebService.Entity GeneralEntity
         {
             get { return entity; }
         }

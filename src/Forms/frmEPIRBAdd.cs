@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Collections.Generic;
-using GALRIVAN.Fensatro.DraneTo.Exports;
-using GALRIVAN.Fensatro.DraneTo.Commons;
 using GALRIVAN.Fensatro.DraneTo.FensatroInterface;
 using GALRIVAN.Fensatro.DraneTo.WebService;
 using GALRIVAN.Commons;

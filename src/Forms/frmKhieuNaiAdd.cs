@@ -560,7 +560,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
         /// <summary>
         /// Phương thức hiển thị thông tin mặc định về entity (Dùng để log trong hệ thống)
         /// </summary>
-        public Entity GeneralEntity
+        public WebService.Entity GeneralEntity
         {
             get { return entity; }
         }

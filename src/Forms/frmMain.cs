@@ -2,23 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using GALRIVAN.Fensatro.DraneTo.Components;
-using GALRIVAN.Fensatro.DraneTo.Helper;
-using GALRIVAN.Fensatro.DraneTo.Forms.KH;
-using GALRIVAN.Fensatro.DraneTo.Forms.DVMMSI;
 using GALRIVAN.Fensatro.DraneTo.Forms.DVVT02;
-using GALRIVAN.Fensatro.DraneTo.Forms.DVIMN;
-using GALRIVAN.Fensatro.DraneTo.Forms.CDVKhac;
-using GALRIVAN.Fensatro.DraneTo.Forms.NND;
 using GALRIVAN.Fensatro.DraneTo.Forms.User;
-using GALRIVAN.Fensatro.DraneTo.Forms.NhatKy;
-using GALRIVAN.Fensatro.DraneTo.Forms.DVVTHangHai;
-using GALRIVAN.Fensatro.DraneTo.Forms.DVKyThuat;
-using GALRIVAN.Fensatro.DraneTo.Forms.HopDong;
-using GALRIVAN.Fensatro.DraneTo.Forms.Site;
-using GALRIVAN.Fensatro.DraneTo.Forms.LoaiTau;
-using GALRIVAN.Fensatro.DraneTo.Forms.ChungLoaiThietBi;
-using GALRIVAN.Fensatro.DraneTo.Forms.LoaiThietBi;
-using GALRIVAN.Fensatro.DraneTo.Forms.TienTe;
 using GALRIVAN.Fensatro.DraneTo.WebService;
 
 namespace GALRIVAN.Fensatro.DraneTo.Forms

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using FENSATRO.DraneTo.FensatroGUI.UCForm;
 using GALRIVAN.Fensatro.DraneTo.FensatroInterface;
 using GALRIVAN.Fensatro.DraneTo.WebService;
 using GALRIVAN.Commons;

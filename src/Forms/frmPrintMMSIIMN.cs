@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using GALRIVAN.Commons;
 using GALRIVAN.Interface;
 using GALRIVAN.PrintingDesign;
-using GALRIVAN.Fensatro.DraneTo.Base;
 using GALRIVAN.Fensatro.DraneTo.Controls;
 using GALRIVAN.Fensatro.DraneTo.WebService;
 

@@ -5,16 +5,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GALRIVAN.Commons;
-using GALRIVAN.Export;
 using GALRIVAN.Interface;
-using GALRIVAN.Interface.BaseDTO;
-using GALRIVAN.PrintingDesign.ReportDesign;
 using GALRIVAN.Fensatro.DraneTo.Controls;
 using GALRIVAN.Fensatro.DraneTo.Forms;
 using GALRIVAN.Fensatro.DraneTo.WebService;
 using GALRIVAN.Windows.Controls;
 using GALRIVAN.Windows.Controls.MaskedTextBox;
-using GALRIVAN.Windows.Controls.MaskedTextBox.MaskErrorProvider;
 
 
 namespace GALRIVAN.Fensatro.DraneTo.Forms

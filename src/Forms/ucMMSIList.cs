@@ -10,7 +10,7 @@ using GALRIVAN.Fensatro.DraneTo.WebService;
 
 namespace GALRIVAN.Fensatro.DraneTo.Forms
 {
-    public partial class ucMMSIList : UserControl, IFormManage
+    public partial class ucMMSIList : UserControl, IFormManage, IFormUserControl
     {
         private FormType formType = FormType.List;
         

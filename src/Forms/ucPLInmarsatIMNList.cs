@@ -9,7 +9,7 @@ using GALRIVAN.Fensatro.DraneTo.Components;
 
 namespace GALRIVAN.Fensatro.DraneTo.Forms
 {
-    public partial class ucPLInmarsatIMNList : UserControl, IFormManage
+    public partial class ucPLInmarsatIMNList : UserControl, IFormManage, IFormUserControl
     {
         #region Variables
 

@@ -4,14 +4,13 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using GALRIVAN.Fensatro.DraneTo.Forms.AutoComplete;
 using GALRIVAN.Interface;
 using GALRIVAN.Commons;
 using GALRIVAN.Fensatro.DraneTo.WebService;
 
 namespace GALRIVAN.Fensatro.DraneTo.Forms
 {
-    public partial class ucPLVTDHangHaiThueBaoList : UserControl,IFormManage
+    public partial class ucPLVTDHangHaiThueBaoList : UserControl,IFormManage, IFormUserControl
     {
         #region Members
 

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GALRIVAN.Interface;
 using GALRIVAN.Fensatro.DraneTo.WebService;
-using GALRIVAN.Export;
 using System.Data.OleDb;
 using GALRIVAN.Commons;
 namespace GALRIVAN.Fensatro.DraneTo.Forms

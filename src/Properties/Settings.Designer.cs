@@ -23,5 +23,15 @@ namespace GALRIVAN.Fensatro.DraneTo.Properties {
                 return ((string)(this["GALRIVAN_Fensatro_DraneTo_WebService_FensatroWebService"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:1002/FensatroWebService.asmx")]
+        public string GALRIVAN_Fensatro_DraneTo_WebService_FensatroWebService_Offline {
+            get {
+                return ((string)(this["GALRIVAN_Fensatro_DraneTo_WebService_FensatroWebService_Offline"]));
+            }
+        }
     }
 }

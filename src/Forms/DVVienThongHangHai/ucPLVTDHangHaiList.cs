@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using GALRIVAN.Fensatro.DraneTo.Forms;
 using GALRIVAN.Fensatro.DraneTo.WebService;
-using GALRIVAN.Fensatro.DraneTo.Services;
 using GALRIVAN.Fensatro.DraneTo.Components;
 using GALRIVAN.Interface;
 using GALRIVAN.Commons;

@@ -10,7 +10,7 @@ using GALRIVAN.Fensatro.DraneTo.Components;
 
 namespace GALRIVAN.Fensatro.DraneTo.Forms.ThongKe
 {
-    public partial class ucKhachHangThongKe : UserControl, IFormManage
+    public partial class ucKhachHangThongKe : UserControl, IFormManage, IFormUserControl
     {
         private KhachHang selectedKhachHang = null;
         private FormType formType = FormType.List;

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using GALRIVAN.Commons;
 using GALRIVAN.Fensatro.DraneTo.WebService;
-using GALRIVAN.Fensatro.DraneTo.Forms.Error;
-using GALRIVAN.Fensatro.DraneTo.Forms.HopDong;
-using GALRIVAN.Fensatro.DraneTo.Forms.Report;
 using GALRIVAN.Fensatro.DraneTo.Controls;
 
 namespace GALRIVAN.Fensatro.DraneTo.Forms.ThongKe
