@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using GALRIVAN.Fensatro.DraneTo.Components;
-using GALRIVAN.Fensatro.DraneTo.Forms.DVVT02;
 using GALRIVAN.Fensatro.DraneTo.Forms.User;
 using GALRIVAN.Fensatro.DraneTo.WebService;
 
