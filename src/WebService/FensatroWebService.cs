@@ -2337,6 +2337,15 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/User_Login", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public User User_Login(string username, string password) {
+			object[] results = this.Invoke("User_Login", new object[] {
+						username,
+						password});
+			return ((User)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/User_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet User_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("User_SelectDynamic", new object[] {
