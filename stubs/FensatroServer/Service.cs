@@ -347,6 +347,7 @@ namespace FensatroServer
         {
             { "PLKyThuatThietBi", new[] { "PLKyThuat", "", ", H.TenPhuongTien" } },
             { "PLVT02", new[] { "PLVT02", " LEFT JOIN PLVT02 ON PLVT02.IDHopDong=H.IDHopDong", "" } },
+            { "PLKhac", new[] { "PLKhac", " LEFT JOIN PLKhac ON PLKhac.IDHopdong=H.IDHopDong", "" } },
             { "PLVTHangHai", new[] { "PLCplus,PLInmarsat,PLVTDHangHai", " LEFT JOIN PLVTDHangHai ON PLVTDHangHai.IDHopDong=H.IDHopDong LEFT JOIN PLInmarsat ON PLInmarsat.IDHopDong=H.IDHopDong"
                 + " LEFT JOIN PLCplus ON PLCplus.IDHopDong=H.IDHopDong LEFT JOIN PLCPlusAccount ON PLCPlusAccount.IDPLCPlus=PLCplus.IDPLCplus", "" } },
             { "PLIMN", new[] { "PLIMN", " LEFT JOIN PLIMN ON PLIMN.IDHopDong=H.IDHopDong LEFT JOIN PLIMNDichVu ON PLIMNDichVu.IDPLIMN=PLIMN.IDPLIMN LEFT JOIN ISP ON ISP.IDISP=PLIMN.IDISP",

@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using GALRIVAN.Commons;
+using GALRIVAN.Interface;
+using GALRIVAN.Fensatro.DraneTo.FensatroInterface;
+using GALRIVAN.Fensatro.DraneTo.WebService;
+
+namespace GALRIVAN.Fensatro.DraneTo.Forms.DVVienThongHangHai
+{
+    public partial class frmPLVTDHangHaiAdd : Form, IFensatroFormAdd
+    {
+        private PLVTDHangHai entity;
+        private FormType formType = FormType.Add;
+
+        public frmPLVTDHangHaiAdd()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Edit mode: Save writes into the entity given here, which the list maps back to its row.
+        /// </summary>
+        public frmPLVTDHangHaiAdd(PLVTDHangHai entity)
+        {
+            InitializeComponent();
+            this.entity = entity;
+        }
+
+        public PLVTDHangHai Entity
+        {
+            get { return entity; }
+        }
+
+        public DataTable PLVTDHangHaiThueBao
+        {
+            get { return ucPLVTDHangHaiThueBaoList1.DtPLVTDHangHaiThueBao; }
+        }
+
+        public List<Guid> DeletedPLVTDHangHaiThueBao
+        {
+            get { return ucPLVTDHangHaiThueBaoList1.DeletedList; }
+        }
+
+        #region IFensatroFormAdd Members
+
+        public FormType FormType
+        {
+            get { return formType; }
+            set
+            {
+                formType = value;
+                btnOK.Visible = value == FormType.Add;
+            }
+        }
+
+        public void OnSavingError(object ex)
+        {
+        }
+
+        public void LoadInit()
+        {
+            formTheme1.RequireField.RequiredControls.AddRange(new Control[] { txtSoPL, datNgayKy });
+        }
+
+        public void LoadInformation()
+        {
+            txtSoPL.Text = entity.SoPL;
+            Common.SetValueDateTimePicker(datNgayKy, entity.NgayKy);
+            txtTienKyQuy.Text = entity.TienKyQuy.ToString();
+            Common.SetValueDateTimePicker(datNgayThanhLy, entity.NgayThanhLy);
+            datNgayThanhLy_ValueChanged(this, null);
+            txtLyDoThanhLy.Text = entity.LyDoThanhLy;
+            txtGhiChu.Text = entity.GhiChu;
+            // A copy, so the lines the user changes reach the list's row only through OK.
+            ucPLVTDHangHaiThueBaoList1.DeletedList = new List<Guid>(entity.DeletedThueBao ?? new Guid[0]);
+            ucPLVTDHangHaiThueBaoList1.DtPLVTDHangHaiThueBao = entity.ThueBao == null ? null : Common.CopyTable(entity.ThueBao, "PLVTDHangHaiThueBao");
+        }
+
+        public void Save()
+        {
+            formTheme1.ShowBusy();
+            CheckValidData();
+            if (entity == null)
+            {
+                entity = new PLVTDHangHai();
+            }
+            entity.SoPL = txtSoPL.Text.Trim();
+            entity.NgayKy = Common.GetValueDateTimePicker(datNgayKy);
+            entity.TienKyQuy = Common.ParseDouble(txtTienKyQuy.Text);
+            entity.NgayThanhLy = Common.GetValueDateTimePicker(datNgayThanhLy);
+            entity.LyDoThanhLy = txtLyDoThanhLy.Text.Trim();
+            entity.GhiChu = txtGhiChu.Text;
+            formTheme1.ShowNormal();
+        }
+
+        public void Cancel()
+        {
+        }
+
+        public void Reset()
+        {
+            txtSoPL.Text = "";
+            datNgayKy.Value = DateTime.Now;
+            txtTienKyQuy.Text = "0";
+            datNgayThanhLy.Value = DateTime.Now;
+            datNgayThanhLy.Checked = false;
+            datNgayThanhLy_ValueChanged(this, null);
+            txtLyDoThanhLy.Text = "";
+            txtGhiChu.Text = "";
+            ucPLVTDHangHaiThueBaoList1.DtPLVTDHangHaiThueBao = null;
+        }
+
+        public void CheckValidData()
+        {
+        }
+
+        public Entity GeneralEntity
+        {
+            get { return entity; }
+        }
+
+        #endregion
+
+        private void frmPLVTDHangHaiAdd_Load(object sender, EventArgs e)
+        {
+            LoadInit();
+            if (entity != null)
+            {
+                Text = "Hiệu Chỉnh PL HĐ DV điện thoại tàu bờ";
+                LoadInformation();
+            }
+            else
+            {
+                Text = "Thêm Mới PL HĐ DV điện thoại tàu bờ";
+                Reset();
+            }
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void datNgayThanhLy_ValueChanged(object sender, EventArgs e)
+        {
+            txtLyDoThanhLy.Enabled = datNgayThanhLy.Checked;
+        }
+    }
+}
