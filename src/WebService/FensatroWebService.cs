@@ -881,10 +881,29 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucDanh_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void ChucDanh_Delete(System.Guid id, string username, string password) {
+			this.Invoke("ChucDanh_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucDanh_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ChucDanh ChucDanh_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("ChucDanh_Get", new object[] {
 						id,
+						username,
+						password});
+			return ((ChucDanh)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucDanh_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public ChucDanh ChucDanh_Save(ChucDanh entity, string username, string password) {
+			object[] results = this.Invoke("ChucDanh_Save", new object[] {
+						entity,
 						username,
 						password});
 			return ((ChucDanh)(results[0]));
@@ -902,6 +921,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucVu_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void ChucVu_Delete(System.Guid id, string username, string password) {
+			this.Invoke("ChucVu_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucVu_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public ChucVu ChucVu_Save(ChucVu entity, string username, string password) {
+			object[] results = this.Invoke("ChucVu_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((ChucVu)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucVu_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet ChucVu_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("ChucVu_SelectDynamic", new object[] {
@@ -913,10 +951,29 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChungLoaiThietBi_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void ChungLoaiThietBi_Delete(System.Guid id, string username, string password) {
+			this.Invoke("ChungLoaiThietBi_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChungLoaiThietBi_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ChungLoaiThietBi ChungLoaiThietBi_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("ChungLoaiThietBi_Get", new object[] {
 						id,
+						username,
+						password});
+			return ((ChungLoaiThietBi)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChungLoaiThietBi_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public ChungLoaiThietBi ChungLoaiThietBi_Save(ChungLoaiThietBi entity, string username, string password) {
+			object[] results = this.Invoke("ChungLoaiThietBi_Save", new object[] {
+						entity,
 						username,
 						password});
 			return ((ChungLoaiThietBi)(results[0]));
@@ -940,6 +997,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void CoQuan_Delete(System.Guid id, string username, string password) {
+			this.Invoke("CoQuan_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public CoQuan CoQuan_Save(CoQuan entity, string username, string password) {
+			object[] results = this.Invoke("CoQuan_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((CoQuan)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -1145,10 +1221,29 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HinhThucDV_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void HinhThucDV_Delete(System.Guid id, string username, string password) {
+			this.Invoke("HinhThucDV_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HinhThucDV_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public HinhThucDV HinhThucDV_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("HinhThucDV_Get", new object[] {
 						id,
+						username,
+						password});
+			return ((HinhThucDV)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HinhThucDV_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HinhThucDV HinhThucDV_Save(HinhThucDV entity, string username, string password) {
+			object[] results = this.Invoke("HinhThucDV_Save", new object[] {
+						entity,
 						username,
 						password});
 			return ((HinhThucDV)(results[0]));
@@ -1431,6 +1526,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiCV_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiCV_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiCV_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiCV_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiCV LoaiCV_Save(LoaiCV entity, string username, string password) {
+			object[] results = this.Invoke("LoaiCV_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiCV)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiCV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet LoaiCV_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("LoaiCV_SelectDynamic", new object[] {
@@ -1482,10 +1596,29 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVIMN_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiDVIMN_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiDVIMN_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public LoaiDVIMN LoaiDVIMN_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("LoaiDVIMN_Get", new object[] {
 						id,
+						username,
+						password});
+			return ((LoaiDVIMN)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVIMN_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDVIMN LoaiDVIMN_Save(LoaiDVIMN entity, string username, string password) {
+			object[] results = this.Invoke("LoaiDVIMN_Save", new object[] {
+						entity,
 						username,
 						password});
 			return ((LoaiDVIMN)(results[0]));
@@ -1503,6 +1636,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVKhac_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiDVKhac_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiDVKhac_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVKhac_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDVKhac LoaiDVKhac_Save(LoaiDVKhac entity, string username, string password) {
+			object[] results = this.Invoke("LoaiDVKhac_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiDVKhac)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVKhac_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet LoaiDVKhac_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("LoaiDVKhac_SelectDynamic", new object[] {
@@ -1511,6 +1663,15 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiDV_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiDV_Delete", new object[] {
+						id,
+						username,
+						password});
 		}
 		
 		/// <remarks/>
@@ -1534,6 +1695,16 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDV LoaiDV_Save(LoaiDV entity, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiDV)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet LoaiDV_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("LoaiDV_SelectDynamic", new object[] {
@@ -1542,6 +1713,55 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiEPIRB_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiEPIRB_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiEPIRB_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiEPIRB_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiEPIRB LoaiEPIRB_Save(LoaiEPIRB entity, string username, string password) {
+			object[] results = this.Invoke("LoaiEPIRB_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiEPIRB)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiEPIRB_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiEPIRB_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiEPIRB_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiKH_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiKH_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiKH_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiKH_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiKH LoaiKH_Save(LoaiKH entity, string username, string password) {
+			object[] results = this.Invoke("LoaiKH_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiKH)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -1562,6 +1782,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiLienHe_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiLienHe_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiLienHe_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiLienHe_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiLienHe LoaiLienHe_Save(LoaiLienHe entity, string username, string password) {
+			object[] results = this.Invoke("LoaiLienHe_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiLienHe)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -1587,10 +1826,29 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiPhuongTien_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiPhuongTien_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public LoaiPhuongTien LoaiPhuongTien_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("LoaiPhuongTien_Get", new object[] {
 						id,
+						username,
+						password});
+			return ((LoaiPhuongTien)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiPhuongTien LoaiPhuongTien_Save(LoaiPhuongTien entity, string username, string password) {
+			object[] results = this.Invoke("LoaiPhuongTien_Save", new object[] {
+						entity,
 						username,
 						password});
 			return ((LoaiPhuongTien)(results[0]));
@@ -1609,6 +1867,36 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet LoaiPhuongTien_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("LoaiPhuongTien_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiTau_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiTau_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiTau_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiTau_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiTau LoaiTau_Save(LoaiTau entity, string username, string password) {
+			object[] results = this.Invoke("LoaiTau_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiTau)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiTau_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiTau_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiTau_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1677,6 +1965,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MauSac_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void MauSac_Delete(System.Guid id, string username, string password) {
+			this.Invoke("MauSac_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MauSac_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public MauSac MauSac_Save(MauSac entity, string username, string password) {
+			object[] results = this.Invoke("MauSac_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((MauSac)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MauSac_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet MauSac_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("MauSac_SelectDynamic", new object[] {
@@ -1685,6 +1992,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MucDich_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void MucDich_Delete(System.Guid id, string username, string password) {
+			this.Invoke("MucDich_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MucDich_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public MucDich MucDich_Save(MucDich entity, string username, string password) {
+			object[] results = this.Invoke("MucDich_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((MucDich)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -1726,6 +2052,55 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXEPIRB_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void NhaSXEPIRB_Delete(System.Guid id, string username, string password) {
+			this.Invoke("NhaSXEPIRB_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXEPIRB_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public NhaSXEPIRB NhaSXEPIRB_Save(NhaSXEPIRB entity, string username, string password) {
+			object[] results = this.Invoke("NhaSXEPIRB_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((NhaSXEPIRB)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXEPIRB_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet NhaSXEPIRB_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("NhaSXEPIRB_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXTB_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void NhaSXTB_Delete(System.Guid id, string username, string password) {
+			this.Invoke("NhaSXTB_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXTB_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public NhaSXTB NhaSXTB_Save(NhaSXTB entity, string username, string password) {
+			object[] results = this.Invoke("NhaSXTB_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((NhaSXTB)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -2027,6 +2402,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH1_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void PhanLoaiKH1_Delete(System.Guid id, string username, string password) {
+			this.Invoke("PhanLoaiKH1_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH1_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PhanLoaiKH1 PhanLoaiKH1_Save(PhanLoaiKH1 entity, string username, string password) {
+			object[] results = this.Invoke("PhanLoaiKH1_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((PhanLoaiKH1)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH1_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet PhanLoaiKH1_SelectAll(string username, string password) {
 			object[] results = this.Invoke("PhanLoaiKH1_SelectAll", new object[] {
@@ -2047,6 +2441,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH2_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void PhanLoaiKH2_Delete(System.Guid id, string username, string password) {
+			this.Invoke("PhanLoaiKH2_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH2_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PhanLoaiKH2 PhanLoaiKH2_Save(PhanLoaiKH2 entity, string username, string password) {
+			object[] results = this.Invoke("PhanLoaiKH2_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((PhanLoaiKH2)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH2_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet PhanLoaiKH2_SelectAll(string username, string password) {
 			object[] results = this.Invoke("PhanLoaiKH2_SelectAll", new object[] {
@@ -2064,6 +2477,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhongBan_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void PhongBan_Delete(System.Guid id, string username, string password) {
+			this.Invoke("PhongBan_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhongBan_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PhongBan PhongBan_Save(PhongBan entity, string username, string password) {
+			object[] results = this.Invoke("PhongBan_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((PhongBan)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -2185,9 +2617,39 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/QuocGia_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void QuocGia_Delete(System.Guid id, string username, string password) {
+			this.Invoke("QuocGia_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/QuocGia_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public QuocGia QuocGia_Save(QuocGia entity, string username, string password) {
+			object[] results = this.Invoke("QuocGia_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((QuocGia)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/QuocGia_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet QuocGia_SelectAll(string username, string password) {
 			object[] results = this.Invoke("QuocGia_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/QuocGia_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet QuocGia_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("QuocGia_SelectDynamic", new object[] {
+						where,
+						orderBy,
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
@@ -2205,10 +2667,59 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Site_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void Site_Delete(System.Guid id, string username, string password) {
+			this.Invoke("Site_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Site_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public Site Site_Save(Site entity, string username, string password) {
+			object[] results = this.Invoke("Site_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((Site)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Site_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Site_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("Site_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienDichVu_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void TienDichVu_Delete(System.Guid id, string username, string password) {
+			this.Invoke("TienDichVu_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienDichVu_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public TienDichVu TienDichVu_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("TienDichVu_Get", new object[] {
 						id,
+						username,
+						password});
+			return ((TienDichVu)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienDichVu_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public TienDichVu TienDichVu_Save(TienDichVu entity, string username, string password) {
+			object[] results = this.Invoke("TienDichVu_Save", new object[] {
+						entity,
 						username,
 						password});
 			return ((TienDichVu)(results[0]));
@@ -2226,10 +2737,29 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienTe_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void TienTe_Delete(System.Guid id, string username, string password) {
+			this.Invoke("TienTe_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienTe_GetFromTenTienTe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public TienTe TienTe_GetFromTenTienTe(string tenTienTe, string username, string password) {
 			object[] results = this.Invoke("TienTe_GetFromTenTienTe", new object[] {
 						tenTienTe,
+						username,
+						password});
+			return ((TienTe)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienTe_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public TienTe TienTe_Save(TienTe entity, string username, string password) {
+			object[] results = this.Invoke("TienTe_Save", new object[] {
+						entity,
 						username,
 						password});
 			return ((TienTe)(results[0]));
@@ -2245,9 +2775,69 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienTe_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet TienTe_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("TienTe_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangCV_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void TinhTrangCV_Delete(System.Guid id, string username, string password) {
+			this.Invoke("TinhTrangCV_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangCV_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public TinhTrangCV TinhTrangCV_Save(TinhTrangCV entity, string username, string password) {
+			object[] results = this.Invoke("TinhTrangCV_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((TinhTrangCV)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangCV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet TinhTrangCV_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("TinhTrangCV_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangDonHang_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void TinhTrangDonHang_Delete(System.Guid id, string username, string password) {
+			this.Invoke("TinhTrangDonHang_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangDonHang_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public TinhTrangDonHang TinhTrangDonHang_Save(TinhTrangDonHang entity, string username, string password) {
+			object[] results = this.Invoke("TinhTrangDonHang_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((TinhTrangDonHang)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangDonHang_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet TinhTrangDonHang_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("TinhTrangDonHang_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -2283,6 +2873,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void Tinh_Delete(System.Guid id, string username, string password) {
+			this.Invoke("Tinh_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public Tinh Tinh_Save(Tinh entity, string username, string password) {
+			object[] results = this.Invoke("Tinh_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((Tinh)(results[0]));
 		}
 		
 		/// <remarks/>
