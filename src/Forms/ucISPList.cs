@@ -10,7 +10,7 @@ using GALRIVAN.Windows.Controls;
 
 namespace GALRIVAN.Fensatro.DraneTo.Forms
 {
-    public partial class ucISPList : UserControl, IFormManage
+    public partial class ucISPList : UserControl, IFormManage, IFormUserControl
     {
         private List<Guid> lsDeleted = new List<Guid>();
         private FormType formType = FormType.Normal;

@@ -21,6 +21,8 @@ namespace GALRIVAN.Interface
         void AddNew();
         void Edit();
         void Delete();
+        /// <summary>The Id of the current row, which a host dialog hands to its caller.</summary>
+        System.Guid GetSelected();
     }
 
     /// <summary>An add/edit form: FormTheme saves or cancels it when it closes.</summary>

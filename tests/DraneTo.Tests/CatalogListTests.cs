@@ -1,0 +1,111 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GALRIVAN.Fensatro.DraneTo;
+using GALRIVAN.Fensatro.DraneTo.Forms;
+using GALRIVAN.Fensatro.DraneTo.WebService;
+using GALRIVAN.Interface;
+using Xunit;
+
+namespace DraneTo.Tests
+{
+    [Collection("Server")]
+    public class CatalogListTests
+    {
+        const string U = ServerFixture.UserName, P = ServerFixture.Password;
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.IgnoreCase;
+        readonly FensatroWebService ws;
+
+        public CatalogListTests(ServerFixture server)
+        {
+            ws = server.Service();
+            Cache.UserName = U;
+            Cache.Password = P;
+        }
+
+        object Call(string method, params object[] args)
+        {
+            return ws.GetType().GetMethod(method, Any).Invoke(ws, args.Concat(new object[] { U, P }).ToArray());
+        }
+
+        Guid Seed(string entity, string property, string value)
+        {
+            Type type = typeof(Entity).Assembly.GetType(typeof(Entity).Namespace + "." + entity, true, true);
+            object o = Activator.CreateInstance(type);
+            PropertyInfo p = type.GetProperty(property, Any);
+            p.SetValue(o, Convert.ChangeType(value, p.PropertyType));
+            return (Guid)type.GetProperty("Id").GetValue(Call(entity + "_Save", o));
+        }
+
+        // The catalog lists are the controls keyed "ucThongTinChungList" for security. Rows are added
+        // through the grid's binding: Mono's DataGridView loses what is typed into a bound grid's new row.
+        [Fact]
+        public void EveryCatalogListShowsSavesEditsAndDeletesTheServersRows()
+        {
+            var lists = typeof(ucThongTinChungList).Assembly.GetTypes()
+                .Where(t => t.Name.EndsWith("List") && typeof(UserControl).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
+                .Select(t => (UserControl)Activator.CreateInstance(t)).Where(uc => uc.Name == "ucThongTinChungList").ToList();
+            Assert.Equal(32, lists.Count);
+            foreach (UserControl uc in lists)
+                using (var host = new Form())
+                {
+                    var dgv = (DataGridView)uc.Controls["dgv"];
+                    string entity = dgv.Columns[0].DataPropertyName.Substring(2);
+                    string name = dgv.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName.StartsWith("Ten", StringComparison.OrdinalIgnoreCase) || c.DataPropertyName == "TienDV").DataPropertyName;
+                    Guid edited = Seed(entity, name, "1"), deleted = Seed(entity, name, "2");
+                    host.Controls.Add(uc);
+                    host.Show();
+
+                    var rows = dgv.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+                    Assert.True(rows.Count == ((DataSet)Call(entity + "_SelectDynamic", "1=1", "")).Tables[0].Rows.Count, entity);
+                    rows.First(r => GALRIVAN.Commons.Common.ParseGuid(r.Cells[0].Value) == edited).Cells["col" + name].Value = 3;
+                    rows.First(r => GALRIVAN.Commons.Common.ParseGuid(r.Cells[0].Value) == deleted).Selected = true;
+                    // The Delete key, as .NET's grid handles it (Mono's raises no UserDeletingRow).
+                    typeof(DataGridView).GetMethod("OnUserDeletingRow", Any).Invoke(dgv, new object[] { new DataGridViewRowCancelEventArgs(dgv.SelectedRows[0]) });
+                    typeof(DataGridView).GetMethod("ProcessDeleteKey", Any).Invoke(dgv, new object[] { Keys.Delete });
+                    var binding = (CurrencyManager)dgv.BindingContext[dgv.DataSource];
+                    binding.AddNew();
+                    ((DataRowView)binding.Current)[name] = 4;
+                    binding.EndCurrentEdit();
+                    ((Button)uc.Controls["btnCapNhat"]).PerformClick();
+
+                    DataTable now = ((DataSet)Call(entity + "_SelectDynamic", name + " in ('1','2','3','4')", name)).Tables[0];
+                    Assert.Equal(entity + " 3 4", entity + " " + string.Join(" ", now.Rows.Cast<DataRow>().Select(r => r[name])));
+                    Assert.Equal(edited, now.Rows[0][0]);
+                }
+        }
+
+        // As frmCapMaMMSIAdd picks the charge of its annex kind: a List-mode host, whose list shows
+        // only that kind's charges, returns the one chosen with Chọn.
+        [Fact]
+        public void ThePickerReturnsTheIdOfTheRowChosenWhateverItsFormType()
+        {
+            Guid mmsi = (Guid)ws.LoaiPL_SelectDynamic("TenLoaiPL='MMSI'", "", U, P).Tables[0].Rows[0]["IDLoaiPL"];
+            Guid im = (Guid)ws.LoaiPL_SelectDynamic("TenLoaiPL='IM'", "", U, P).Tables[0].Rows[0]["IDLoaiPL"];
+            ws.TienDichVu_Save(new TienDichVu { IDLoaiPL = im, TienDV = 500 }, U, P);
+            Guid chosen = ws.TienDichVu_Save(new TienDichVu { IDLoaiPL = mmsi, TienDV = 700 }, U, P).Id;
+
+            var uc = new ucTienDichVuList(mmsi);
+            var frm = new frmThongTinChungList(FormType.List, uc);
+            int listed = 0;
+            bool selectShown = false;
+            frm.Shown += (s, e) => frm.BeginInvoke((Action)(() =>
+            {
+                var dgv = (DataGridView)uc.Controls["dgv"];
+                listed = dgv.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+                dgv.CurrentCell = dgv.Rows[0].Cells["colTienDV"];
+                ToolStripItem btnSelect = ((MenuStrip)uc.Controls["menuStrip1"]).Items["btnSelect"];
+                selectShown = btnSelect.Available;
+                btnSelect.PerformClick();
+                if (frm.Visible) frm.Close();
+            }));
+
+            Assert.Equal(DialogResult.OK, frm.ShowDialog());
+            Assert.True(selectShown);
+            Assert.Equal(1, listed);
+            Assert.Equal(chosen, frm.SelectedID);
+        }
+    }
+}
