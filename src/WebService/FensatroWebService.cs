@@ -1079,6 +1079,19 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DonHang_SelectThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet DonHang_SelectThongKe(string tenLoaiDV, string tenTinhTrangDonHang, string nguoiXuLy, string ngayTiepNhanSql, string username, string password) {
+			object[] results = this.Invoke("DonHang_SelectThongKe", new object[] {
+						tenLoaiDV,
+						tenTinhTrangDonHang,
+						nguoiXuLy,
+						ngayTiepNhanSql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Email_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet Email_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("Email_SelectDynamic", new object[] {
@@ -1182,6 +1195,20 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectAccountThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectAccountThongKe(string tenDonViKy, string tenLoaiDVCPlus, string account, string ngayKySql, string ngayThanhLySql, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectAccountThongKe", new object[] {
+						tenDonViKy,
+						tenLoaiDVCPlus,
+						account,
+						ngayKySql,
+						ngayThanhLySql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -1323,6 +1350,18 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectPLVTHangHaiThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectPLVTHangHaiThongKe(string tenDonViKy, string ngayKySql, string ngayThanhLySql, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectPLVTHangHaiThongKe", new object[] {
+						tenDonViKy,
+						ngayKySql,
+						ngayThanhLySql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ISP_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void ISP_Delete(System.Guid id, string username, string password) {
 			this.Invoke("ISP_Delete", new object[] {
@@ -1393,6 +1432,21 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_SearchAdvance", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet KhachHang_SearchAdvance(string maKH, string tenKH, string dienThoai, string nguoiLienHe, string soHopDong, string tenTau, string username, string password) {
+			object[] results = this.Invoke("KhachHang_SearchAdvance", new object[] {
+						maKH,
+						tenKH,
+						dienThoai,
+						nguoiLienHe,
+						soHopDong,
+						tenTau,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet KhachHang_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("KhachHang_SelectDynamic", new object[] {
@@ -1428,6 +1482,18 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((KhieuNai)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhieuNai_SelectThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet KhieuNai_SelectThongKe(string tenLoaiDV, string tenTinhTrangKhieuNai, string ngayTiepNhanSql, string username, string password) {
+			object[] results = this.Invoke("KhieuNai_SelectThongKe", new object[] {
+						tenLoaiDV,
+						tenTinhTrangKhieuNai,
+						ngayTiepNhanSql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -2199,6 +2265,18 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 			object[] results = this.Invoke("RecordSecurity_SelectDynamic", new object[] {
 						where,
 						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Report_BaoCaoTongHop", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Report_BaoCaoTongHop(string tenDonViKy, string tenLoaiDV, string ngayKySql, string username, string password) {
+			object[] results = this.Invoke("Report_BaoCaoTongHop", new object[] {
+						tenDonViKy,
+						tenLoaiDV,
+						ngayKySql,
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
