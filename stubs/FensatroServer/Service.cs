@@ -385,6 +385,32 @@ namespace FensatroServer
             return HopDongThongKe("PLVT02", tenDonViKy, ngayKySql, ngayThanhLySql);
         }
 
+        public DataSet HopDong_SelectPLVTHangHaiThongKe(string tenDonViKy, string ngayKySql, string ngayThanhLySql)
+        {
+            return HopDongThongKe("PLCplus,PLInmarsat,PLVTDHangHai", tenDonViKy, ngayKySql, ngayThanhLySql);
+        }
+
+        // The C-plus accounts of the contracts signed by a group, one row each; the dates are the C-plus appendix's.
+        public DataSet HopDong_SelectAccountThongKe(string tenDonViKy, string tenLoaiDVCPlus, string account, string ngayKySql, string ngayThanhLySql)
+        {
+            var values = new List<object>();
+            return db.Query("SELECT H.IDHopDong, KhachHang.MaKH, KhachHang.TenKH, H.SoHopDong, PLCplus.SoPL, PLCPlusAccount.Account, PLCPlusAccount.DNID, LoaiDVCPlus.TenLoaiDVCPlus, PLCPlusAccount.NoiDung"
+                + " FROM PLCPlusAccount JOIN PLCplus ON PLCplus.IDPLCplus=PLCPlusAccount.IDPLCPlus JOIN HopDong H ON H.IDHopDong=PLCplus.IDHopDong"
+                + " LEFT JOIN KhachHang ON KhachHang.IDKhachHang=H.IDKhachHang LEFT JOIN LoaiDVCPlus ON LoaiDVCPlus.IDLoaiDVCPlus=PLCPlusAccount.IDLoaiDVCPlus"
+                + " LEFT JOIN GroupUser ON GroupUser.IDGROUPUSER=H.IDDonViKy WHERE 1=1" + Is(values, "GroupUser.GROUPUSERNAME", tenDonViKy)
+                + Is(values, "LoaiDVCPlus.TenLoaiDVCPlus", tenLoaiDVCPlus) + Like(values, "PLCPlusAccount.Account", account) + " " + ngayKySql + " " + ngayThanhLySql
+                + " ORDER BY KhachHang.MaKH, PLCPlusAccount.Account", values.ToArray());
+        }
+
+        // Every contract signed by a group, of one service kind or all, with its fee and currency.
+        public DataSet Report_BaoCaoTongHop(string tenDonViKy, string tenLoaiDV, string ngayKySql)
+        {
+            var values = new List<object>();
+            return db.Query("SELECT H.IDHopDong, LDV.TenLoaiDV, H.SoHopDong, KhachHang.MaKH, KhachHang.TenKH, H.NgayKy, H.NgayThanhLy, H.TienDV, TienTe.TenTienTe" + HopDongFrom
+                + " LEFT JOIN TienTe ON TienTe.IDTienTe=H.IDTienTe LEFT JOIN GroupUser ON GroupUser.IDGROUPUSER=H.IDDonViKy WHERE 1=1" + Is(values, "GroupUser.GROUPUSERNAME", tenDonViKy)
+                + Is(values, "LDV.TenLoaiDV", tenLoaiDV) + " " + ngayKySql + " ORDER BY LDV.TenLoaiDV, H.NgayKy", values.ToArray());
+        }
+
         public DataSet HopDong_SelectPLIMNThongKe(string tenLoaiPhuongTien, string gmdss, string tenISP, string tenChungLoaiThietBi, string tenLoaiThietBi, string ngayCapSql, string ngayHoaMangSql, string ngayHuyHoaMangSql, string p9)
         {
             var values = new List<object>();
@@ -419,6 +445,24 @@ namespace FensatroServer
                 + Is(values, "Tinh.TenTinh", tenTinh) + " ORDER BY KhachHang.MaKH", values.ToArray());
         }
 
+        // Customers by their own fields, a contact's name, a contract number, or a ship of any of their contracts.
+        public DataSet KhachHang_SearchAdvance(string maKH, string tenKH, string dienThoai, string nguoiLienHe, string soHopDong, string tenTau)
+        {
+            var values = new List<object>();
+            string sql = "SELECT KhachHang.IDKhachHang, KhachHang.MaKH, KhachHang.TenKH, KhachHang.TenGDQuocTe, LoaiKH.TenLoaiKh AS TenLoaiKH, KhachHang.DiaChi, Tinh.TenTinh, KhachHang.DienThoai,"
+                + " (SELECT HoTen FROM NguoiLienHe WHERE NguoiLienHe.IDKhachHang=KhachHang.IDKhachHang LIMIT 1) AS TenNguoiLH FROM KhachHang LEFT JOIN LoaiKH ON LoaiKH.IDLoaiKH=KhachHang.IDLoaiKH"
+                + " LEFT JOIN Tinh ON Tinh.IDTinh=KhachHang.DiaChiIDTinh WHERE 1=1" + Like(values, "KhachHang.MaKH", maKH) + Like(values, "KhachHang.TenKH", tenKH)
+                + Like(values, "KhachHang.DienThoai", dienThoai);
+            if (!string.IsNullOrEmpty(nguoiLienHe))
+                sql += " AND KhachHang.IDKhachHang IN (SELECT IDKhachHang FROM NguoiLienHe WHERE 1=1" + Like(values, "HoTen", nguoiLienHe) + ")";
+            if (!string.IsNullOrEmpty(soHopDong))
+                sql += " AND KhachHang.IDKhachHang IN (SELECT IDKhachHang FROM HopDong H WHERE 1=1" + Like(values, "H.SoHopDong", soHopDong) + ")";
+            if (!string.IsNullOrEmpty(tenTau))
+                sql += " AND KhachHang.IDKhachHang IN (SELECT H.IDKhachHang FROM HopDong H" + HopDongPL + " WHERE 1=1"
+                    + Like(values, "ifnull(H.TenPhuongTien,'')||'|'||ifnull(PLMMSI.TenTau,'')||'|'||ifnull(PLIMN.TenPhuongTien,'')||'|'||ifnull(PLVT02.TenTau,'')||'|'||ifnull(PLInmarsat.TenTau,'')||'|'||ifnull(PLVTDHangHai.TenTau,'')", tenTau) + ")";
+            return db.Query(sql + " ORDER BY KhachHang.MaKH", values.ToArray());
+        }
+
         // A user's tasks, with the names the list shows; p8 and p9 come empty.
         public DataSet CongViec_SelectCondition(Guid idUser, string tenLoaiKH, string maKH, string tenKH, string tenLoaiCV, string tenTinhTrangCV, string mucUuTien, string p8, string p9, string dateSql, string extraSql)
         {
@@ -441,6 +485,26 @@ namespace FensatroServer
                 + " LEFT JOIN LoaiDV LDV ON LDV.IDLoaiDV=DonHang.IDLoaiDV LEFT JOIN [User] XuLy ON XuLy.IDUser=DonHang.IDNguoiXuLy LEFT JOIN [User] ThucHien ON ThucHien.IDUser=DonHang.IDNguoiThucHien"
                 + " WHERE 1=1" + Is(values, "LoaiKH.TenLoaiKh", tenLoaiKH) + Like(values, "KhachHang.MaKH", maKH) + Like(values, "KhachHang.TenKH", tenKH) + Is(values, "LDV.TenLoaiDV", tenLoaiDV)
                 + Is(values, "XuLy.Username", nguoiXuLy) + Is(values, "ThucHien.Username", user) + " " + dateSql + " ORDER BY DonHang.NgayTiepNhan DESC", values.ToArray());
+        }
+
+        public DataSet DonHang_SelectThongKe(string tenLoaiDV, string tenTinhTrangDonHang, string nguoiXuLy, string ngayTiepNhanSql)
+        {
+            var values = new List<object>();
+            return db.Query("SELECT DonHang.IDDonHang, DonHang.SoDonHang, DonHang.NgayTiepNhan, KhachHang.MaKH, KhachHang.TenKH, LDV.TenLoaiDV, TinhTrangDonHang.TenTinhTrangDonHang,"
+                + " XuLy.Username AS TenNguoiXuLy, DonHang.Tien, DonHang.ChiPhi FROM DonHang LEFT JOIN KhachHang ON KhachHang.IDKhachHang=DonHang.IDKhachHang"
+                + " LEFT JOIN LoaiDV LDV ON LDV.IDLoaiDV=DonHang.IDLoaiDV LEFT JOIN TinhTrangDonHang ON TinhTrangDonHang.IDTinhTrangDonHang=DonHang.IDTinhTrangDonHang"
+                + " LEFT JOIN [User] XuLy ON XuLy.IDUser=DonHang.IDNguoiXuLy WHERE 1=1" + Is(values, "LDV.TenLoaiDV", tenLoaiDV)
+                + Is(values, "TinhTrangDonHang.TenTinhTrangDonHang", tenTinhTrangDonHang) + Is(values, "XuLy.Username", nguoiXuLy) + " " + ngayTiepNhanSql
+                + " ORDER BY DonHang.NgayTiepNhan DESC", values.ToArray());
+        }
+
+        public DataSet KhieuNai_SelectThongKe(string tenLoaiDV, string tenTinhTrangKhieuNai, string ngayTiepNhanSql)
+        {
+            var values = new List<object>();
+            return db.Query("SELECT KhieuNai.IDKhieuNai, KhieuNai.NgayTiepNhan, KhachHang.MaKH, KhachHang.TenKH, LDV.TenLoaiDV, KhieuNai.NoiDung, TinhTrangKhieuNai.TenTinhTrangKhieuNai,"
+                + " KhieuNai.NguoiXuLy FROM KhieuNai LEFT JOIN KhachHang ON KhachHang.IDKhachHang=KhieuNai.IDKhachHang LEFT JOIN LoaiDV LDV ON LDV.IDLoaiDV=KhieuNai.IDLoaiDV"
+                + " LEFT JOIN TinhTrangKhieuNai ON TinhTrangKhieuNai.IDTinhTrangKhieuNai=KhieuNai.IDTinhTrang WHERE 1=1" + Is(values, "LDV.TenLoaiDV", tenLoaiDV)
+                + Is(values, "TinhTrangKhieuNai.TenTinhTrangKhieuNai", tenTinhTrangKhieuNai) + " " + ngayTiepNhanSql + " ORDER BY KhieuNai.NgayTiepNhan DESC", values.ToArray());
         }
     }
 }
