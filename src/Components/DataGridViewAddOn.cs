@@ -5,7 +5,8 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
 {
     /// <summary>
     /// Opens a list's record when a row of its grid is double-clicked: View, or Edit when
-    /// IsEditWhenDoubleClick is set. FormTheme makes it active for List forms only.
+    /// IsEditWhenDoubleClick is set. Lists of every FormType open their rows (the statistics panels
+    /// of types Main, Search and Report have no other way to open a row).
     /// </summary>
     public class DataGridViewAddOn
     {
@@ -34,7 +35,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
         private void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // A double-click on a header opens nothing.
-            if (!active || e.RowIndex < 0) return;
+            if (e.RowIndex < 0) return;
             if (isEditWhenDoubleClick)
                 ((IFormManage)form).Edit();
             else
