@@ -141,6 +141,31 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             treeNode60});
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.khachHangToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnKHList = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnKHAdd = new System.Windows.Forms.ToolStripMenuItem();
+            this.dichVuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnDVList = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.btnMMSIThem = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnVT02Them = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnIMNThem = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnVTHHThem = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnDVKTThem = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnDVKhachThem = new System.Windows.Forms.ToolStripMenuItem();
+            this.danhMucToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnLoaiKHList = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnLoaiDVIMNList = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnChungLoaiThietBiList = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnLoaiThietBiList = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnLoaiTauList = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnSiteList = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnTinhList = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnQuocGiaList = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnTienTeList = new System.Windows.Forms.ToolStripMenuItem();
+            this.nguoiDungToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnNNDAdd = new System.Windows.Forms.ToolStripMenuItem();
+            this.btnNguoiDungAdd = new System.Windows.Forms.ToolStripMenuItem();
             this.giu1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.btnAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.btnProfile = new System.Windows.Forms.ToolStripMenuItem();
@@ -163,6 +188,10 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.khachHangToolStripMenuItem,
+            this.dichVuToolStripMenuItem,
+            this.danhMucToolStripMenuItem,
+            this.nguoiDungToolStripMenuItem,
             this.giu1ToolStripMenuItem,
             this.btnProfile,
             this.cboMode});
@@ -171,6 +200,200 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             this.menuStrip1.Size = new System.Drawing.Size(712, 25);
             this.menuStrip1.TabIndex = 0;
             this.menuStrip1.Text = "menuStrip1";
+            // 
+            // khachHangToolStripMenuItem
+            // 
+            this.khachHangToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.btnKHList,
+            this.btnKHAdd});
+            this.khachHangToolStripMenuItem.Name = "khachHangToolStripMenuItem";
+            this.khachHangToolStripMenuItem.Size = new System.Drawing.Size(77, 21);
+            this.khachHangToolStripMenuItem.Text = "Khách Hàng";
+            // 
+            // btnKHList
+            // 
+            this.btnKHList.Name = "btnKHList";
+            this.btnKHList.Size = new System.Drawing.Size(219, 22);
+            this.btnKHList.Text = "Danh Sách Khách Hàng";
+            this.btnKHList.Click += new System.EventHandler(this.btnKHList_Click);
+            // 
+            // btnKHAdd
+            // 
+            this.btnKHAdd.Name = "btnKHAdd";
+            this.btnKHAdd.Size = new System.Drawing.Size(219, 22);
+            this.btnKHAdd.Text = "Thêm Khách Hàng";
+            this.btnKHAdd.Click += new System.EventHandler(this.btnKHAdd_Click);
+            // 
+            // dichVuToolStripMenuItem
+            // 
+            this.dichVuToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.btnDVList,
+            this.toolStripSeparator1,
+            this.btnMMSIThem,
+            this.btnVT02Them,
+            this.btnIMNThem,
+            this.btnVTHHThem,
+            this.btnDVKTThem,
+            this.btnDVKhachThem});
+            this.dichVuToolStripMenuItem.Name = "dichVuToolStripMenuItem";
+            this.dichVuToolStripMenuItem.Size = new System.Drawing.Size(59, 21);
+            this.dichVuToolStripMenuItem.Text = "Dịch Vụ";
+            // 
+            // btnDVList
+            // 
+            this.btnDVList.Name = "btnDVList";
+            this.btnDVList.Size = new System.Drawing.Size(219, 22);
+            this.btnDVList.Text = "Danh Sách Dịch Vụ";
+            this.btnDVList.Click += new System.EventHandler(this.btnDVList_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(216, 6);
+            // 
+            // btnMMSIThem
+            // 
+            this.btnMMSIThem.Name = "btnMMSIThem";
+            this.btnMMSIThem.Size = new System.Drawing.Size(219, 22);
+            this.btnMMSIThem.Text = "Thêm MMSI";
+            this.btnMMSIThem.Click += new System.EventHandler(this.btnMMSIThem_Click);
+            // 
+            // btnVT02Them
+            // 
+            this.btnVT02Them.Name = "btnVT02Them";
+            this.btnVT02Them.Size = new System.Drawing.Size(219, 22);
+            this.btnVT02Them.Text = "Thêm VT02";
+            this.btnVT02Them.Click += new System.EventHandler(this.btnVT02Them_Click);
+            // 
+            // btnIMNThem
+            // 
+            this.btnIMNThem.Name = "btnIMNThem";
+            this.btnIMNThem.Size = new System.Drawing.Size(219, 22);
+            this.btnIMNThem.Text = "Thêm IMN";
+            this.btnIMNThem.Click += new System.EventHandler(this.btnIMNThem_Click);
+            // 
+            // btnVTHHThem
+            // 
+            this.btnVTHHThem.Name = "btnVTHHThem";
+            this.btnVTHHThem.Size = new System.Drawing.Size(219, 22);
+            this.btnVTHHThem.Text = "Thêm Dịch Vụ Viễn Thông";
+            this.btnVTHHThem.Click += new System.EventHandler(this.btnVTHHThem_Click);
+            // 
+            // btnDVKTThem
+            // 
+            this.btnDVKTThem.Name = "btnDVKTThem";
+            this.btnDVKTThem.Size = new System.Drawing.Size(219, 22);
+            this.btnDVKTThem.Text = "Thêm Dịch Vụ Bảo Dưỡng Bờ";
+            this.btnDVKTThem.Click += new System.EventHandler(this.btnDVKTThem_Click);
+            // 
+            // btnDVKhachThem
+            // 
+            this.btnDVKhachThem.Name = "btnDVKhachThem";
+            this.btnDVKhachThem.Size = new System.Drawing.Size(219, 22);
+            this.btnDVKhachThem.Text = "Thêm Dịch Vụ Khác";
+            this.btnDVKhachThem.Click += new System.EventHandler(this.btnDVKhachThem_Click);
+            // 
+            // danhMucToolStripMenuItem
+            // 
+            this.danhMucToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.btnLoaiKHList,
+            this.btnLoaiDVIMNList,
+            this.btnChungLoaiThietBiList,
+            this.btnLoaiThietBiList,
+            this.btnLoaiTauList,
+            this.btnSiteList,
+            this.btnTinhList,
+            this.btnQuocGiaList,
+            this.btnTienTeList});
+            this.danhMucToolStripMenuItem.Name = "danhMucToolStripMenuItem";
+            this.danhMucToolStripMenuItem.Size = new System.Drawing.Size(68, 21);
+            this.danhMucToolStripMenuItem.Text = "Danh Mục";
+            // 
+            // btnLoaiKHList
+            // 
+            this.btnLoaiKHList.Name = "btnLoaiKHList";
+            this.btnLoaiKHList.Size = new System.Drawing.Size(219, 22);
+            this.btnLoaiKHList.Text = "Lĩnh Vực";
+            this.btnLoaiKHList.Click += new System.EventHandler(this.btnLoaiKHList_Click);
+            // 
+            // btnLoaiDVIMNList
+            // 
+            this.btnLoaiDVIMNList.Name = "btnLoaiDVIMNList";
+            this.btnLoaiDVIMNList.Size = new System.Drawing.Size(219, 22);
+            this.btnLoaiDVIMNList.Text = "Loại Dịch Vụ IMN";
+            this.btnLoaiDVIMNList.Click += new System.EventHandler(this.btnLoaiDVIMNList_Click);
+            // 
+            // btnChungLoaiThietBiList
+            // 
+            this.btnChungLoaiThietBiList.Name = "btnChungLoaiThietBiList";
+            this.btnChungLoaiThietBiList.Size = new System.Drawing.Size(219, 22);
+            this.btnChungLoaiThietBiList.Text = "Chủng Loại Thiết Bị";
+            this.btnChungLoaiThietBiList.Click += new System.EventHandler(this.btnChungLoaiThietBiList_Click);
+            // 
+            // btnLoaiThietBiList
+            // 
+            this.btnLoaiThietBiList.Name = "btnLoaiThietBiList";
+            this.btnLoaiThietBiList.Size = new System.Drawing.Size(219, 22);
+            this.btnLoaiThietBiList.Text = "Loại Thiết Bị";
+            this.btnLoaiThietBiList.Click += new System.EventHandler(this.btnLoaiThietBiList_Click);
+            // 
+            // btnLoaiTauList
+            // 
+            this.btnLoaiTauList.Name = "btnLoaiTauList";
+            this.btnLoaiTauList.Size = new System.Drawing.Size(219, 22);
+            this.btnLoaiTauList.Text = "Loại Tàu";
+            this.btnLoaiTauList.Click += new System.EventHandler(this.btnLoaiTauList_Click);
+            // 
+            // btnSiteList
+            // 
+            this.btnSiteList.Name = "btnSiteList";
+            this.btnSiteList.Size = new System.Drawing.Size(219, 22);
+            this.btnSiteList.Text = "Site";
+            this.btnSiteList.Click += new System.EventHandler(this.btnSiteList_Click);
+            // 
+            // btnTinhList
+            // 
+            this.btnTinhList.Name = "btnTinhList";
+            this.btnTinhList.Size = new System.Drawing.Size(219, 22);
+            this.btnTinhList.Text = "Tỉnh / TP";
+            this.btnTinhList.Click += new System.EventHandler(this.btnTinhList_Click);
+            // 
+            // btnQuocGiaList
+            // 
+            this.btnQuocGiaList.Name = "btnQuocGiaList";
+            this.btnQuocGiaList.Size = new System.Drawing.Size(219, 22);
+            this.btnQuocGiaList.Text = "Quốc Gia";
+            this.btnQuocGiaList.Click += new System.EventHandler(this.btnQuocGiaList_Click);
+            // 
+            // btnTienTeList
+            // 
+            this.btnTienTeList.Name = "btnTienTeList";
+            this.btnTienTeList.Size = new System.Drawing.Size(219, 22);
+            this.btnTienTeList.Text = "Loại Tiền Tệ";
+            this.btnTienTeList.Click += new System.EventHandler(this.btnTienTeList_Click);
+            // 
+            // nguoiDungToolStripMenuItem
+            // 
+            this.nguoiDungToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.btnNNDAdd,
+            this.btnNguoiDungAdd});
+            this.nguoiDungToolStripMenuItem.Name = "nguoiDungToolStripMenuItem";
+            this.nguoiDungToolStripMenuItem.Size = new System.Drawing.Size(77, 21);
+            this.nguoiDungToolStripMenuItem.Text = "Người Dùng";
+            // 
+            // btnNNDAdd
+            // 
+            this.btnNNDAdd.Name = "btnNNDAdd";
+            this.btnNNDAdd.Size = new System.Drawing.Size(219, 22);
+            this.btnNNDAdd.Text = "Thêm Nhóm Người Dùng";
+            this.btnNNDAdd.Click += new System.EventHandler(this.btnNNDAdd_Click);
+            // 
+            // btnNguoiDungAdd
+            // 
+            this.btnNguoiDungAdd.Name = "btnNguoiDungAdd";
+            this.btnNguoiDungAdd.Size = new System.Drawing.Size(219, 22);
+            this.btnNguoiDungAdd.Text = "Thêm Người Dùng";
+            this.btnNguoiDungAdd.Click += new System.EventHandler(this.btnNguoiDungAdd_Click);
             // 
             // giu1ToolStripMenuItem
             // 
@@ -593,6 +816,31 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
 
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem giu1ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem khachHangToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem btnKHList;
+        private System.Windows.Forms.ToolStripMenuItem btnKHAdd;
+        private System.Windows.Forms.ToolStripMenuItem dichVuToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem btnDVList;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem btnMMSIThem;
+        private System.Windows.Forms.ToolStripMenuItem btnVT02Them;
+        private System.Windows.Forms.ToolStripMenuItem btnIMNThem;
+        private System.Windows.Forms.ToolStripMenuItem btnVTHHThem;
+        private System.Windows.Forms.ToolStripMenuItem btnDVKTThem;
+        private System.Windows.Forms.ToolStripMenuItem btnDVKhachThem;
+        private System.Windows.Forms.ToolStripMenuItem danhMucToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem btnLoaiKHList;
+        private System.Windows.Forms.ToolStripMenuItem btnLoaiDVIMNList;
+        private System.Windows.Forms.ToolStripMenuItem btnChungLoaiThietBiList;
+        private System.Windows.Forms.ToolStripMenuItem btnLoaiThietBiList;
+        private System.Windows.Forms.ToolStripMenuItem btnLoaiTauList;
+        private System.Windows.Forms.ToolStripMenuItem btnSiteList;
+        private System.Windows.Forms.ToolStripMenuItem btnTinhList;
+        private System.Windows.Forms.ToolStripMenuItem btnQuocGiaList;
+        private System.Windows.Forms.ToolStripMenuItem btnTienTeList;
+        private System.Windows.Forms.ToolStripMenuItem nguoiDungToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem btnNNDAdd;
+        private System.Windows.Forms.ToolStripMenuItem btnNguoiDungAdd;
         private System.Windows.Forms.ToolStripMenuItem btnAbout;
         private GALRIVAN.Fensatro.DraneTo.Components.Security security1;
         private GALRIVAN.Fensatro.DraneTo.Components.FormTheme formTheme1;
