@@ -1404,6 +1404,18 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet KhachHang_SelectCondition(string tenLoaiKH, string maKH, string tenKH, string username, string password) {
+			object[] results = this.Invoke("KhachHang_SelectCondition", new object[] {
+						tenLoaiKH,
+						maKH,
+						tenKH,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_SelectThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet KhachHang_SelectThongKe(string tenPhanLoaiKH1, string tenPhanLoaiKH2, string tenLoaiKH, string tenTinh, int slNhanVienFrom, int slNhanVienTo, double doanhThuFrom, double doanhThuTo, string username, string password) {
 			object[] results = this.Invoke("KhachHang_SelectThongKe", new object[] {
