@@ -1090,6 +1090,17 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/EPIRB_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet EPIRB_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("EPIRB_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Genenral_CheckUnique", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public bool Genenral_CheckUnique(string value, string columnNameOrExpr, string tableName, string idColumnName, System.Guid excludeId, string[] otherValues, string op, string username, string password) {
 			object[] results = this.Invoke("Genenral_CheckUnique", new object[] {
@@ -1726,6 +1737,16 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXTB_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public NhaSXTB NhaSXTB_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("NhaSXTB_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((NhaSXTB)(results[0]));
 		}
 		
 		/// <remarks/>

@@ -5,9 +5,9 @@ namespace GALRIVAN.Interface
     /// <summary>
     /// The upper-case names are the same values as their PascalCase twins, because FormTheme tests
     /// only the upper-case ones (ADD decides whether an add-form saves, LIST whether a list gets its
-    /// double-click and Enter handlers, VIEW whether embedded lists are read-only). ADDNEW, Insert
-    /// and CommonAdd are the add modes of three add-forms that save only through FormTheme's ADD
-    /// check, so they equal Add too. None (0) is what new FormType() gives.
+    /// double-click and Enter handlers, VIEW whether embedded lists are read-only). ADDNEW, Insert,
+    /// CommonAdd and Normal are the add modes of four add-forms that save only through FormTheme's
+    /// ADD check, so they equal Add too. None (0) is what new FormType() gives.
     /// </summary>
     public enum FormType
     {
@@ -19,7 +19,6 @@ namespace GALRIVAN.Interface
         Select,
         Search,
         Form,
-        Normal,
         Update,
         Printing,
         CommonSelect,
@@ -42,6 +41,7 @@ namespace GALRIVAN.Interface
         ADDNEW = Add,
         Insert = Add,
         CommonAdd = Add,
+        Normal = Add,
         LIST = List,
         VIEW = View,
         SELECT = Select,
