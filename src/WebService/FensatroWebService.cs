@@ -1000,45 +1000,6 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public void CoQuan_Delete(System.Guid id, string username, string password) {
-			this.Invoke("CoQuan_Delete", new object[] {
-						id,
-						username,
-						password});
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public CoQuan CoQuan_Save(CoQuan entity, string username, string password) {
-			object[] results = this.Invoke("CoQuan_Save", new object[] {
-						entity,
-						username,
-						password});
-			return ((CoQuan)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet CoQuan_SelectAll(string username, string password) {
-			object[] results = this.Invoke("CoQuan_SelectAll", new object[] {
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet CoQuan_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("CoQuan_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CongViec_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void CongViec_Delete(System.Guid id, string username, string password) {
 			this.Invoke("CongViec_Delete", new object[] {
@@ -1091,6 +1052,45 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CongViec_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet CongViec_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("CongViec_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void CoQuan_Delete(System.Guid id, string username, string password) {
+			this.Invoke("CoQuan_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public CoQuan CoQuan_Save(CoQuan entity, string username, string password) {
+			object[] results = this.Invoke("CoQuan_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((CoQuan)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet CoQuan_SelectAll(string username, string password) {
+			object[] results = this.Invoke("CoQuan_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet CoQuan_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("CoQuan_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1171,6 +1171,17 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Email_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet Email_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("Email_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/EPIRB_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet EPIRB_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("EPIRB_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1542,23 +1553,23 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet KhachHang_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("KhachHang_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet KhachHang_SelectCondition(string tenLoaiKH, string maKH, string tenKH, string username, string password) {
 			object[] results = this.Invoke("KhachHang_SelectCondition", new object[] {
 						tenLoaiKH,
 						maKH,
 						tenKH,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet KhachHang_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("KhachHang_SelectDynamic", new object[] {
+						where,
+						orderBy,
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
@@ -1626,6 +1637,56 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiCV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet LoaiCV_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("LoaiCV_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiDV_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiDV_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDV LoaiDV_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((LoaiDV)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_GetFromIDTenLoaiDV", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDV LoaiDV_GetFromIDTenLoaiDV(string tenLoaiDV, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_GetFromIDTenLoaiDV", new object[] {
+						tenLoaiDV,
+						username,
+						password});
+			return ((LoaiDV)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDV LoaiDV_Save(LoaiDV entity, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiDV)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiDV_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1744,56 +1805,6 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public void LoaiDV_Delete(System.Guid id, string username, string password) {
-			this.Invoke("LoaiDV_Delete", new object[] {
-						id,
-						username,
-						password});
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public LoaiDV LoaiDV_Get(System.Guid id, string username, string password) {
-			object[] results = this.Invoke("LoaiDV_Get", new object[] {
-						id,
-						username,
-						password});
-			return ((LoaiDV)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_GetFromIDTenLoaiDV", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public LoaiDV LoaiDV_GetFromIDTenLoaiDV(string tenLoaiDV, string username, string password) {
-			object[] results = this.Invoke("LoaiDV_GetFromIDTenLoaiDV", new object[] {
-						tenLoaiDV,
-						username,
-						password});
-			return ((LoaiDV)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public LoaiDV LoaiDV_Save(LoaiDV entity, string username, string password) {
-			object[] results = this.Invoke("LoaiDV_Save", new object[] {
-						entity,
-						username,
-						password});
-			return ((LoaiDV)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet LoaiDV_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("LoaiDV_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiEPIRB_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void LoaiEPIRB_Delete(System.Guid id, string username, string password) {
 			this.Invoke("LoaiEPIRB_Delete", new object[] {
@@ -1893,17 +1904,6 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPL_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet LoaiPL_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("LoaiPL_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void LoaiPhuongTien_Delete(System.Guid id, string username, string password) {
 			this.Invoke("LoaiPhuongTien_Delete", new object[] {
@@ -1945,6 +1945,17 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet LoaiPhuongTien_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("LoaiPhuongTien_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPL_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiPL_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiPL_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -2172,6 +2183,16 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXTB_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public NhaSXTB NhaSXTB_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("NhaSXTB_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((NhaSXTB)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXTB_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public NhaSXTB NhaSXTB_Save(NhaSXTB entity, string username, string password) {
 			object[] results = this.Invoke("NhaSXTB_Save", new object[] {
@@ -2190,271 +2211,6 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLCPlusAccount_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLCPlusAccount_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLCPlusAccount_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLCplus_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLCplus_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLCplus_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMNDichVu_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLIMNDichVu_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLIMNDichVu_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLIMN PLIMN_Get(System.Guid id, string username, string password) {
-			object[] results = this.Invoke("PLIMN_Get", new object[] {
-						id,
-						username,
-						password});
-			return ((PLIMN)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLIMN PLIMN_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
-			object[] results = this.Invoke("PLIMN_GetFromIDHopDong", new object[] {
-						idHopDong,
-						username,
-						password});
-			return ((PLIMN)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public HopDong PLIMN_Save(HopDong hopDong, PLIMN plimn, PLIMNDichVu[] dichVus, System.Guid[] deletedPLIMNDichVuIds, string username, string password) {
-			object[] results = this.Invoke("PLIMN_Save", new object[] {
-						hopDong,
-						plimn,
-						dichVus,
-						deletedPLIMNDichVuIds,
-						username,
-						password});
-			return ((HopDong)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLIMN_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLIMN_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsatIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLInmarsatIMN PLInmarsatIMN_Get(System.Guid id, string username, string password) {
-			object[] results = this.Invoke("PLInmarsatIMN_Get", new object[] {
-						id,
-						username,
-						password});
-			return ((PLInmarsatIMN)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsatIMN_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLInmarsatIMN_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLInmarsatIMN_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsat_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLInmarsat PLInmarsat_Get(System.Guid id, string username, string password) {
-			object[] results = this.Invoke("PLInmarsat_Get", new object[] {
-						id,
-						username,
-						password});
-			return ((PLInmarsat)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsat_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLInmarsat_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLInmarsat_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKhac_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLKhac PLKhac_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
-			object[] results = this.Invoke("PLKhac_GetFromIDHopDong", new object[] {
-						idHopDong,
-						username,
-						password});
-			return ((PLKhac)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKhac_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public HopDong PLKhac_Save(HopDong hopDong, PLKhac plKhac, string username, string password) {
-			object[] results = this.Invoke("PLKhac_Save", new object[] {
-						hopDong,
-						plKhac,
-						username,
-						password});
-			return ((HopDong)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKyThuatThietBi_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLKyThuatThietBi[] PLKyThuatThietBi_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
-			object[] results = this.Invoke("PLKyThuatThietBi_GetFromIDHopDong", new object[] {
-						idHopDong,
-						username,
-						password});
-			return ((PLKyThuatThietBi[])(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKyThuat_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public HopDong PLKyThuat_Save(HopDong hopDong, PLKyThuatThietBi[] thietBis, System.Guid[] deletedPLKyThuatThietBiIds, string username, string password) {
-			object[] results = this.Invoke("PLKyThuat_Save", new object[] {
-						hopDong,
-						thietBis,
-						deletedPLKyThuatThietBiIds,
-						username,
-						password});
-			return ((HopDong)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLMMSI PLMMSI_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
-			object[] results = this.Invoke("PLMMSI_GetFromIDHopDong", new object[] {
-						idHopDong,
-						username,
-						password});
-			return ((PLMMSI)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public HopDong PLMMSI_Save(HopDong hopDong, PLMMSI plmmsi, EPIRB[] epirbs, System.Guid[] deletedEPIRBIds, string username, string password) {
-			object[] results = this.Invoke("PLMMSI_Save", new object[] {
-						hopDong,
-						plmmsi,
-						epirbs,
-						deletedEPIRBIds,
-						username,
-						password});
-			return ((HopDong)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLMMSI_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLMMSI_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVT02_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public HopDong PLVT02_Save(HopDong hopDong, PLVT02[] current, PLVT02[] deleted, string username, string password) {
-			object[] results = this.Invoke("PLVT02_Save", new object[] {
-						hopDong,
-						current,
-						deleted,
-						username,
-						password});
-			return ((HopDong)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVT02_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLVT02_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLVT02_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHaiThueBao_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLVTDHangHaiThueBao PLVTDHangHaiThueBao_Get(System.Guid id, string username, string password) {
-			object[] results = this.Invoke("PLVTDHangHaiThueBao_Get", new object[] {
-						id,
-						username,
-						password});
-			return ((PLVTDHangHaiThueBao)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHaiThueBao_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLVTDHangHaiThueBao_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLVTDHangHaiThueBao_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHai_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLVTDHangHai_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLVTDHangHai_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTHangHai_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public HopDong PLVTHangHai_Save(HopDong hopDong, System.Data.DataSet deletedIds, PLCplus[] plCplus, PLInmarsat[] plInmarsat, PLVTDHangHai[] plVTDHangHai, string username, string password) {
-			object[] results = this.Invoke("PLVTHangHai_Save", new object[] {
-						hopDong,
-						deletedIds,
-						plCplus,
-						plInmarsat,
-						plVTDHangHai,
-						username,
-						password});
-			return ((HopDong)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -2588,6 +2344,271 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLCplus_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLCplus_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLCplus_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLCPlusAccount_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLCPlusAccount_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLCPlusAccount_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLIMN PLIMN_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PLIMN_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PLIMN)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLIMN PLIMN_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
+			object[] results = this.Invoke("PLIMN_GetFromIDHopDong", new object[] {
+						idHopDong,
+						username,
+						password});
+			return ((PLIMN)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLIMN_Save(HopDong hopDong, PLIMN plimn, PLIMNDichVu[] dichVus, System.Guid[] deletedPLIMNDichVuIds, string username, string password) {
+			object[] results = this.Invoke("PLIMN_Save", new object[] {
+						hopDong,
+						plimn,
+						dichVus,
+						deletedPLIMNDichVuIds,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLIMN_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLIMN_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMNDichVu_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLIMNDichVu_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLIMNDichVu_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsat_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLInmarsat PLInmarsat_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PLInmarsat_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PLInmarsat)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsat_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLInmarsat_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLInmarsat_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsatIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLInmarsatIMN PLInmarsatIMN_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PLInmarsatIMN_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PLInmarsatIMN)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsatIMN_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLInmarsatIMN_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLInmarsatIMN_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKhac_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLKhac PLKhac_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
+			object[] results = this.Invoke("PLKhac_GetFromIDHopDong", new object[] {
+						idHopDong,
+						username,
+						password});
+			return ((PLKhac)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKhac_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLKhac_Save(HopDong hopDong, PLKhac plKhac, string username, string password) {
+			object[] results = this.Invoke("PLKhac_Save", new object[] {
+						hopDong,
+						plKhac,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKyThuat_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLKyThuat_Save(HopDong hopDong, PLKyThuatThietBi[] thietBis, System.Guid[] deletedPLKyThuatThietBiIds, string username, string password) {
+			object[] results = this.Invoke("PLKyThuat_Save", new object[] {
+						hopDong,
+						thietBis,
+						deletedPLKyThuatThietBiIds,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKyThuatThietBi_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLKyThuatThietBi[] PLKyThuatThietBi_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
+			object[] results = this.Invoke("PLKyThuatThietBi_GetFromIDHopDong", new object[] {
+						idHopDong,
+						username,
+						password});
+			return ((PLKyThuatThietBi[])(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLMMSI PLMMSI_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
+			object[] results = this.Invoke("PLMMSI_GetFromIDHopDong", new object[] {
+						idHopDong,
+						username,
+						password});
+			return ((PLMMSI)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLMMSI_Save(HopDong hopDong, PLMMSI plmmsi, EPIRB[] epirbs, System.Guid[] deletedEPIRBIds, string username, string password) {
+			object[] results = this.Invoke("PLMMSI_Save", new object[] {
+						hopDong,
+						plmmsi,
+						epirbs,
+						deletedEPIRBIds,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLMMSI_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLMMSI_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVT02_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLVT02_Save(HopDong hopDong, PLVT02[] current, PLVT02[] deleted, string username, string password) {
+			object[] results = this.Invoke("PLVT02_Save", new object[] {
+						hopDong,
+						current,
+						deleted,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVT02_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLVT02_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLVT02_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHai_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLVTDHangHai_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLVTDHangHai_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHaiThueBao_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLVTDHangHaiThueBao PLVTDHangHaiThueBao_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PLVTDHangHaiThueBao_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PLVTDHangHaiThueBao)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHaiThueBao_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLVTDHangHaiThueBao_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLVTDHangHaiThueBao_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTHangHai_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLVTHangHai_Save(HopDong hopDong, System.Data.DataSet deletedIds, PLCplus[] plCplus, PLInmarsat[] plInmarsat, PLVTDHangHai[] plVTDHangHai, string username, string password) {
+			object[] results = this.Invoke("PLVTHangHai_Save", new object[] {
+						hopDong,
+						deletedIds,
+						plCplus,
+						plInmarsat,
+						plVTDHangHai,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintDataSource_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public PrintDataSource PrintDataSource_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("PrintDataSource_Get", new object[] {
@@ -2673,9 +2694,9 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintTableField_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PrintTableField_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PrintTableField_SelectDynamic", new object[] {
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintTable_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PrintTable_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PrintTable_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -2684,9 +2705,9 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintTable_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PrintTable_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PrintTable_SelectDynamic", new object[] {
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintTableField_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PrintTableField_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PrintTableField_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -2876,6 +2897,46 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void Tinh_Delete(System.Guid id, string username, string password) {
+			this.Invoke("Tinh_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public Tinh Tinh_Save(Tinh entity, string username, string password) {
+			object[] results = this.Invoke("Tinh_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((Tinh)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_SelectByQuocGia", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Tinh_SelectByQuocGia(System.Guid idQuocGia, string username, string password) {
+			object[] results = this.Invoke("Tinh_SelectByQuocGia", new object[] {
+						idQuocGia,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Tinh_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("Tinh_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangCV_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void TinhTrangCV_Delete(System.Guid id, string username, string password) {
 			this.Invoke("TinhTrangCV_Delete", new object[] {
@@ -2966,63 +3027,12 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public void Tinh_Delete(System.Guid id, string username, string password) {
-			this.Invoke("Tinh_Delete", new object[] {
-						id,
-						username,
-						password});
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public Tinh Tinh_Save(Tinh entity, string username, string password) {
-			object[] results = this.Invoke("Tinh_Save", new object[] {
-						entity,
-						username,
-						password});
-			return ((Tinh)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_SelectByQuocGia", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet Tinh_SelectByQuocGia(System.Guid idQuocGia, string username, string password) {
-			object[] results = this.Invoke("Tinh_SelectByQuocGia", new object[] {
-						idQuocGia,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet Tinh_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("Tinh_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TyGia_HienTai", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public double TyGia_HienTai(string username, string password) {
 			object[] results = this.Invoke("TyGia_HienTai", new object[] {
 						username,
 						password});
 			return ((double)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet UserPermission_SelectCondition(System.Guid idUser, string formName, string username, string password) {
-			object[] results = this.Invoke("UserPermission_SelectCondition", new object[] {
-						idUser,
-						formName,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -3050,6 +3060,17 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 			object[] results = this.Invoke("User_SelectDynamic", new object[] {
 						where,
 						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet UserPermission_SelectCondition(System.Guid idUser, string formName, string username, string password) {
+			object[] results = this.Invoke("UserPermission_SelectCondition", new object[] {
+						idUser,
+						formName,
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
