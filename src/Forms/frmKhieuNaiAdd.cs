@@ -439,7 +439,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
 
         #region IFormAdd Members
         
-        private FormType formType = FormType.View;
+        private FormType formType = FormType.Add;
         /// <summary>
         /// Kiểu form
         /// </summary>
@@ -449,7 +449,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             set
             {
                 formType = value;
-                this.btnOK.Visible = (value == FormType.View);
+                this.btnOK.Visible = (value == FormType.Add);
             }
         }
        

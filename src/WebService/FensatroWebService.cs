@@ -1063,6 +1063,16 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DonHang_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public DonHang DonHang_Save(DonHang entity, string username, string password) {
+			object[] results = this.Invoke("DonHang_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((DonHang)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DonHang_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet DonHang_SelectCondition(string tenLoaiKH, string maKH, string tenKH, string tenLoaiDV, string nguoiXuLy, string dateSql, string user, string username, string password) {
 			object[] results = this.Invoke("DonHang_SelectCondition", new object[] {
@@ -1076,6 +1086,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Email_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void Email_Delete(System.Guid id, string username, string password) {
+			this.Invoke("Email_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Email_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public Email Email_Save(Email entity, string username, string password) {
+			object[] results = this.Invoke("Email_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((Email)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -1122,6 +1151,65 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUserPermission_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void GroupUserPermission_Delete(System.Guid id, string username, string password) {
+			this.Invoke("GroupUserPermission_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUserPermission_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public GroupUserPermission GroupUserPermission_Save(GroupUserPermission entity, string username, string password) {
+			object[] results = this.Invoke("GroupUserPermission_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((GroupUserPermission)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUserPermission_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet GroupUserPermission_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("GroupUserPermission_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUser_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void GroupUser_Delete(System.Guid id, string username, string password) {
+			this.Invoke("GroupUser_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUser_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public GroupUser GroupUser_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("GroupUser_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((GroupUser)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUser_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public GroupUser GroupUser_Save(GroupUser entity, string username, string password) {
+			object[] results = this.Invoke("GroupUser_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((GroupUser)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -1421,6 +1509,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhieuNai_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void KhieuNai_Delete(System.Guid id, string username, string password) {
+			this.Invoke("KhieuNai_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhieuNai_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public KhieuNai KhieuNai_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("KhieuNai_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((KhieuNai)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhieuNai_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public KhieuNai KhieuNai_Save(KhieuNai entity, string username, string password) {
 			object[] results = this.Invoke("KhieuNai_Save", new object[] {
@@ -1428,6 +1535,17 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((KhieuNai)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhieuNai_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet KhieuNai_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("KhieuNai_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -1680,6 +1798,17 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MauSac_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet MauSac_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("MauSac_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Module_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Module_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("Module_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -2005,6 +2134,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Parameter_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void Parameter_Delete(System.Guid id, string username, string password) {
+			this.Invoke("Parameter_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Parameter_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public Parameter Parameter_Save(Parameter entity, string username, string password) {
+			object[] results = this.Invoke("Parameter_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((Parameter)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Parameter_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet Parameter_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("Parameter_SelectDynamic", new object[] {
@@ -2163,6 +2311,46 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintService_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void PrintService_Delete(System.Guid id, string username, string password) {
+			this.Invoke("PrintService_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintService_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PrintService PrintService_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PrintService_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PrintService)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintService_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PrintService PrintService_Save(PrintService entity, string username, string password) {
+			object[] results = this.Invoke("PrintService_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((PrintService)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintService_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PrintService_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PrintService_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintTableField_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet PrintTableField_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("PrintTableField_SelectDynamic", new object[] {
@@ -2256,6 +2444,17 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangDonHang_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet TinhTrangDonHang_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("TinhTrangDonHang_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangKhieuNai_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void TinhTrangKhieuNai_Delete(System.Guid id, string username, string password) {
 			this.Invoke("TinhTrangKhieuNai_Delete", new object[] {
@@ -2316,6 +2515,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void UserPermission_Delete(System.Guid id, string username, string password) {
+			this.Invoke("UserPermission_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public UserPermission UserPermission_Save(UserPermission entity, string username, string password) {
+			object[] results = this.Invoke("UserPermission_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((UserPermission)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet UserPermission_SelectCondition(System.Guid idUser, string formName, string username, string password) {
 			object[] results = this.Invoke("UserPermission_SelectCondition", new object[] {
@@ -2327,10 +2545,40 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet UserPermission_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("UserPermission_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/User_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void User_Delete(System.Guid id, string username, string password) {
+			this.Invoke("User_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/User_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public User User_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("User_Get", new object[] {
 						id,
+						username,
+						password});
+			return ((User)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/User_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public User User_Save(User entity, string username, string password) {
+			object[] results = this.Invoke("User_Save", new object[] {
+						entity,
 						username,
 						password});
 			return ((User)(results[0]));
