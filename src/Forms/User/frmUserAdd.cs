@@ -14,7 +14,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms.User
     /// </summary>
     public partial class frmUserAdd : Form, IFensatroFormAdd
     {
-        /// <summary>The administrator's user name: record security never closes a record to this user.</summary>
+        // Name of the administrator account, who sees every record whatever its security level.
         public static string AdminUser = "admin";
 
         private WebService.User entity;
