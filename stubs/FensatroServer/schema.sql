@@ -83,13 +83,13 @@ CREATE TABLE [UserPermission] (IDUserPermission uniqueidentifier COLLATE NOCASE 
 -- the appendix kinds and services its forms look up by name, the currency, the SMTP settings.
 INSERT INTO GroupUser VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000001', 'Quản Trị', '');
 INSERT INTO [User] (IDUser, Username, Password, Name, IDGroupUser, AdminGroup) VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000002', 'admin', 'admin', 'Quản Trị', '5a0c1f2e-7d1b-4c55-9f0a-000000000001', 1);
-INSERT INTO LoaiDV VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000101', 'IM', '', 'PLIM');
+INSERT INTO LoaiDV VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000101', 'IMN', '', 'PLIMN');
 INSERT INTO LoaiDV VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000102', 'MMSI', '', 'PLMMSI');
 INSERT INTO LoaiDV VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000103', 'Dịch Vụ Khác', '', 'PLKhac');
 INSERT INTO LoaiDV VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000104', 'Dịch Vụ Kỹ Thuật', '', 'PLKyThuat');
 INSERT INTO LoaiDV VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000105', 'Dịch Vụ VT02', '', 'PLVT02');
 INSERT INTO LoaiDV VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000106', 'Dịch Vụ Viễn Thông Hàng Hải', '', 'PLCplus,PLInmarsat,PLVTDHangHai');
-INSERT INTO LoaiPL VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000201', '5a0c1f2e-7d1b-4c55-9f0a-000000000101', 'IM');
+INSERT INTO LoaiPL VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000201', '5a0c1f2e-7d1b-4c55-9f0a-000000000101', 'IMN');
 INSERT INTO LoaiPL VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000202', '5a0c1f2e-7d1b-4c55-9f0a-000000000102', 'MMSI');
 INSERT INTO LoaiPL VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000203', '5a0c1f2e-7d1b-4c55-9f0a-000000000103', 'PL Khác');
 INSERT INTO LoaiPL VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000204', '5a0c1f2e-7d1b-4c55-9f0a-000000000104', 'PL Kỹ Thuật');
