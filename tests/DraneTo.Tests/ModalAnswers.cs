@@ -49,6 +49,9 @@ namespace DraneTo.Tests
                 try
                 {
                     step(top);
+                    // A box the step left open (its save failed, say) is closed, so no test hangs.
+                    if (top.Visible && top.DialogResult == DialogResult.None)
+                        throw new Exception(top.Text + " stayed open");
                 }
                 catch (Exception ex)
                 {
@@ -87,6 +90,17 @@ namespace DraneTo.Tests
         }
 
         public static readonly Action<Form> Yes = f => f.DialogResult = DialogResult.Yes;
+
+        // SQL run on the server's database, as the print data sources run theirs.
+        public static void Execute(FensatroWebService ws, string sql, params object[] values)
+        {
+            ws.Genenral_ExecuteDataSet(new PrintDataSource
+            {
+                SQL = sql,
+                SQLType = Entity.SqlType.DynamicSql,
+                Parameters = values.Select((v, i) => new PrintParameter { PrintParameterName = "@p" + i, Value = v.ToString() }).ToArray()
+            }, ServerFixture.UserName, ServerFixture.Password);
+        }
 
         public static T Find<T>(Control root, string name) where T : Control
         {

@@ -32,22 +32,12 @@ namespace DraneTo.Tests
             return Find<MenuStrip>(list, "menuStrip1").Items[item].Enabled;
         }
 
-        void Execute(string sql, params object[] values)
-        {
-            ws.Genenral_ExecuteDataSet(new PrintDataSource
-            {
-                SQL = sql,
-                SQLType = Entity.SqlType.DynamicSql,
-                Parameters = values.Select((v, i) => new PrintParameter { PrintParameterName = "@p" + i, Value = v.ToString() }).ToArray()
-            }, U, P);
-        }
-
         // A permission on one control of the user list, which the administrators' group holds.
         Guid Permission(string name, string control, Guid adminGroup)
         {
             Guid id = Guid.NewGuid();
-            Execute("INSERT INTO Permission (IDPermission, PermissionName, FormName, ControlName, OnlyOwned) VALUES (@p0, @p1, 'ucUserList', @p2, 0)", id, name, control);
-            Execute("INSERT INTO GroupUserPermission (IDGroupUserPermission, IDGroupUser, IDPermission) VALUES (@p0, @p1, @p2)", Guid.NewGuid(), adminGroup, id);
+            Execute(ws, "INSERT INTO Permission (IDPermission, PermissionName, FormName, ControlName, OnlyOwned) VALUES (@p0, @p1, 'ucUserList', @p2, 0)", id, name, control);
+            Execute(ws, "INSERT INTO GroupUserPermission (IDGroupUserPermission, IDGroupUser, IDPermission) VALUES (@p0, @p1, @p2)", Guid.NewGuid(), adminGroup, id);
             return id;
         }
 
@@ -116,8 +106,8 @@ namespace DraneTo.Tests
             {
                 foreach (Guid id in permissions)
                 {
-                    Execute("DELETE FROM GroupUserPermission WHERE IDPermission=@p0", id);
-                    Execute("DELETE FROM Permission WHERE IDPermission=@p0", id);
+                    Execute(ws, "DELETE FROM GroupUserPermission WHERE IDPermission=@p0", id);
+                    Execute(ws, "DELETE FROM Permission WHERE IDPermission=@p0", id);
                 }
             }
         }

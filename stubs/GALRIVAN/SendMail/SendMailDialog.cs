@@ -53,6 +53,7 @@ namespace GALRIVAN.SendMail
         public string Subject { get { return txtSubject.Text; } set { txtSubject.Text = value; } }
         /// <summary>The body, sent as HTML.</summary>
         public string HTMLContent { get { return txtContent.Text; } set { txtContent.Text = value; } }
+        /// <summary>The server's host name, with ":port" after it when it listens elsewhere than on 25.</summary>
         public string SmtpServer { get; set; }
         public string SmtpUser { get; set; }
         public string SmtpPassword { get; set; }
@@ -61,8 +62,9 @@ namespace GALRIVAN.SendMail
         {
             try
             {
+                string[] server = SmtpServer.Split(':');
                 using (MailMessage message = new MailMessage())
-                using (SmtpClient client = new SmtpClient(SmtpServer))
+                using (SmtpClient client = new SmtpClient(server[0], server.Length > 1 ? int.Parse(server[1]) : 25))
                 {
                     message.From = new MailAddress(From.Trim());
                     message.To.Add(To);
