@@ -881,10 +881,29 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucDanh_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void ChucDanh_Delete(System.Guid id, string username, string password) {
+			this.Invoke("ChucDanh_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucDanh_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ChucDanh ChucDanh_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("ChucDanh_Get", new object[] {
 						id,
+						username,
+						password});
+			return ((ChucDanh)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucDanh_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public ChucDanh ChucDanh_Save(ChucDanh entity, string username, string password) {
+			object[] results = this.Invoke("ChucDanh_Save", new object[] {
+						entity,
 						username,
 						password});
 			return ((ChucDanh)(results[0]));
@@ -902,6 +921,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucVu_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void ChucVu_Delete(System.Guid id, string username, string password) {
+			this.Invoke("ChucVu_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucVu_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public ChucVu ChucVu_Save(ChucVu entity, string username, string password) {
+			object[] results = this.Invoke("ChucVu_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((ChucVu)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChucVu_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet ChucVu_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("ChucVu_SelectDynamic", new object[] {
@@ -913,10 +951,29 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChungLoaiThietBi_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void ChungLoaiThietBi_Delete(System.Guid id, string username, string password) {
+			this.Invoke("ChungLoaiThietBi_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChungLoaiThietBi_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public ChungLoaiThietBi ChungLoaiThietBi_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("ChungLoaiThietBi_Get", new object[] {
 						id,
+						username,
+						password});
+			return ((ChungLoaiThietBi)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChungLoaiThietBi_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public ChungLoaiThietBi ChungLoaiThietBi_Save(ChungLoaiThietBi entity, string username, string password) {
+			object[] results = this.Invoke("ChungLoaiThietBi_Save", new object[] {
+						entity,
 						username,
 						password});
 			return ((ChungLoaiThietBi)(results[0]));
@@ -935,26 +992,6 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ChungLoaiThietBi_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet ChungLoaiThietBi_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("ChungLoaiThietBi_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet CoQuan_SelectAll(string username, string password) {
-			object[] results = this.Invoke("CoQuan_SelectAll", new object[] {
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet CoQuan_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("CoQuan_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1015,6 +1052,45 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CongViec_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet CongViec_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("CongViec_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void CoQuan_Delete(System.Guid id, string username, string password) {
+			this.Invoke("CoQuan_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public CoQuan CoQuan_Save(CoQuan entity, string username, string password) {
+			object[] results = this.Invoke("CoQuan_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((CoQuan)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet CoQuan_SelectAll(string username, string password) {
+			object[] results = this.Invoke("CoQuan_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet CoQuan_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("CoQuan_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1089,6 +1165,19 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DonHang_SelectThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet DonHang_SelectThongKe(string tenLoaiDV, string tenTinhTrangDonHang, string nguoiXuLy, string ngayTiepNhanSql, string username, string password) {
+			object[] results = this.Invoke("DonHang_SelectThongKe", new object[] {
+						tenLoaiDV,
+						tenTinhTrangDonHang,
+						nguoiXuLy,
+						ngayTiepNhanSql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Email_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void Email_Delete(System.Guid id, string username, string password) {
 			this.Invoke("Email_Delete", new object[] {
@@ -1111,6 +1200,17 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Email_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet Email_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("Email_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/EPIRB_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet EPIRB_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("EPIRB_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1148,36 +1248,6 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Genenral_FensatroData", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet Genenral_FensatroData(string username, string password) {
 			object[] results = this.Invoke("Genenral_FensatroData", new object[] {
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUserPermission_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public void GroupUserPermission_Delete(System.Guid id, string username, string password) {
-			this.Invoke("GroupUserPermission_Delete", new object[] {
-						id,
-						username,
-						password});
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUserPermission_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public GroupUserPermission GroupUserPermission_Save(GroupUserPermission entity, string username, string password) {
-			object[] results = this.Invoke("GroupUserPermission_Save", new object[] {
-						entity,
-						username,
-						password});
-			return ((GroupUserPermission)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUserPermission_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet GroupUserPermission_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("GroupUserPermission_SelectDynamic", new object[] {
-						where,
-						orderBy,
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
@@ -1233,10 +1303,59 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUserPermission_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void GroupUserPermission_Delete(System.Guid id, string username, string password) {
+			this.Invoke("GroupUserPermission_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUserPermission_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public GroupUserPermission GroupUserPermission_Save(GroupUserPermission entity, string username, string password) {
+			object[] results = this.Invoke("GroupUserPermission_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((GroupUserPermission)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUserPermission_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet GroupUserPermission_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("GroupUserPermission_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HinhThucDV_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void HinhThucDV_Delete(System.Guid id, string username, string password) {
+			this.Invoke("HinhThucDV_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HinhThucDV_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public HinhThucDV HinhThucDV_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("HinhThucDV_Get", new object[] {
 						id,
+						username,
+						password});
+			return ((HinhThucDV)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HinhThucDV_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HinhThucDV HinhThucDV_Save(HinhThucDV entity, string username, string password) {
+			object[] results = this.Invoke("HinhThucDV_Save", new object[] {
+						entity,
 						username,
 						password});
 			return ((HinhThucDV)(results[0]));
@@ -1270,6 +1389,20 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectAccountThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectAccountThongKe(string tenDonViKy, string tenLoaiDVCPlus, string account, string ngayKySql, string ngayThanhLySql, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectAccountThongKe", new object[] {
+						tenDonViKy,
+						tenLoaiDVCPlus,
+						account,
+						ngayKySql,
+						ngayThanhLySql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -1411,6 +1544,18 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectPLVTHangHaiThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectPLVTHangHaiThongKe(string tenDonViKy, string ngayKySql, string ngayThanhLySql, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectPLVTHangHaiThongKe", new object[] {
+						tenDonViKy,
+						ngayKySql,
+						ngayThanhLySql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ISP_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void ISP_Delete(System.Guid id, string username, string password) {
 			this.Invoke("ISP_Delete", new object[] {
@@ -1478,6 +1623,33 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((KhachHang)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_SearchAdvance", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet KhachHang_SearchAdvance(string maKH, string tenKH, string dienThoai, string nguoiLienHe, string soHopDong, string tenTau, string username, string password) {
+			object[] results = this.Invoke("KhachHang_SearchAdvance", new object[] {
+						maKH,
+						tenKH,
+						dienThoai,
+						nguoiLienHe,
+						soHopDong,
+						tenTau,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet KhachHang_SelectCondition(string tenLoaiKH, string maKH, string tenKH, string username, string password) {
+			object[] results = this.Invoke("KhachHang_SelectCondition", new object[] {
+						tenLoaiKH,
+						maKH,
+						tenKH,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -1549,9 +1721,90 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhieuNai_SelectThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet KhieuNai_SelectThongKe(string tenLoaiDV, string tenTinhTrangKhieuNai, string ngayTiepNhanSql, string username, string password) {
+			object[] results = this.Invoke("KhieuNai_SelectThongKe", new object[] {
+						tenLoaiDV,
+						tenTinhTrangKhieuNai,
+						ngayTiepNhanSql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiCV_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiCV_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiCV_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiCV_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiCV LoaiCV_Save(LoaiCV entity, string username, string password) {
+			object[] results = this.Invoke("LoaiCV_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiCV)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiCV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet LoaiCV_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("LoaiCV_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiDV_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiDV_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDV LoaiDV_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((LoaiDV)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_GetFromIDTenLoaiDV", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDV LoaiDV_GetFromIDTenLoaiDV(string tenLoaiDV, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_GetFromIDTenLoaiDV", new object[] {
+						tenLoaiDV,
+						username,
+						password});
+			return ((LoaiDV)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDV LoaiDV_Save(LoaiDV entity, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiDV)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiDV_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1600,10 +1853,29 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVIMN_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiDVIMN_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiDVIMN_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public LoaiDVIMN LoaiDVIMN_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("LoaiDVIMN_Get", new object[] {
 						id,
+						username,
+						password});
+			return ((LoaiDVIMN)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVIMN_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDVIMN LoaiDVIMN_Save(LoaiDVIMN entity, string username, string password) {
+			object[] results = this.Invoke("LoaiDVIMN_Save", new object[] {
+						entity,
 						username,
 						password});
 			return ((LoaiDVIMN)(results[0]));
@@ -1621,6 +1893,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVKhac_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiDVKhac_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiDVKhac_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVKhac_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDVKhac LoaiDVKhac_Save(LoaiDVKhac entity, string username, string password) {
+			object[] results = this.Invoke("LoaiDVKhac_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiDVKhac)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDVKhac_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet LoaiDVKhac_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("LoaiDVKhac_SelectDynamic", new object[] {
@@ -1632,34 +1923,52 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public LoaiDV LoaiDV_Get(System.Guid id, string username, string password) {
-			object[] results = this.Invoke("LoaiDV_Get", new object[] {
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiEPIRB_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiEPIRB_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiEPIRB_Delete", new object[] {
 						id,
 						username,
 						password});
-			return ((LoaiDV)(results[0]));
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_GetFromIDTenLoaiDV", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public LoaiDV LoaiDV_GetFromIDTenLoaiDV(string tenLoaiDV, string username, string password) {
-			object[] results = this.Invoke("LoaiDV_GetFromIDTenLoaiDV", new object[] {
-						tenLoaiDV,
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiEPIRB_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiEPIRB LoaiEPIRB_Save(LoaiEPIRB entity, string username, string password) {
+			object[] results = this.Invoke("LoaiEPIRB_Save", new object[] {
+						entity,
 						username,
 						password});
-			return ((LoaiDV)(results[0]));
+			return ((LoaiEPIRB)(results[0]));
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet LoaiDV_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("LoaiDV_SelectDynamic", new object[] {
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiEPIRB_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiEPIRB_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiEPIRB_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiKH_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiKH_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiKH_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiKH_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiKH LoaiKH_Save(LoaiKH entity, string username, string password) {
+			object[] results = this.Invoke("LoaiKH_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiKH)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -1683,9 +1992,77 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiLienHe_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiLienHe_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiLienHe_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiLienHe_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiLienHe LoaiLienHe_Save(LoaiLienHe entity, string username, string password) {
+			object[] results = this.Invoke("LoaiLienHe_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiLienHe)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiLienHe_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet LoaiLienHe_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("LoaiLienHe_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiPhuongTien_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiPhuongTien_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiPhuongTien LoaiPhuongTien_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("LoaiPhuongTien_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((LoaiPhuongTien)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiPhuongTien LoaiPhuongTien_Save(LoaiPhuongTien entity, string username, string password) {
+			object[] results = this.Invoke("LoaiPhuongTien_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiPhuongTien)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiPhuongTien_SelectAll(string username, string password) {
+			object[] results = this.Invoke("LoaiPhuongTien_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiPhuongTien_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiPhuongTien_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1705,28 +2082,28 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public LoaiPhuongTien LoaiPhuongTien_Get(System.Guid id, string username, string password) {
-			object[] results = this.Invoke("LoaiPhuongTien_Get", new object[] {
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiTau_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiTau_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiTau_Delete", new object[] {
 						id,
 						username,
 						password});
-			return ((LoaiPhuongTien)(results[0]));
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet LoaiPhuongTien_SelectAll(string username, string password) {
-			object[] results = this.Invoke("LoaiPhuongTien_SelectAll", new object[] {
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiTau_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiTau LoaiTau_Save(LoaiTau entity, string username, string password) {
+			object[] results = this.Invoke("LoaiTau_Save", new object[] {
+						entity,
 						username,
 						password});
-			return ((System.Data.DataSet)(results[0]));
+			return ((LoaiTau)(results[0]));
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet LoaiPhuongTien_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("LoaiPhuongTien_SelectDynamic", new object[] {
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiTau_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiTau_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiTau_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1795,6 +2172,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MauSac_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void MauSac_Delete(System.Guid id, string username, string password) {
+			this.Invoke("MauSac_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MauSac_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public MauSac MauSac_Save(MauSac entity, string username, string password) {
+			object[] results = this.Invoke("MauSac_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((MauSac)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MauSac_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet MauSac_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("MauSac_SelectDynamic", new object[] {
@@ -1814,6 +2210,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MucDich_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void MucDich_Delete(System.Guid id, string username, string password) {
+			this.Invoke("MucDich_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MucDich_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public MucDich MucDich_Save(MucDich entity, string username, string password) {
+			object[] results = this.Invoke("MucDich_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((MucDich)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -1858,6 +2273,65 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXEPIRB_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void NhaSXEPIRB_Delete(System.Guid id, string username, string password) {
+			this.Invoke("NhaSXEPIRB_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXEPIRB_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public NhaSXEPIRB NhaSXEPIRB_Save(NhaSXEPIRB entity, string username, string password) {
+			object[] results = this.Invoke("NhaSXEPIRB_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((NhaSXEPIRB)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXEPIRB_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet NhaSXEPIRB_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("NhaSXEPIRB_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXTB_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void NhaSXTB_Delete(System.Guid id, string username, string password) {
+			this.Invoke("NhaSXTB_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXTB_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public NhaSXTB NhaSXTB_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("NhaSXTB_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((NhaSXTB)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXTB_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public NhaSXTB NhaSXTB_Save(NhaSXTB entity, string username, string password) {
+			object[] results = this.Invoke("NhaSXTB_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((NhaSXTB)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXTB_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet NhaSXTB_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("NhaSXTB_SelectDynamic", new object[] {
@@ -1869,9 +2343,147 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLCPlusAccount_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLCPlusAccount_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLCPlusAccount_SelectDynamic", new object[] {
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Parameter_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void Parameter_Delete(System.Guid id, string username, string password) {
+			this.Invoke("Parameter_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Parameter_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public Parameter Parameter_Save(Parameter entity, string username, string password) {
+			object[] results = this.Invoke("Parameter_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((Parameter)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Parameter_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Parameter_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("Parameter_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Permission_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Permission_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("Permission_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH1_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void PhanLoaiKH1_Delete(System.Guid id, string username, string password) {
+			this.Invoke("PhanLoaiKH1_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH1_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PhanLoaiKH1 PhanLoaiKH1_Save(PhanLoaiKH1 entity, string username, string password) {
+			object[] results = this.Invoke("PhanLoaiKH1_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((PhanLoaiKH1)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH1_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PhanLoaiKH1_SelectAll(string username, string password) {
+			object[] results = this.Invoke("PhanLoaiKH1_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH1_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PhanLoaiKH1_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PhanLoaiKH1_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH2_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void PhanLoaiKH2_Delete(System.Guid id, string username, string password) {
+			this.Invoke("PhanLoaiKH2_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH2_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PhanLoaiKH2 PhanLoaiKH2_Save(PhanLoaiKH2 entity, string username, string password) {
+			object[] results = this.Invoke("PhanLoaiKH2_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((PhanLoaiKH2)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH2_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PhanLoaiKH2_SelectAll(string username, string password) {
+			object[] results = this.Invoke("PhanLoaiKH2_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH2_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PhanLoaiKH2_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PhanLoaiKH2_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhongBan_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void PhongBan_Delete(System.Guid id, string username, string password) {
+			this.Invoke("PhongBan_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhongBan_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PhongBan PhongBan_Save(PhongBan entity, string username, string password) {
+			object[] results = this.Invoke("PhongBan_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((PhongBan)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhongBan_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PhongBan_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PhongBan_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1891,9 +2503,9 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMNDichVu_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLIMNDichVu_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLIMNDichVu_SelectDynamic", new object[] {
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLCPlusAccount_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLCPlusAccount_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLCPlusAccount_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1946,19 +2558,9 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsatIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLInmarsatIMN PLInmarsatIMN_Get(System.Guid id, string username, string password) {
-			object[] results = this.Invoke("PLInmarsatIMN_Get", new object[] {
-						id,
-						username,
-						password});
-			return ((PLInmarsatIMN)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsatIMN_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLInmarsatIMN_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLInmarsatIMN_SelectDynamic", new object[] {
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMNDichVu_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLIMNDichVu_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLIMNDichVu_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1988,6 +2590,27 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsatIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLInmarsatIMN PLInmarsatIMN_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PLInmarsatIMN_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PLInmarsatIMN)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsatIMN_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLInmarsatIMN_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLInmarsatIMN_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKhac_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public PLKhac PLKhac_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
 			object[] results = this.Invoke("PLKhac_GetFromIDHopDong", new object[] {
@@ -2009,16 +2632,6 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKyThuatThietBi_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLKyThuatThietBi[] PLKyThuatThietBi_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
-			object[] results = this.Invoke("PLKyThuatThietBi_GetFromIDHopDong", new object[] {
-						idHopDong,
-						username,
-						password});
-			return ((PLKyThuatThietBi[])(results[0]));
-		}
-		
-		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKyThuat_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public HopDong PLKyThuat_Save(HopDong hopDong, PLKyThuatThietBi[] thietBis, System.Guid[] deletedPLKyThuatThietBiIds, string username, string password) {
 			object[] results = this.Invoke("PLKyThuat_Save", new object[] {
@@ -2028,6 +2641,16 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKyThuatThietBi_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLKyThuatThietBi[] PLKyThuatThietBi_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
+			object[] results = this.Invoke("PLKyThuatThietBi_GetFromIDHopDong", new object[] {
+						idHopDong,
+						username,
+						password});
+			return ((PLKyThuatThietBi[])(results[0]));
 		}
 		
 		/// <remarks/>
@@ -2088,6 +2711,17 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHai_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLVTDHangHai_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLVTDHangHai_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHaiThueBao_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public PLVTDHangHaiThueBao PLVTDHangHaiThueBao_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("PLVTDHangHaiThueBao_Get", new object[] {
@@ -2109,17 +2743,6 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHai_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLVTDHangHai_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLVTDHangHai_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTHangHai_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public HopDong PLVTHangHai_Save(HopDong hopDong, System.Data.DataSet deletedIds, PLCplus[] plCplus, PLInmarsat[] plInmarsat, PLVTDHangHai[] plVTDHangHai, string username, string password) {
 			object[] results = this.Invoke("PLVTHangHai_Save", new object[] {
@@ -2131,98 +2754,6 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((HopDong)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Parameter_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public void Parameter_Delete(System.Guid id, string username, string password) {
-			this.Invoke("Parameter_Delete", new object[] {
-						id,
-						username,
-						password});
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Parameter_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public Parameter Parameter_Save(Parameter entity, string username, string password) {
-			object[] results = this.Invoke("Parameter_Save", new object[] {
-						entity,
-						username,
-						password});
-			return ((Parameter)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Parameter_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet Parameter_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("Parameter_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Permission_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet Permission_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("Permission_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH1_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PhanLoaiKH1_SelectAll(string username, string password) {
-			object[] results = this.Invoke("PhanLoaiKH1_SelectAll", new object[] {
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH1_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PhanLoaiKH1_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PhanLoaiKH1_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH2_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PhanLoaiKH2_SelectAll(string username, string password) {
-			object[] results = this.Invoke("PhanLoaiKH2_SelectAll", new object[] {
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhanLoaiKH2_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PhanLoaiKH2_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PhanLoaiKH2_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PhongBan_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PhongBan_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PhongBan_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -2351,17 +2882,6 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintTableField_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PrintTableField_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PrintTableField_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintTable_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet PrintTable_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("PrintTable_SelectDynamic", new object[] {
@@ -2373,9 +2893,50 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintTableField_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PrintTableField_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PrintTableField_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/QuocGia_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void QuocGia_Delete(System.Guid id, string username, string password) {
+			this.Invoke("QuocGia_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/QuocGia_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public QuocGia QuocGia_Save(QuocGia entity, string username, string password) {
+			object[] results = this.Invoke("QuocGia_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((QuocGia)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/QuocGia_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet QuocGia_SelectAll(string username, string password) {
 			object[] results = this.Invoke("QuocGia_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/QuocGia_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet QuocGia_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("QuocGia_SelectDynamic", new object[] {
+						where,
+						orderBy,
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
@@ -2393,10 +2954,71 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Report_BaoCaoTongHop", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Report_BaoCaoTongHop(string tenDonViKy, string tenLoaiDV, string ngayKySql, string username, string password) {
+			object[] results = this.Invoke("Report_BaoCaoTongHop", new object[] {
+						tenDonViKy,
+						tenLoaiDV,
+						ngayKySql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Site_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void Site_Delete(System.Guid id, string username, string password) {
+			this.Invoke("Site_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Site_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public Site Site_Save(Site entity, string username, string password) {
+			object[] results = this.Invoke("Site_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((Site)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Site_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Site_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("Site_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienDichVu_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void TienDichVu_Delete(System.Guid id, string username, string password) {
+			this.Invoke("TienDichVu_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienDichVu_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public TienDichVu TienDichVu_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("TienDichVu_Get", new object[] {
 						id,
+						username,
+						password});
+			return ((TienDichVu)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienDichVu_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public TienDichVu TienDichVu_Save(TienDichVu entity, string username, string password) {
+			object[] results = this.Invoke("TienDichVu_Save", new object[] {
+						entity,
 						username,
 						password});
 			return ((TienDichVu)(results[0]));
@@ -2414,10 +3036,29 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienTe_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void TienTe_Delete(System.Guid id, string username, string password) {
+			this.Invoke("TienTe_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienTe_GetFromTenTienTe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public TienTe TienTe_GetFromTenTienTe(string tenTienTe, string username, string password) {
 			object[] results = this.Invoke("TienTe_GetFromTenTienTe", new object[] {
 						tenTienTe,
+						username,
+						password});
+			return ((TienTe)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienTe_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public TienTe TienTe_Save(TienTe entity, string username, string password) {
+			object[] results = this.Invoke("TienTe_Save", new object[] {
+						entity,
 						username,
 						password});
 			return ((TienTe)(results[0]));
@@ -2433,6 +3074,76 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TienTe_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet TienTe_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("TienTe_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void Tinh_Delete(System.Guid id, string username, string password) {
+			this.Invoke("Tinh_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public Tinh Tinh_Save(Tinh entity, string username, string password) {
+			object[] results = this.Invoke("Tinh_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((Tinh)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_SelectByQuocGia", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Tinh_SelectByQuocGia(System.Guid idQuocGia, string username, string password) {
+			object[] results = this.Invoke("Tinh_SelectByQuocGia", new object[] {
+						idQuocGia,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Tinh_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("Tinh_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangCV_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void TinhTrangCV_Delete(System.Guid id, string username, string password) {
+			this.Invoke("TinhTrangCV_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangCV_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public TinhTrangCV TinhTrangCV_Save(TinhTrangCV entity, string username, string password) {
+			object[] results = this.Invoke("TinhTrangCV_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((TinhTrangCV)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangCV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet TinhTrangCV_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("TinhTrangCV_SelectDynamic", new object[] {
@@ -2441,6 +3152,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangDonHang_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void TinhTrangDonHang_Delete(System.Guid id, string username, string password) {
+			this.Invoke("TinhTrangDonHang_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangDonHang_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public TinhTrangDonHang TinhTrangDonHang_Save(TinhTrangDonHang entity, string username, string password) {
+			object[] results = this.Invoke("TinhTrangDonHang_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((TinhTrangDonHang)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -2485,74 +3215,12 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_SelectByQuocGia", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet Tinh_SelectByQuocGia(System.Guid idQuocGia, string username, string password) {
-			object[] results = this.Invoke("Tinh_SelectByQuocGia", new object[] {
-						idQuocGia,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet Tinh_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("Tinh_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TyGia_HienTai", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public double TyGia_HienTai(string username, string password) {
 			object[] results = this.Invoke("TyGia_HienTai", new object[] {
 						username,
 						password});
 			return ((double)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public void UserPermission_Delete(System.Guid id, string username, string password) {
-			this.Invoke("UserPermission_Delete", new object[] {
-						id,
-						username,
-						password});
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public UserPermission UserPermission_Save(UserPermission entity, string username, string password) {
-			object[] results = this.Invoke("UserPermission_Save", new object[] {
-						entity,
-						username,
-						password});
-			return ((UserPermission)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet UserPermission_SelectCondition(System.Guid idUser, string formName, string username, string password) {
-			object[] results = this.Invoke("UserPermission_SelectCondition", new object[] {
-						idUser,
-						formName,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet UserPermission_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("UserPermission_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -2597,6 +3265,47 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/User_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet User_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("User_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void UserPermission_Delete(System.Guid id, string username, string password) {
+			this.Invoke("UserPermission_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public UserPermission UserPermission_Save(UserPermission entity, string username, string password) {
+			object[] results = this.Invoke("UserPermission_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((UserPermission)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet UserPermission_SelectCondition(System.Guid idUser, string formName, string username, string password) {
+			object[] results = this.Invoke("UserPermission_SelectCondition", new object[] {
+						idUser,
+						formName,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet UserPermission_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("UserPermission_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,

@@ -5,21 +5,20 @@ namespace GALRIVAN.Interface
     /// <summary>
     /// The upper-case names are the same values as their PascalCase twins, because FormTheme tests
     /// only the upper-case ones (ADD decides whether an add-form saves, LIST whether a list gets its
-    /// double-click and Enter handlers, VIEW whether embedded lists are read-only). ADDNEW, Insert
-    /// and CommonAdd are the add modes of three add-forms that save only through FormTheme's ADD
-    /// check, so they equal Add too. None (0) is what new FormType() gives.
+    /// double-click and Enter handlers, VIEW whether embedded lists are read-only). ADDNEW, Insert,
+    /// CommonAdd, Edit (frmKhachHangAdd's mode) and Normal (frmDichVuVT02Add's) are the add modes of
+    /// add-forms that save only through FormTheme's ADD check, so they equal Add too. None (0) is what
+    /// new FormType() gives.
     /// </summary>
     public enum FormType
     {
         None = 0,
         Add,
-        Edit,
         List,
         View,
         Select,
         Search,
         Form,
-        Normal,
         Update,
         Printing,
         CommonSelect,
@@ -42,6 +41,8 @@ namespace GALRIVAN.Interface
         ADDNEW = Add,
         Insert = Add,
         CommonAdd = Add,
+        Edit = Add,
+        Normal = Add,
         LIST = List,
         VIEW = View,
         SELECT = Select,
