@@ -118,7 +118,7 @@ namespace DraneTo.Tests
             }
             foreach (ToolStrip strip in root.Controls.Find("menuStrip1", true).OfType<ToolStrip>())
             {
-                ToolStripItem item = strip.Items.Find(name, true).SingleOrDefault();
+                ToolStripItem item = Items(strip.Items).SingleOrDefault(i => i.Name == name);
                 if (item != null)
                 {
                     item.PerformClick();
@@ -126,6 +126,16 @@ namespace DraneTo.Tests
                 }
             }
             throw new ArgumentException("No control " + name);
+        }
+
+        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                if (item is ToolStripMenuItem)
+                    foreach (ToolStripItem sub in Items(((ToolStripMenuItem)item).DropDownItems)) yield return sub;
+            }
         }
 
         public void Dispose()
