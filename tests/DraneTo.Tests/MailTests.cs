@@ -76,11 +76,8 @@ namespace DraneTo.Tests
             User admin = ws.User_Login(U, P);
             SignIn(admin);
             DataTable loaiDVs = ws.LoaiDV_SelectDynamic("TablePhuLuc='PLIMN'", "", U, P).Tables[0];
-            if (loaiDVs.Rows.Count == 0)
-                Execute(ws, "INSERT INTO LoaiDV (IDLoaiDV, TenLoaiDV, TablePhuLuc) VALUES (@p0, 'IMN', 'PLIMN')", Guid.NewGuid());
-            LoaiDV imn = MappingWebServiceDataRow.ToEntityLoaiDV(ws.LoaiDV_SelectDynamic("TablePhuLuc='PLIMN'", "", U, P).Tables[0].Rows[0]);
-            Guid idDichVu = Guid.NewGuid();
-            Execute(ws, "INSERT INTO LoaiDVIMN (IDLoaiDVIMN, TenLoaiDVIMN) VALUES (@p0, 'Telex')", idDichVu);
+            LoaiDV imn = loaiDVs.Rows.Count > 0 ? MappingWebServiceDataRow.ToEntityLoaiDV(loaiDVs.Rows[0]) : ws.LoaiDV_Save(new LoaiDV { TenLoaiDV = "IMN", TablePhuLuc = "PLIMN" }, U, P);
+            Guid idDichVu = ws.LoaiDVIMN_Save(new LoaiDVIMN { TenLoaiDVIMN = "Telex" }, U, P).Id;
             LoaiThietBi thietBi = ws.LoaiThietBi_Save(new LoaiThietBi { TenLoaiThietBi = "Inmarsat C" }, U, P);
             KhachHang khachHang = ws.KhachHang_Save(new KhachHang { MaKH = "HAIAU", TenKH = "Công ty Hải Âu", Email = "haiau@example.com" },
                 new[] { new NguoiLienHe { HoTen = "Lê Văn Nam" } }, null, U, P);
