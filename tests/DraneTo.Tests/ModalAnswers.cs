@@ -49,6 +49,9 @@ namespace DraneTo.Tests
                 try
                 {
                     step(top);
+                    // A box the step left open (its save failed, say) is closed, so no test hangs.
+                    if (top.Visible && top.DialogResult == DialogResult.None)
+                        throw new Exception(top.Text + " stayed open");
                 }
                 catch (Exception ex)
                 {
@@ -88,6 +91,17 @@ namespace DraneTo.Tests
 
         public static readonly Action<Form> Yes = f => f.DialogResult = DialogResult.Yes;
 
+        // SQL run on the server's database, as the print data sources run theirs.
+        public static void Execute(FensatroWebService ws, string sql, params object[] values)
+        {
+            ws.Genenral_ExecuteDataSet(new PrintDataSource
+            {
+                SQL = sql,
+                SQLType = Entity.SqlType.DynamicSql,
+                Parameters = values.Select((v, i) => new PrintParameter { PrintParameterName = "@p" + i, Value = v.ToString() }).ToArray()
+            }, ServerFixture.UserName, ServerFixture.Password);
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true).Single();
@@ -104,7 +118,7 @@ namespace DraneTo.Tests
             }
             foreach (ToolStrip strip in root.Controls.Find("menuStrip1", true).OfType<ToolStrip>())
             {
-                ToolStripItem item = strip.Items.Find(name, true).SingleOrDefault();
+                ToolStripItem item = Items(strip.Items).SingleOrDefault(i => i.Name == name);
                 if (item != null)
                 {
                     item.PerformClick();
@@ -112,6 +126,16 @@ namespace DraneTo.Tests
                 }
             }
             throw new ArgumentException("No control " + name);
+        }
+
+        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                yield return item;
+                if (item is ToolStripMenuItem)
+                    foreach (ToolStripItem sub in Items(((ToolStripMenuItem)item).DropDownItems)) yield return sub;
+            }
         }
 
         public void Dispose()
