@@ -1,0 +1,111 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using GALRIVAN.Fensatro.DraneTo;
+using GALRIVAN.Fensatro.DraneTo.Controls;
+using GALRIVAN.Fensatro.DraneTo.Forms;
+using GALRIVAN.Fensatro.DraneTo.Forms.ThongKe;
+using GALRIVAN.Fensatro.DraneTo.WebService;
+using Xunit;
+
+namespace DraneTo.Tests
+{
+    // The statistics panels of the tree's "Thống Kê" node, each shown as the main window shows it,
+    // searched with its own button over rows entered here, then with a filter that excludes them,
+    // and opening a row's editor with a double-click.
+    [Collection("Server")]
+    public class ThongKeTests
+    {
+        const string U = ServerFixture.UserName, P = ServerFixture.Password, Group = "Quản Trị";
+        readonly FensatroWebService ws;
+        readonly KhachHang kh;
+
+        public ThongKeTests(ServerFixture server)
+        {
+            ws = server.Service();
+            Cache.UserName = U;
+            Cache.Password = P;
+            kh = ws.KhachHang_Save(new KhachHang { MaKH = "TK" + Guid.NewGuid().ToString("N").Substring(0, 6), TenKH = "Công Ty Hải Âu", DienThoai = "0912" },
+                new[] { new NguoiLienHe { HoTen = "Trần Thị Bích" } }, null, U, P);
+        }
+
+        HopDong Contract(string loaiDV, string soHopDong, DateTime ngayKy)
+        {
+            return new HopDong { IDLoaiDV = ws.LoaiDV_GetFromIDTenLoaiDV(loaiDV, U, P).Id, IDKhachHang = kh.Id, SoHopDong = soHopDong, NgayKy = ngayKy,
+                IDDonViKy = new Guid("5a0c1f2e-7d1b-4c55-9f0a-000000000001"), NgayThanhLy = DateTime.MaxValue, NgayHetHan = DateTime.MaxValue, DaGuiHoaDon = 1, TienDV = 1000 };
+        }
+
+        // Shows the panel on a form (its Load runs LoadInit), clears the date filters, applies the
+        // given ones and clicks Tìm Kiếm.
+        static DataGridView Search(UserControl panel, Action<Control> filter)
+        {
+            if (panel.Parent == null)
+                ModalAnswers.Show(panel);
+            foreach (uscDate date in panel.Controls.Find("groupBox1", false)[0].Controls.OfType<uscDate>())
+                date.Type = SearchDateType.All;
+            filter(panel);
+            ModalAnswers.Click(panel, "btnRefresh");
+            return panel.Controls.OfType<DataGridView>().Single();
+        }
+
+        // name: a control's name, or a path of names such as "ucFromToDoanhThuNam.txtFrom".
+        static void Set(Control panel, string name, string text)
+        {
+            foreach (string part in name.Split('.'))
+                panel = panel.Controls.Find(part, true)[0];
+            panel.Text = text;
+        }
+
+        static void Day(Control panel, string name, DateTime day)
+        {
+            var date = (uscDate)panel.Controls.Find(name, true)[0];
+            date.Type = SearchDateType.Date;
+            date.DDate = day;
+        }
+
+        static string Column(DataGridView dgv, string dataPropertyName)
+        {
+            DataGridViewColumn column = dgv.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == dataPropertyName);
+            return string.Join(" ", dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column.Index].FormattedValue));
+        }
+
+        // The form that a double-click on the first row opens, cancelled at once.
+        static Form Opens(DataGridView dgv)
+        {
+            Form opened = null;
+            dgv.CurrentCell = dgv.Rows[0].Cells[0];
+            using (new ModalAnswers(f => { opened = f; f.DialogResult = DialogResult.Cancel; }))
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { new DataGridViewCellEventArgs(0, 0) });
+            return opened;
+        }
+
+        // A contract panel: the group's contracts of its kind signed that day, a group that signed
+        // nothing, and the editor of the row.
+        void ContractPanel<TEditor>(UserControl panel, DateTime day, string expected)
+        {
+            DataGridView dgv = Search(panel, p => { Set(p, "cboDonViKy", Group); Day(p, "ucDateNgayKy", day); });
+            Assert.Equal(expected, Column(dgv, "SoHopDong"));
+            Assert.IsType<TEditor>(Opens(dgv));
+            Search(panel, p => Set(p, "cboDonViKy", "Không Có"));
+            Assert.Equal(0, dgv.Rows.Count);
+        }
+
+        [Fact]
+        public void DonHangPanelListsAndTotalsTheDaysOrders()
+        {
+            var day = new DateTime(2008, 1, 8);
+            ws.DonHang_Save(new DonHang { SoDonHang = "DH-1", NgayTiepNhan = day, IDKhachHang = kh.Id, Tien = 300, ChiPhi = 100 }, U, P);
+            ws.DonHang_Save(new DonHang { SoDonHang = "DH-2", NgayTiepNhan = day, IDKhachHang = kh.Id, Tien = 450, ChiPhi = 50 }, U, P);
+            ws.DonHang_Save(new DonHang { SoDonHang = "DH-3", NgayTiepNhan = day.AddDays(1), IDKhachHang = kh.Id, Tien = 7 }, U, P);
+            var panel = new ucDonHangThongKe();
+            DataGridView dgv = Search(panel, p => Day(p, "ucDateNgayTiepNhan", day));
+            Assert.Equal(2, dgv.Rows.Count);
+            Assert.Equal(string.Format("Tổng Tiền: {0:N0}    Tổng Chi Phí: {1:N0}", 750, 150), panel.Controls["lblTong"].Text);
+            Assert.IsType<frmDonHangAdd>(Opens(dgv));
+            Search(panel, p => { Day(p, "ucDateNgayTiepNhan", day); Set(p, "cboNguoiXuLy", U); });
+            Assert.Equal(0, dgv.Rows.Count);
+        }
+    }
+}
