@@ -83,7 +83,7 @@ namespace DraneTo.Tests
         public void ThePickerReturnsTheIdOfTheRowChosenWhateverItsFormType()
         {
             Guid mmsi = (Guid)ws.LoaiPL_SelectDynamic("TenLoaiPL='MMSI'", "", U, P).Tables[0].Rows[0]["IDLoaiPL"];
-            Guid im = (Guid)ws.LoaiPL_SelectDynamic("TenLoaiPL='IM'", "", U, P).Tables[0].Rows[0]["IDLoaiPL"];
+            Guid im = (Guid)ws.LoaiPL_SelectDynamic("TenLoaiPL='IMN'", "", U, P).Tables[0].Rows[0]["IDLoaiPL"];
             ws.TienDichVu_Save(new TienDichVu { IDLoaiPL = im, TienDV = 500 }, U, P);
             Guid chosen = ws.TienDichVu_Save(new TienDichVu { IDLoaiPL = mmsi, TienDV = 700 }, U, P).Id;
 
