@@ -419,6 +419,16 @@ namespace FensatroServer
                 + Is(values, "Tinh.TenTinh", tenTinh) + " ORDER BY KhachHang.MaKH", values.ToArray());
         }
 
+        // The customer list's search: the type by its name, the code and the name by a part.
+        public DataSet KhachHang_SelectCondition(string tenLoaiKH, string maKH, string tenKH)
+        {
+            var values = new List<object>();
+            return db.Query("SELECT KhachHang.IDKhachHang, KhachHang.MaKH, KhachHang.TenKH, KhachHang.TenGDQuocTe, LoaiKH.TenLoaiKh AS TenLoaiKH, KhachHang.DiaChi, Tinh.TenTinh,"
+                + " (SELECT HoTen FROM NguoiLienHe WHERE NguoiLienHe.IDKhachHang=KhachHang.IDKhachHang LIMIT 1) AS TenNguoiLH FROM KhachHang LEFT JOIN LoaiKH ON LoaiKH.IDLoaiKH=KhachHang.IDLoaiKH"
+                + " LEFT JOIN Tinh ON Tinh.IDTinh=KhachHang.DiaChiIDTinh WHERE 1=1" + Is(values, "LoaiKH.TenLoaiKh", tenLoaiKH) + Like(values, "KhachHang.MaKH", maKH)
+                + Like(values, "KhachHang.TenKH", tenKH) + " ORDER BY KhachHang.MaKH", values.ToArray());
+        }
+
         // A user's tasks, with the names the list shows; p8 and p9 come empty.
         public DataSet CongViec_SelectCondition(Guid idUser, string tenLoaiKH, string maKH, string tenKH, string tenLoaiCV, string tenTinhTrangCV, string mucUuTien, string p8, string p9, string dateSql, string extraSql)
         {
