@@ -6,8 +6,9 @@ namespace GALRIVAN.Interface
     /// The upper-case names are the same values as their PascalCase twins, because FormTheme tests
     /// only the upper-case ones (ADD decides whether an add-form saves, LIST whether a list gets its
     /// double-click and Enter handlers, VIEW whether embedded lists are read-only). ADDNEW, Insert,
-    /// CommonAdd and Edit (frmKhachHangAdd's add/edit mode) are the add modes of add-forms that save
-    /// only through FormTheme's ADD check, so they equal Add too. None (0) is what new FormType() gives.
+    /// CommonAdd, Edit (frmKhachHangAdd's mode) and Normal (frmDichVuVT02Add's) are the add modes of
+    /// add-forms that save only through FormTheme's ADD check, so they equal Add too. None (0) is what
+    /// new FormType() gives.
     /// </summary>
     public enum FormType
     {
@@ -18,7 +19,6 @@ namespace GALRIVAN.Interface
         Select,
         Search,
         Form,
-        Normal,
         Update,
         Printing,
         CommonSelect,
@@ -42,6 +42,7 @@ namespace GALRIVAN.Interface
         Insert = Add,
         CommonAdd = Add,
         Edit = Add,
+        Normal = Add,
         LIST = List,
         VIEW = View,
         SELECT = Select,
