@@ -449,6 +449,16 @@ namespace FensatroServer
                 + Is(values, "Tinh.TenTinh", tenTinh) + " ORDER BY KhachHang.MaKH", values.ToArray());
         }
 
+        // The customer list's search: the type by its name, the code and the name by a part.
+        public DataSet KhachHang_SelectCondition(string tenLoaiKH, string maKH, string tenKH)
+        {
+            var values = new List<object>();
+            return db.Query("SELECT KhachHang.IDKhachHang, KhachHang.MaKH, KhachHang.TenKH, KhachHang.TenGDQuocTe, LoaiKH.TenLoaiKh AS TenLoaiKH, KhachHang.DiaChi, Tinh.TenTinh,"
+                + " (SELECT HoTen FROM NguoiLienHe WHERE NguoiLienHe.IDKhachHang=KhachHang.IDKhachHang LIMIT 1) AS TenNguoiLH FROM KhachHang LEFT JOIN LoaiKH ON LoaiKH.IDLoaiKH=KhachHang.IDLoaiKH"
+                + " LEFT JOIN Tinh ON Tinh.IDTinh=KhachHang.DiaChiIDTinh WHERE 1=1" + Is(values, "LoaiKH.TenLoaiKh", tenLoaiKH) + Like(values, "KhachHang.MaKH", maKH)
+                + Like(values, "KhachHang.TenKH", tenKH) + " ORDER BY KhachHang.MaKH", values.ToArray());
+        }
+
         // Customers by their own fields, a contact's name, a contract number, or a ship of any of their contracts.
         public DataSet KhachHang_SearchAdvance(string maKH, string tenKH, string dienThoai, string nguoiLienHe, string soHopDong, string tenTau)
         {
