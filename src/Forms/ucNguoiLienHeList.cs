@@ -120,6 +120,12 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             }
         }
 
+        public Guid GetSelected()
+        {
+            DataRow dataRow = GetRowSelected();
+            return dataRow == null ? Guid.Empty : Common.ParseGuid(dataRow["IDNguoiLienHe"]);
+        }
+
         public DataRow GetRowSelected()
         {
             if (dgv.CurrentRow != null)
