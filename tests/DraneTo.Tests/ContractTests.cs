@@ -247,6 +247,34 @@ namespace DraneTo.Tests
             Assert.Null(ws.HopDong_Get(id, U, P));
             Assert.Empty(Ui.Errors);
         }
+
+        [Fact]
+        public void TheContractsOfACustomerAreListedOnOnePageAndOpenInTheirEditor()
+        {
+            KhachHang kh = ws.KhachHang_Get(khachHang, U, P);
+            ws.PLVT02_Save(new HopDong { IDKhachHang = khachHang, IDLoaiDV = ws.LoaiDV_GetFromIDTenLoaiDV("Dịch Vụ VT02", U, P).Id, SoHopDong = "VT02-" + kh.MaKH, NgayKy = DateTime.Now },
+                new[] { new PLVT02 { SoPL = "01", TenTau = "Hải Âu" } }, null, U, P);
+            ws.PLMMSI_Save(new HopDong { IDKhachHang = khachHang, IDLoaiDV = ws.LoaiDV_GetFromIDTenLoaiDV("MMSI", U, P).Id, NgayKy = DateTime.Now }, new PLMMSI { MMSI = kh.MaKH }, null, null, U, P);
+
+            var frm = new frmHopDongList { SearchMaKH = kh.MaKH };
+            frm.Search();
+            Ui.Run(() => frm.ShowDialog(), Ui.On<frmHopDongList>(f =>
+            {
+                Ui.Find<uscDate>(f, "uscDate1").Type = SearchDateType.All;
+                Ui.Click(f, "btnRefresh");
+                Assert.Equal(new[] { "Dịch Vụ VT02", "MMSI" }, Grid(f, "dgv").Rows.Cast<DataRow>().Select(r => r["TenLoaiDV"]).OrderBy(t => t));
+                Assert.Equal(1, Ui.Find<ucPaging>(f, "ucPaging1").NumberOfPages);
+                DataGridView dgv = Ui.Find<DataGridView>(f, "dgv");
+                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["colLoaiDV"].Value.Equals("MMSI")).Cells["colMaKH"];
+                Ui.Click(f, "btnSua");
+                Ui.Click(f, "btnDong");
+            }), Ui.On<frmCapMaMMSIAdd>(f =>
+            {
+                Assert.Equal(kh.MaKH, Ui.Find<TextBox>(f, "txtMMSI").Text);
+                Ui.Click(f, "btnCancel");
+            }));
+            Assert.Empty(Ui.Errors);
+        }
     }
 
     // Drives the modal windows the program opens. Each step waits for the window it is for to be
@@ -277,12 +305,19 @@ namespace DraneTo.Tests
         {
             var queue = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>(steps);
             Form last = null;
+            DateTime moved = DateTime.Now;
             var timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                if (top != null && DateTime.Now - moved > TimeSpan.FromSeconds(20))
+                {
+                    Errors.Add("Không ai trả lời " + top.Text);
+                    top.Dispose();
+                }
                 if (top == null || top == last || queue.Count == 0 || !queue.Peek().Key(top)) return;
                 last = top;
+                moved = DateTime.Now;
                 Action<Form> act = queue.Dequeue().Value;
                 top.BeginInvoke((Action)delegate
                 {
