@@ -6,14 +6,14 @@ namespace GALRIVAN.Interface
     /// The upper-case names are the same values as their PascalCase twins, because FormTheme tests
     /// only the upper-case ones (ADD decides whether an add-form saves, LIST whether a list gets its
     /// double-click and Enter handlers, VIEW whether embedded lists are read-only). ADDNEW, Insert,
-    /// CommonAdd and Normal are the add modes of four add-forms that save only through FormTheme's
-    /// ADD check, so they equal Add too. None (0) is what new FormType() gives.
+    /// CommonAdd, Edit (frmKhachHangAdd's mode) and Normal (frmDichVuVT02Add's) are the add modes of
+    /// add-forms that save only through FormTheme's ADD check, so they equal Add too. None (0) is what
+    /// new FormType() gives.
     /// </summary>
     public enum FormType
     {
         None = 0,
         Add,
-        Edit,
         List,
         View,
         Select,
@@ -41,6 +41,7 @@ namespace GALRIVAN.Interface
         ADDNEW = Add,
         Insert = Add,
         CommonAdd = Add,
+        Edit = Add,
         Normal = Add,
         LIST = List,
         VIEW = View,
