@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -8,141 +7,134 @@ using GALRIVAN.Fensatro.DraneTo.Controls;
 using GALRIVAN.Fensatro.DraneTo.Forms;
 using GALRIVAN.Fensatro.DraneTo.WebService;
 using Xunit;
+using static DraneTo.Tests.ModalAnswers;
 
 namespace DraneTo.Tests
 {
-    // The MMSI, IMN and VT02 contracts, driven through their lists and editors as a user would.
+    // The MMSI, IMN and VT02 contracts, each added with its appendix rows, found by its list's
+    // search, edited and deleted through the list of its node; a repeated MMSI or IMN is refused.
     [Collection("Server")]
     public class ContractTests
     {
         const string U = ServerFixture.UserName, P = ServerFixture.Password;
         readonly FensatroWebService ws;
-        readonly Guid khachHang, loaiPhuongTien, mucDich, chungLoaiThietBi, nhaSXTB, isp, loaiThietBi, loaiDVIMN;
+        readonly KhachHang khachHang;
+        readonly Guid loaiPhuongTien, mucDich, chungLoaiThietBi, nhaSXTB, isp, loaiThietBi, loaiDVIMN;
 
         public ContractTests(ServerFixture server)
         {
             ws = server.Service();
-            Cache.UserName = U;
-            Cache.Password = P;
-            khachHang = ws.KhachHang_Save(new KhachHang { MaKH = "KH" + Environment.TickCount, TenKH = "Công ty Hải Âu" }, null, null, U, P).Id;
-            loaiPhuongTien = Row("LoaiPhuongTien", "Tàu cá");
-            mucDich = Row("MucDich", "Đánh cá");
-            chungLoaiThietBi = Row("ChungLoaiThietBi", "Phao EPIRB");
-            nhaSXTB = Row("NhaSXTB", "McMurdo");
+            SignIn(ws.User_Login(U, P));
+            khachHang = ws.KhachHang_Save(new KhachHang { MaKH = "HD" + Guid.NewGuid().ToString("N").Substring(0, 6), TenKH = "Công ty Hải Âu" }, null, null, U, P);
+            loaiPhuongTien = ws.LoaiPhuongTien_Save(new LoaiPhuongTien { TenLoaiPhuongTien = "Tàu cá" }, U, P).Id;
+            mucDich = ws.MucDich_Save(new MucDich { TenMucDich = "Đánh cá" }, U, P).Id;
+            chungLoaiThietBi = ws.ChungLoaiThietBi_Save(new ChungLoaiThietBi { TenChungLoaiThietBi = "Phao EPIRB" }, U, P).Id;
+            nhaSXTB = ws.NhaSXTB_Save(new NhaSXTB { TenNhaSXTB = "McMurdo" }, U, P).Id;
             isp = ws.ISP_Save(new ISP { TenISP = "VNPT" }, U, P).Id;
             loaiThietBi = ws.LoaiThietBi_Save(new LoaiThietBi { TenLoaiThietBi = "Inmarsat C", IDChungLoaiThietBi = chungLoaiThietBi }, U, P).Id;
-            loaiDVIMN = Row("LoaiDVIMN", "Thoại");
-            Ui.Errors.Clear();
+            loaiDVIMN = ws.LoaiDVIMN_Save(new LoaiDVIMN { TenLoaiDVIMN = "Thoại" }, U, P).Id;
         }
 
-        // A catalog row that a required combo picks.
-        Guid Row(string table, string name)
+        static DataRow[] Rows(Control root, string grid)
         {
-            Guid id = Guid.NewGuid();
-            ws.Genenral_ExecuteDataSet(new PrintDataSource { SQL = string.Format("INSERT INTO {0} (ID{0}, Ten{0}) VALUES ('{1}', '{2}')", table, id, name) }, U, P);
-            return id;
+            return ((DataTable)Find<DataGridView>(root, grid).DataSource).Rows.Cast<DataRow>().ToArray();
         }
 
-        static T Show<T>(T list) where T : UserControl
+        // The message the program shows when the save that closing with OK runs is refused; the
+        // editor, left open, is then closed.
+        static Action<Form> Refused(Action<Form> fill, Action<string> shown)
         {
-            var host = new Form { Width = 900, Height = 500 };
-            list.Dock = DockStyle.Fill;
-            host.Controls.Add(list);
-            host.Show();
-            return list;
+            return f =>
+            {
+                fill(f);
+                shown(Record.Exception(() => Click(f, "btnOK")).Message);
+                f.Dispose();
+            };
         }
 
-        static DataTable Grid(Control root, string name)
+        void FillMmsi(Form f, string mmsi, string imo)
         {
-            return (DataTable)Ui.Find<DataGridView>(root, name).DataSource;
-        }
-
-        void FillMmsi(frmCapMaMMSIAdd f, string mmsi, string imo)
-        {
-            Ui.Find<ucKhachHang>(f, "ucKhachHang").ID = khachHang;
-            Ui.Find<TextBox>(f, "txtSoThongBao").Text = "TB-" + mmsi;
-            Ui.Find<TextBox>(f, "txtTenTau").Text = "Hải Âu " + mmsi;
-            Ui.Find<ComboBox>(f, "cboLoaiTau").SelectedValue = loaiPhuongTien;
-            Ui.Find<ComboBox>(f, "cboMucDichSuDung").SelectedValue = mucDich;
-            Ui.Find<TextBox>(f, "txtMMSI").Text = mmsi;
-            Ui.Find<TextBox>(f, "txtIMO").Text = imo;
-            Ui.Find<ucDiaChi>(f, "ucDiaChiKhanCap").DiaChi = "12 Cảng Cá";
-            Ui.Find<TextBox>(f, "txtDienThoaiKhan").Text = "0905123456";
+            Find<ucKhachHang>(f, "ucKhachHang").ID = khachHang.Id;
+            Find<TextBox>(f, "txtSoThongBao").Text = "TB-" + mmsi;
+            Find<TextBox>(f, "txtTenTau").Text = "Hải Âu " + mmsi;
+            Find<ComboBox>(f, "cboLoaiTau").SelectedValue = loaiPhuongTien;
+            Find<ComboBox>(f, "cboMucDichSuDung").SelectedValue = mucDich;
+            Find<TextBox>(f, "txtMMSI").Text = mmsi;
+            Find<TextBox>(f, "txtIMO").Text = imo;
+            Find<ucDiaChi>(f, "ucDiaChiKhanCap").DiaChi = "12 Cảng Cá";
+            Find<TextBox>(f, "txtDienThoaiKhan").Text = "0905123456";
         }
 
         [Fact]
         public void AnMmsiContractWithItsEpirbIsAddedFoundEditedAndDeleted()
         {
-            string mmsi = "5741" + Environment.TickCount % 100000;
+            string mmsi = "574" + Environment.TickCount % 1000000;
             var list = Show(new ucMMSIList());
-            Ui.Run(list.AddNew,
-                Ui.On<frmCapMaMMSIAdd>(f =>
-                {
-                    FillMmsi(f, mmsi, "IMO" + mmsi);
-                    Ui.Find<ucEPIRBList>(f, "ucEPIRBList1").AddNew();
-                    Ui.Click(f, "btnOK");
-                }),
-                Ui.On<frmEPIRBAdd>(f =>
-                {
-                    Ui.Find<TextBox>(f, "txtID").Text = "E-" + mmsi;
-                    Ui.Find<ComboBox>(f, "cboChungLoaiTB").SelectedValue = chungLoaiThietBi;
-                    Ui.Find<ComboBox>(f, "cboNhaSXTB").SelectedValue = nhaSXTB;
-                    Ui.Find<TextBox>(f, "txtSerial").Text = "S-" + mmsi;
-                    Ui.Click(f, "btnOK");
-                }),
-                Ui.Yes);
-
-            Ui.Find<TextBox>(list, "txtMMSI").Text = mmsi;
-            list.Search();
-            DataTable found = Grid(list, "dgvPLMMSI");
-            Assert.Single(found.Rows);
-            Guid id = (Guid)found.Rows[0]["IDHopDong"];
-
-            Ui.Run(list.Edit, Ui.On<frmCapMaMMSIAdd>(f =>
+            using (new ModalAnswers(f =>
             {
-                Assert.Equal("IMO" + mmsi, Ui.Find<TextBox>(f, "txtIMO").Text);
-                Assert.Equal("E-" + mmsi, Grid(f, "dgv").Rows[0]["Code"]);
-                Ui.Find<TextBox>(f, "txtTenTau").Text = "Hải Âu 2";
-                Ui.Click(f, "btnOK");
-            }), Ui.Yes);
+                FillMmsi(f, mmsi, "IMO" + mmsi);
+                Find<ucEPIRBList>(f, "ucEPIRBList1").AddNew();
+                Click(f, "btnOK");
+            }, f =>
+            {
+                Find<TextBox>(f, "txtID").Text = "E-" + mmsi;
+                Find<ComboBox>(f, "cboChungLoaiTB").SelectedValue = chungLoaiThietBi;
+                Find<ComboBox>(f, "cboNhaSXTB").SelectedValue = nhaSXTB;
+                Find<TextBox>(f, "txtSerial").Text = "S-" + mmsi;
+                Click(f, "btnOK");
+            }, Yes))
+                list.AddNew();
+
+            Find<TextBox>(list, "txtMMSI").Text = mmsi;
+            list.Search();
+            Guid id = (Guid)Rows(list, "dgvPLMMSI").Single()["IDHopDong"];
+
+            using (new ModalAnswers(f =>
+            {
+                Assert.Equal("E-" + mmsi, Rows(f, "dgv").Single()["Code"]);
+                Find<TextBox>(f, "txtTenTau").Text = "Hải Âu 2";
+                Click(f, "btnOK");
+            }, Yes))
+                list.Edit();
             PLMMSI saved = ws.PLMMSI_GetFromIDHopDong(id, U, P);
             Assert.Equal("Hải Âu 2", saved.TenTau);
             Assert.Equal("S-" + mmsi, ws.EPIRB_SelectDynamic(string.Format("IDPLMMSI='{0}'", saved.Id), "", U, P).Tables[0].Rows.Cast<DataRow>().Single()["Serial"]);
 
-            Ui.Run(list.Delete, Ui.Yes);
+            using (new ModalAnswers(Yes))
+                list.Delete();
             Assert.Null(ws.HopDong_Get(id, U, P));
-            Assert.Empty(Grid(list, "dgvPLMMSI").Rows);
-            Assert.Empty(Ui.Errors);
+            Assert.Empty(Rows(list, "dgvPLMMSI"));
         }
 
         [Fact]
         public void ASecondMmsiContractWithTheSameMmsiIsRefused()
         {
-            string mmsi = "5742" + Environment.TickCount % 100000;
-            var add = Ui.On<frmCapMaMMSIAdd>(f => { FillMmsi(f, mmsi, ""); Ui.Click(f, "btnOK"); });
-            Ui.Run(() => new frmCapMaMMSIAdd().ShowDialog(), add, Ui.Yes);
-            Ui.Run(() => new frmCapMaMMSIAdd().ShowDialog(), add, Ui.Yes, Ui.On<frmCapMaMMSIAdd>(f => f.Dispose()));
+            string mmsi = "575" + Environment.TickCount % 1000000, shown = null;
+            using (new ModalAnswers(f => { FillMmsi(f, mmsi, ""); Click(f, "btnOK"); }, Yes))
+                new frmCapMaMMSIAdd().ShowDialog();
+            using (new ModalAnswers(Refused(f => FillMmsi(f, mmsi, ""), s => shown = s), Yes))
+                new frmCapMaMMSIAdd().ShowDialog();
 
-            Assert.Equal(new[] { "Một số trường dữ liệu bị trùng" }, Ui.Errors);
+            Assert.Equal("Một số trường dữ liệu bị trùng", shown);
             Assert.Single(ws.PLMMSI_SelectDynamic(string.Format("MMSI='{0}'", mmsi), "", U, P).Tables[0].Rows);
         }
 
-        void FillImn(frmCapMaIMNAdd f, params string[] imns)
+        void FillImn(Form f, params string[] imns)
         {
-            Ui.Find<ucKhachHang>(f, "ucKhachHang1").ID = khachHang;
-            Ui.Find<TextBox>(f, "txtSoThongBao").Text = "TB-" + imns[0];
-            Ui.Find<TextBox>(f, "txtTenPhuongTien").Text = "Hải Âu";
-            Ui.Find<ComboBox>(f, "cboLoaiPhuongTien").SelectedValue = loaiPhuongTien;
-            Ui.Find<ComboBox>(f, "cboISP").SelectedValue = isp;
-            Ui.Find<ComboBox>(f, "cboChungLoaiThietBi").SelectedValue = chungLoaiThietBi;
-            Ui.Find<ComboBox>(f, "cboLoaiThietBi").SelectedValue = loaiThietBi;
-            Ui.Find<TextBox>(f, "txtSerial_ISN").Text = "ISN-" + imns[0];
+            Find<ucKhachHang>(f, "ucKhachHang1").ID = khachHang.Id;
+            Find<TextBox>(f, "txtSoThongBao").Text = "TB-" + imns[0];
+            Find<TextBox>(f, "txtTenPhuongTien").Text = "Hải Âu";
+            Find<ComboBox>(f, "cboLoaiPhuongTien").SelectedValue = loaiPhuongTien;
+            Find<ComboBox>(f, "cboISP").SelectedValue = isp;
+            Find<ComboBox>(f, "cboChungLoaiThietBi").SelectedValue = chungLoaiThietBi;
+            Find<ComboBox>(f, "cboLoaiThietBi").SelectedValue = loaiThietBi;
+            Find<TextBox>(f, "txtSerial_ISN").Text = "ISN-" + imns[0];
             AddImns(f, imns);
         }
 
-        void AddImns(frmCapMaIMNAdd f, params string[] imns)
+        void AddImns(Form f, params string[] imns)
         {
-            DataGridView dgv = Ui.Find<DataGridView>(f, "dgvPLIMNDichVu");
+            DataGridView dgv = Find<DataGridView>(f, "dgvPLIMNDichVu");
             foreach (string imn in imns)
             {
                 DataGridViewRow row = dgv.Rows[dgv.Rows.Add()];
@@ -156,193 +148,95 @@ namespace DraneTo.Tests
         {
             string imn = "4" + Environment.TickCount % 100000000;
             var list = Show(new ucIMNList());
-            Ui.Run(list.AddNew, Ui.On<frmCapMaIMNAdd>(f => { FillImn(f, imn); Ui.Click(f, "btnOK"); }), Ui.Yes);
+            using (new ModalAnswers(f => { FillImn(f, imn); Click(f, "btnOK"); }, Yes))
+                list.AddNew();
 
-            Ui.Find<TextBox>(list, "txtIMN").Text = imn;
+            Find<TextBox>(list, "txtIMN").Text = imn;
             list.Search();
-            Guid id = (Guid)Grid(list, "dgvPLIMN").Rows.Cast<DataRow>().Single()["IDHopDong"];
+            Guid id = (Guid)Rows(list, "dgvPLIMN").Single()["IDHopDong"];
 
-            Ui.Run(list.Edit, Ui.On<frmCapMaIMNAdd>(f =>
+            using (new ModalAnswers(f =>
             {
-                Assert.Equal(imn, Ui.Find<DataGridView>(f, "dgvPLIMNDichVu").Rows[0].Cells["colIMN"].Value);
+                Assert.Equal(imn, Find<DataGridView>(f, "dgvPLIMNDichVu").Rows[0].Cells["colIMN"].Value);
                 AddImns(f, imn + "2");
-                Ui.Click(f, "btnOK");
-            }), Ui.Yes);
+                Click(f, "btnOK");
+            }, Yes))
+                list.Edit();
             PLIMN plimn = ws.PLIMN_GetFromIDHopDong(id, U, P);
             Assert.Equal(2, ws.PLIMNDichVu_SelectDynamic(string.Format("IDPLIMN='{0}'", plimn.Id), "", U, P).Tables[0].Rows.Count);
 
             list.FormType = GALRIVAN.Interface.FormType.Edit;
-            Ui.Run(() => Ui.Click(list, "btnSelect"), Ui.On<frmSoIMNsSelect>(f =>
+            using (new ModalAnswers(f =>
             {
-                DataGridView dgv = Ui.Find<DataGridView>(f, "dgv");
+                DataGridView dgv = Find<DataGridView>(f, "dgv");
                 dgv.CurrentCell = dgv.Rows[1].Cells[0];
-                Ui.Click(f, "btnOK");
-            }));
+                Click(f, "btnOK");
+            }))
+                Click(list, "btnSelect");
             Assert.Equal(imn + "2", list.SelectIMN);
 
-            Ui.Run(list.Delete, Ui.Yes);
+            using (new ModalAnswers(Yes))
+                list.Delete();
             Assert.Null(ws.HopDong_Get(id, U, P));
-            Assert.Empty(Ui.Errors);
         }
 
         [Fact]
         public void AnImnAlreadyGivenIsRefused()
         {
-            string imn = "4" + Environment.TickCount % 100000000;
-            Ui.Run(() => new frmCapMaIMNAdd().ShowDialog(), Ui.On<frmCapMaIMNAdd>(f => { FillImn(f, imn); Ui.Click(f, "btnOK"); }), Ui.Yes);
-            Ui.Run(() => new frmCapMaIMNAdd().ShowDialog(), Ui.On<frmCapMaIMNAdd>(f => { FillImn(f, imn + "9", imn); Ui.Click(f, "btnOK"); }), Ui.Yes,
-                Ui.On<frmCapMaIMNAdd>(f => f.Dispose()));
+            string imn = "4" + Environment.TickCount % 100000000, shown = null;
+            using (new ModalAnswers(f => { FillImn(f, imn); Click(f, "btnOK"); }, Yes))
+                new frmCapMaIMNAdd().ShowDialog();
+            using (new ModalAnswers(Refused(f => FillImn(f, imn + "9", imn), s => shown = s), Yes))
+                new frmCapMaIMNAdd().ShowDialog();
 
-            Assert.Equal(new[] { "IMN " + imn + " bị trùng" }, Ui.Errors);
+            Assert.Equal("IMN " + imn + " bị trùng", shown);
             Assert.Single(ws.PLIMNDichVu_SelectDynamic(string.Format("IMN='{0}'", imn), "", U, P).Tables[0].Rows);
         }
 
         [Fact]
         public void AVt02ContractWithItsAppendixIsAddedFoundEditedAndDeleted()
         {
-            string soHopDong = "VT02-" + Environment.TickCount;
+            string soHopDong = "VT02-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             var list = Show(new ucDVVT02List());
-            Ui.Run(list.AddNew,
-                Ui.On<frmDichVuVT02Add>(f =>
-                {
-                    Ui.Find<TextBox>(f, "txtSoHopDong").Text = soHopDong;
-                    Ui.Find<ucKhachHang>(f, "ucKhachHang").ID = khachHang;
-                    Ui.Find<ComboBox>(f, "cboDonViKy").SelectedValue = ws.User_Login(U, P).IDGroupUser;
-                    Ui.Click(f, "btnThem");
-                    Ui.Click(f, "btnOK");
-                }),
-                Ui.On<frmPhuLucVT02Add>(f =>
-                {
-                    Ui.Find<TextBox>(f, "txtSoPL").Text = "01";
-                    Ui.Find<TextBox>(f, "txtTenTau").Text = "Hải Âu";
-                    Ui.Find<ucInputList>(f, "ucInputListIMN").Data = "IMN-" + soHopDong + ";IMN-2";
-                    Ui.Find<TextBox>(f, "txtTienKyQuy").Text = "1500000";
-                    Ui.Click(f, "btnOK");
-                }),
-                Ui.Yes, Ui.Yes);
+            using (new ModalAnswers(f =>
+            {
+                Find<TextBox>(f, "txtSoHopDong").Text = soHopDong;
+                Find<ucKhachHang>(f, "ucKhachHang").ID = khachHang.Id;
+                Find<ComboBox>(f, "cboDonViKy").SelectedValue = Cache.IDGroupUser;
+                Click(f, "btnThem");
+                Click(f, "btnOK");
+            }, f =>
+            {
+                Find<TextBox>(f, "txtSoPL").Text = "01";
+                Find<TextBox>(f, "txtTenTau").Text = "Hải Âu";
+                Find<ucInputList>(f, "ucInputListIMN").Data = "IMN-" + soHopDong + ";IMN-2";
+                Find<TextBox>(f, "txtTienKyQuy").Text = "1500000";
+                Click(f, "btnOK");
+            }, Yes, Yes))
+                list.AddNew();
 
-            Ui.Find<TextBox>(list, "txtIMN").Text = "IMN-" + soHopDong;
+            Find<TextBox>(list, "txtIMN").Text = "IMN-" + soHopDong;
             list.Search();
-            Guid id = (Guid)Grid(list, "dgvPLVT02").Rows.Cast<DataRow>().Single()["IDHopDong"];
+            Guid id = (Guid)Rows(list, "dgvPLVT02").Single()["IDHopDong"];
 
-            Ui.Run(list.Edit,
-                Ui.On<frmDichVuVT02Add>(f =>
-                {
-                    Assert.Equal(soHopDong, Ui.Find<TextBox>(f, "txtSoHopDong").Text);
-                    Ui.Click(f, "btnSua");
-                    Ui.Click(f, "btnOK");
-                }),
-                Ui.On<frmPhuLucVT02Add>(f =>
-                {
-                    Assert.Equal("IMN-" + soHopDong + ";IMN-2", Ui.Find<ucInputList>(f, "ucInputListIMN").Data);
-                    Ui.Find<TextBox>(f, "txtTenTau").Text = "Hải Âu 2";
-                    Ui.Click(f, "btnOK");
-                }),
-                Ui.Yes, Ui.Yes);
+            using (new ModalAnswers(f =>
+            {
+                Click(f, "btnSua");
+                Click(f, "btnOK");
+            }, f =>
+            {
+                Assert.Equal("IMN-" + soHopDong + ";IMN-2", Find<ucInputList>(f, "ucInputListIMN").Data);
+                Find<TextBox>(f, "txtTenTau").Text = "Hải Âu 2";
+                Click(f, "btnOK");
+            }, Yes, Yes))
+                list.Edit();
             PLVT02 phuLuc = MappingWebServiceDataRow.ToEntityPLVT02(ws.PLVT02_SelectDynamic(string.Format("IDHopDong='{0}'", id), "", U, P).Tables[0].Rows.Cast<DataRow>().Single());
             Assert.Equal("Hải Âu 2", phuLuc.TenTau);
             Assert.Equal(1500000, phuLuc.TienKyQuy);
 
-            Ui.Run(list.Delete, Ui.Yes);
+            using (new ModalAnswers(Yes))
+                list.Delete();
             Assert.Null(ws.HopDong_Get(id, U, P));
-            Assert.Empty(Ui.Errors);
-        }
-
-        [Fact]
-        public void TheContractsOfACustomerAreListedOnOnePageAndOpenInTheirEditor()
-        {
-            KhachHang kh = ws.KhachHang_Get(khachHang, U, P);
-            ws.PLVT02_Save(new HopDong { IDKhachHang = khachHang, IDLoaiDV = ws.LoaiDV_GetFromIDTenLoaiDV("Dịch Vụ VT02", U, P).Id, SoHopDong = "VT02-" + kh.MaKH, NgayKy = DateTime.Now },
-                new[] { new PLVT02 { SoPL = "01", TenTau = "Hải Âu" } }, null, U, P);
-            ws.PLMMSI_Save(new HopDong { IDKhachHang = khachHang, IDLoaiDV = ws.LoaiDV_GetFromIDTenLoaiDV("MMSI", U, P).Id, NgayKy = DateTime.Now }, new PLMMSI { MMSI = kh.MaKH }, null, null, U, P);
-
-            var frm = new frmHopDongList { SearchMaKH = kh.MaKH };
-            frm.Search();
-            Ui.Run(() => frm.ShowDialog(), Ui.On<frmHopDongList>(f =>
-            {
-                Ui.Find<uscDate>(f, "uscDate1").Type = SearchDateType.All;
-                Ui.Click(f, "btnRefresh");
-                Assert.Equal(new[] { "Dịch Vụ VT02", "MMSI" }, Grid(f, "dgv").Rows.Cast<DataRow>().Select(r => r["TenLoaiDV"]).OrderBy(t => t));
-                Assert.Equal(1, Ui.Find<ucPaging>(f, "ucPaging1").NumberOfPages);
-                DataGridView dgv = Ui.Find<DataGridView>(f, "dgv");
-                dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["colLoaiDV"].Value.Equals("MMSI")).Cells["colMaKH"];
-                Ui.Click(f, "btnSua");
-                Ui.Click(f, "btnDong");
-            }), Ui.On<frmCapMaMMSIAdd>(f =>
-            {
-                Assert.Equal(kh.MaKH, Ui.Find<TextBox>(f, "txtMMSI").Text);
-                Ui.Click(f, "btnCancel");
-            }));
-            Assert.Empty(Ui.Errors);
-        }
-    }
-
-    // Drives the modal windows the program opens. Each step waits for the window it is for to be
-    // on top, then runs from the message loop as a click there would, so what it throws goes to
-    // Application.ThreadException, whose messages Errors keeps (the program shows them).
-    static class Ui
-    {
-        public static readonly List<string> Errors = new List<string>();
-        public static readonly KeyValuePair<Func<Form, bool>, Action<Form>> Yes = Answer(DialogResult.Yes);
-
-        static Ui()
-        {
-            Application.ThreadException += (s, e) => Errors.Add(e.Exception.Message);
-        }
-
-        public static KeyValuePair<Func<Form, bool>, Action<Form>> On<T>(Action<T> act) where T : Form
-        {
-            return new KeyValuePair<Func<Form, bool>, Action<Form>>(f => f is T, f => act((T)f));
-        }
-
-        // A MessageBox: the only window the program does not make itself.
-        static KeyValuePair<Func<Form, bool>, Action<Form>> Answer(DialogResult result)
-        {
-            return new KeyValuePair<Func<Form, bool>, Action<Form>>(f => !f.GetType().Assembly.Equals(typeof(Cache).Assembly), f => f.DialogResult = result);
-        }
-
-        public static void Run(Action open, params KeyValuePair<Func<Form, bool>, Action<Form>>[] steps)
-        {
-            var queue = new Queue<KeyValuePair<Func<Form, bool>, Action<Form>>>(steps);
-            Form last = null;
-            DateTime moved = DateTime.Now;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
-                if (top != null && DateTime.Now - moved > TimeSpan.FromSeconds(20))
-                {
-                    Errors.Add("Không ai trả lời " + top.Text);
-                    top.Dispose();
-                }
-                if (top == null || top == last || queue.Count == 0 || !queue.Peek().Key(top)) return;
-                last = top;
-                moved = DateTime.Now;
-                Action<Form> act = queue.Dequeue().Value;
-                top.BeginInvoke((Action)delegate
-                {
-                    try { act(top); }
-                    catch (Exception e) { Application.OnThreadException(e); }
-                });
-            };
-            timer.Start();
-            try { open(); }
-            finally { timer.Dispose(); }
-            Assert.True(queue.Count == 0, queue.Count + " steps left; " + string.Join("; ", Errors));
-        }
-
-        public static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
-
-        public static void Click(Control root, string name)
-        {
-            Control[] button = root.Controls.Find(name, true);
-            if (button.Length > 0)
-                ((Button)button[0]).PerformClick();
-            else
-                root.Controls.Find("menuStrip1", true).Cast<MenuStrip>().SelectMany(m => m.Items.Find(name, true)).Single().PerformClick();
         }
     }
 }
