@@ -133,13 +133,11 @@ namespace FensatroServer
             return hopDong;
         }
 
-        // deletedIds holds the tables PLVTDHangHaiDeleted, PLInmarsatDeleted and PLCplusDeleted, one Guid column each.
+        // deletedIds holds the tables PLVTDHangHaiDeleted, PLInmarsatDeleted and PLCplusDeleted, one Guid column each;
+        // as in SaveChildren, the deletions come after the saves.
         public HopDong PLVTHangHai_Save(HopDong hopDong, DataSet deletedIds, PLCplus[] plCplus, PLInmarsat[] plInmarsat, PLVTDHangHai[] plVTDHangHai)
         {
             hopDong = (HopDong)Save(hopDong);
-            foreach (DataTable table in deletedIds == null ? new DataTable[0] : deletedIds.Tables.Cast<DataTable>().ToArray())
-                foreach (DataRow row in Rows(table, r => r))
-                    db.Delete(typeof(Entity).Assembly.GetType(typeof(Entity).Namespace + "." + table.TableName.Replace("Deleted", "")), Common.ParseGuid(row[0]));
             foreach (PLCplus p in plCplus ?? new PLCplus[0])
             {
                 p.IDHopDong = hopDong.Id;
@@ -158,6 +156,9 @@ namespace FensatroServer
                 db.Save(p);
                 SaveChildren(Rows(p.ThueBao, MappingWebServiceDataRow.ToEntityPLVTDHangHaiThueBao), t => t.IDPLVTDHangHai = p.Id, p.DeletedThueBao);
             }
+            foreach (DataTable table in deletedIds == null ? new DataTable[0] : deletedIds.Tables.Cast<DataTable>().ToArray())
+                foreach (DataRow row in Rows(table, r => r))
+                    db.Delete(typeof(Entity).Assembly.GetType(typeof(Entity).Namespace + "." + table.TableName.Replace("Deleted", "")), Common.ParseGuid(row[0]));
             return hopDong;
         }
 
