@@ -1000,45 +1000,6 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public void CoQuan_Delete(System.Guid id, string username, string password) {
-			this.Invoke("CoQuan_Delete", new object[] {
-						id,
-						username,
-						password});
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public CoQuan CoQuan_Save(CoQuan entity, string username, string password) {
-			object[] results = this.Invoke("CoQuan_Save", new object[] {
-						entity,
-						username,
-						password});
-			return ((CoQuan)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet CoQuan_SelectAll(string username, string password) {
-			object[] results = this.Invoke("CoQuan_SelectAll", new object[] {
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet CoQuan_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("CoQuan_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CongViec_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void CongViec_Delete(System.Guid id, string username, string password) {
 			this.Invoke("CongViec_Delete", new object[] {
@@ -1099,6 +1060,45 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void CoQuan_Delete(System.Guid id, string username, string password) {
+			this.Invoke("CoQuan_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public CoQuan CoQuan_Save(CoQuan entity, string username, string password) {
+			object[] results = this.Invoke("CoQuan_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((CoQuan)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet CoQuan_SelectAll(string username, string password) {
+			object[] results = this.Invoke("CoQuan_SelectAll", new object[] {
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/CoQuan_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet CoQuan_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("CoQuan_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DataGridColumnSize_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public DataGridColumnSize DataGridColumnSize_Save(DataGridColumnSize entity, string username, string password) {
 			object[] results = this.Invoke("DataGridColumnSize_Save", new object[] {
@@ -1139,6 +1139,16 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DonHang_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public DonHang DonHang_Save(DonHang entity, string username, string password) {
+			object[] results = this.Invoke("DonHang_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((DonHang)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DonHang_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet DonHang_SelectCondition(string tenLoaiKH, string maKH, string tenKH, string tenLoaiDV, string nguoiXuLy, string dateSql, string user, string username, string password) {
 			object[] results = this.Invoke("DonHang_SelectCondition", new object[] {
@@ -1155,9 +1165,52 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/DonHang_SelectThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet DonHang_SelectThongKe(string tenLoaiDV, string tenTinhTrangDonHang, string nguoiXuLy, string ngayTiepNhanSql, string username, string password) {
+			object[] results = this.Invoke("DonHang_SelectThongKe", new object[] {
+						tenLoaiDV,
+						tenTinhTrangDonHang,
+						nguoiXuLy,
+						ngayTiepNhanSql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Email_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void Email_Delete(System.Guid id, string username, string password) {
+			this.Invoke("Email_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Email_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public Email Email_Save(Email entity, string username, string password) {
+			object[] results = this.Invoke("Email_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((Email)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Email_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet Email_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("Email_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/EPIRB_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet EPIRB_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("EPIRB_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1201,6 +1254,35 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUser_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void GroupUser_Delete(System.Guid id, string username, string password) {
+			this.Invoke("GroupUser_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUser_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public GroupUser GroupUser_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("GroupUser_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((GroupUser)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUser_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public GroupUser GroupUser_Save(GroupUser entity, string username, string password) {
+			object[] results = this.Invoke("GroupUser_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((GroupUser)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUser_SelectAll", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet GroupUser_SelectAll(string username, string password) {
 			object[] results = this.Invoke("GroupUser_SelectAll", new object[] {
@@ -1213,6 +1295,36 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUser_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet GroupUser_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("GroupUser_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUserPermission_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void GroupUserPermission_Delete(System.Guid id, string username, string password) {
+			this.Invoke("GroupUserPermission_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUserPermission_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public GroupUserPermission GroupUserPermission_Save(GroupUserPermission entity, string username, string password) {
+			object[] results = this.Invoke("GroupUserPermission_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((GroupUserPermission)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GroupUserPermission_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet GroupUserPermission_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("GroupUserPermission_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1277,6 +1389,20 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectAccountThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectAccountThongKe(string tenDonViKy, string tenLoaiDVCPlus, string account, string ngayKySql, string ngayThanhLySql, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectAccountThongKe", new object[] {
+						tenDonViKy,
+						tenLoaiDVCPlus,
+						account,
+						ngayKySql,
+						ngayThanhLySql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -1418,6 +1544,18 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/HopDong_SelectPLVTHangHaiThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet HopDong_SelectPLVTHangHaiThongKe(string tenDonViKy, string ngayKySql, string ngayThanhLySql, string username, string password) {
+			object[] results = this.Invoke("HopDong_SelectPLVTHangHaiThongKe", new object[] {
+						tenDonViKy,
+						ngayKySql,
+						ngayThanhLySql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/ISP_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void ISP_Delete(System.Guid id, string username, string password) {
 			this.Invoke("ISP_Delete", new object[] {
@@ -1488,6 +1626,33 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_SearchAdvance", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet KhachHang_SearchAdvance(string maKH, string tenKH, string dienThoai, string nguoiLienHe, string soHopDong, string tenTau, string username, string password) {
+			object[] results = this.Invoke("KhachHang_SearchAdvance", new object[] {
+						maKH,
+						tenKH,
+						dienThoai,
+						nguoiLienHe,
+						soHopDong,
+						tenTau,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet KhachHang_SelectCondition(string tenLoaiKH, string maKH, string tenKH, string username, string password) {
+			object[] results = this.Invoke("KhachHang_SelectCondition", new object[] {
+						tenLoaiKH,
+						maKH,
+						tenKH,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhachHang_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet KhachHang_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("KhachHang_SelectDynamic", new object[] {
@@ -1516,6 +1681,25 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhieuNai_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void KhieuNai_Delete(System.Guid id, string username, string password) {
+			this.Invoke("KhieuNai_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhieuNai_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public KhieuNai KhieuNai_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("KhieuNai_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((KhieuNai)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhieuNai_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public KhieuNai KhieuNai_Save(KhieuNai entity, string username, string password) {
 			object[] results = this.Invoke("KhieuNai_Save", new object[] {
@@ -1523,6 +1707,29 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 						username,
 						password});
 			return ((KhieuNai)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhieuNai_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet KhieuNai_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("KhieuNai_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/KhieuNai_SelectThongKe", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet KhieuNai_SelectThongKe(string tenLoaiDV, string tenTinhTrangKhieuNai, string ngayTiepNhanSql, string username, string password) {
+			object[] results = this.Invoke("KhieuNai_SelectThongKe", new object[] {
+						tenLoaiDV,
+						tenTinhTrangKhieuNai,
+						ngayTiepNhanSql,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -1548,6 +1755,56 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiCV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet LoaiCV_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("LoaiCV_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void LoaiDV_Delete(System.Guid id, string username, string password) {
+			this.Invoke("LoaiDV_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDV LoaiDV_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((LoaiDV)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_GetFromIDTenLoaiDV", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDV LoaiDV_GetFromIDTenLoaiDV(string tenLoaiDV, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_GetFromIDTenLoaiDV", new object[] {
+						tenLoaiDV,
+						username,
+						password});
+			return ((LoaiDV)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public LoaiDV LoaiDV_Save(LoaiDV entity, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((LoaiDV)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiDV_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiDV_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1666,56 +1923,6 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public void LoaiDV_Delete(System.Guid id, string username, string password) {
-			this.Invoke("LoaiDV_Delete", new object[] {
-						id,
-						username,
-						password});
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public LoaiDV LoaiDV_Get(System.Guid id, string username, string password) {
-			object[] results = this.Invoke("LoaiDV_Get", new object[] {
-						id,
-						username,
-						password});
-			return ((LoaiDV)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_GetFromIDTenLoaiDV", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public LoaiDV LoaiDV_GetFromIDTenLoaiDV(string tenLoaiDV, string username, string password) {
-			object[] results = this.Invoke("LoaiDV_GetFromIDTenLoaiDV", new object[] {
-						tenLoaiDV,
-						username,
-						password});
-			return ((LoaiDV)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public LoaiDV LoaiDV_Save(LoaiDV entity, string username, string password) {
-			object[] results = this.Invoke("LoaiDV_Save", new object[] {
-						entity,
-						username,
-						password});
-			return ((LoaiDV)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiDV_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet LoaiDV_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("LoaiDV_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiEPIRB_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void LoaiEPIRB_Delete(System.Guid id, string username, string password) {
 			this.Invoke("LoaiEPIRB_Delete", new object[] {
@@ -1815,17 +2022,6 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPL_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet LoaiPL_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("LoaiPL_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void LoaiPhuongTien_Delete(System.Guid id, string username, string password) {
 			this.Invoke("LoaiPhuongTien_Delete", new object[] {
@@ -1867,6 +2063,17 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPhuongTien_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet LoaiPhuongTien_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("LoaiPhuongTien_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/LoaiPL_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet LoaiPL_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("LoaiPL_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -1995,6 +2202,17 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Module_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Module_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("Module_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/MucDich_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void MucDich_Delete(System.Guid id, string username, string password) {
 			this.Invoke("MucDich_Delete", new object[] {
@@ -2094,6 +2312,16 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXTB_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public NhaSXTB NhaSXTB_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("NhaSXTB_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((NhaSXTB)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/NhaSXTB_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public NhaSXTB NhaSXTB_Save(NhaSXTB entity, string username, string password) {
 			object[] results = this.Invoke("NhaSXTB_Save", new object[] {
@@ -2115,268 +2343,22 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLCPlusAccount_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLCPlusAccount_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLCPlusAccount_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLCplus_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLCplus_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLCplus_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMNDichVu_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLIMNDichVu_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLIMNDichVu_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLIMN PLIMN_Get(System.Guid id, string username, string password) {
-			object[] results = this.Invoke("PLIMN_Get", new object[] {
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Parameter_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void Parameter_Delete(System.Guid id, string username, string password) {
+			this.Invoke("Parameter_Delete", new object[] {
 						id,
 						username,
 						password});
-			return ((PLIMN)(results[0]));
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLIMN PLIMN_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
-			object[] results = this.Invoke("PLIMN_GetFromIDHopDong", new object[] {
-						idHopDong,
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Parameter_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public Parameter Parameter_Save(Parameter entity, string username, string password) {
+			object[] results = this.Invoke("Parameter_Save", new object[] {
+						entity,
 						username,
 						password});
-			return ((PLIMN)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public HopDong PLIMN_Save(HopDong hopDong, PLIMN plimn, PLIMNDichVu[] dichVus, System.Guid[] deletedPLIMNDichVuIds, string username, string password) {
-			object[] results = this.Invoke("PLIMN_Save", new object[] {
-						hopDong,
-						plimn,
-						dichVus,
-						deletedPLIMNDichVuIds,
-						username,
-						password});
-			return ((HopDong)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLIMN_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLIMN_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsatIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLInmarsatIMN PLInmarsatIMN_Get(System.Guid id, string username, string password) {
-			object[] results = this.Invoke("PLInmarsatIMN_Get", new object[] {
-						id,
-						username,
-						password});
-			return ((PLInmarsatIMN)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsatIMN_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLInmarsatIMN_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLInmarsatIMN_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsat_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLInmarsat PLInmarsat_Get(System.Guid id, string username, string password) {
-			object[] results = this.Invoke("PLInmarsat_Get", new object[] {
-						id,
-						username,
-						password});
-			return ((PLInmarsat)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsat_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLInmarsat_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLInmarsat_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKhac_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLKhac PLKhac_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
-			object[] results = this.Invoke("PLKhac_GetFromIDHopDong", new object[] {
-						idHopDong,
-						username,
-						password});
-			return ((PLKhac)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKhac_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public HopDong PLKhac_Save(HopDong hopDong, PLKhac plKhac, string username, string password) {
-			object[] results = this.Invoke("PLKhac_Save", new object[] {
-						hopDong,
-						plKhac,
-						username,
-						password});
-			return ((HopDong)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKyThuatThietBi_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLKyThuatThietBi[] PLKyThuatThietBi_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
-			object[] results = this.Invoke("PLKyThuatThietBi_GetFromIDHopDong", new object[] {
-						idHopDong,
-						username,
-						password});
-			return ((PLKyThuatThietBi[])(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKyThuat_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public HopDong PLKyThuat_Save(HopDong hopDong, PLKyThuatThietBi[] thietBis, System.Guid[] deletedPLKyThuatThietBiIds, string username, string password) {
-			object[] results = this.Invoke("PLKyThuat_Save", new object[] {
-						hopDong,
-						thietBis,
-						deletedPLKyThuatThietBiIds,
-						username,
-						password});
-			return ((HopDong)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLMMSI PLMMSI_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
-			object[] results = this.Invoke("PLMMSI_GetFromIDHopDong", new object[] {
-						idHopDong,
-						username,
-						password});
-			return ((PLMMSI)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public HopDong PLMMSI_Save(HopDong hopDong, PLMMSI plmmsi, EPIRB[] epirbs, System.Guid[] deletedEPIRBIds, string username, string password) {
-			object[] results = this.Invoke("PLMMSI_Save", new object[] {
-						hopDong,
-						plmmsi,
-						epirbs,
-						deletedEPIRBIds,
-						username,
-						password});
-			return ((HopDong)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLMMSI_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLMMSI_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVT02_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public HopDong PLVT02_Save(HopDong hopDong, PLVT02[] current, PLVT02[] deleted, string username, string password) {
-			object[] results = this.Invoke("PLVT02_Save", new object[] {
-						hopDong,
-						current,
-						deleted,
-						username,
-						password});
-			return ((HopDong)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVT02_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLVT02_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLVT02_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHaiThueBao_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public PLVTDHangHaiThueBao PLVTDHangHaiThueBao_Get(System.Guid id, string username, string password) {
-			object[] results = this.Invoke("PLVTDHangHaiThueBao_Get", new object[] {
-						id,
-						username,
-						password});
-			return ((PLVTDHangHaiThueBao)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHaiThueBao_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLVTDHangHaiThueBao_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLVTDHangHaiThueBao_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHai_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PLVTDHangHai_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PLVTDHangHai_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTHangHai_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public HopDong PLVTHangHai_Save(HopDong hopDong, System.Data.DataSet deletedIds, PLCplus[] plCplus, PLInmarsat[] plInmarsat, PLVTDHangHai[] plVTDHangHai, string username, string password) {
-			object[] results = this.Invoke("PLVTHangHai_Save", new object[] {
-						hopDong,
-						deletedIds,
-						plCplus,
-						plInmarsat,
-						plVTDHangHai,
-						username,
-						password});
-			return ((HopDong)(results[0]));
+			return ((Parameter)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -2510,6 +2492,271 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLCplus_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLCplus_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLCplus_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLCPlusAccount_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLCPlusAccount_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLCPlusAccount_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLIMN PLIMN_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PLIMN_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PLIMN)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLIMN PLIMN_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
+			object[] results = this.Invoke("PLIMN_GetFromIDHopDong", new object[] {
+						idHopDong,
+						username,
+						password});
+			return ((PLIMN)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLIMN_Save(HopDong hopDong, PLIMN plimn, PLIMNDichVu[] dichVus, System.Guid[] deletedPLIMNDichVuIds, string username, string password) {
+			object[] results = this.Invoke("PLIMN_Save", new object[] {
+						hopDong,
+						plimn,
+						dichVus,
+						deletedPLIMNDichVuIds,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMN_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLIMN_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLIMN_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLIMNDichVu_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLIMNDichVu_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLIMNDichVu_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsat_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLInmarsat PLInmarsat_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PLInmarsat_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PLInmarsat)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsat_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLInmarsat_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLInmarsat_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsatIMN_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLInmarsatIMN PLInmarsatIMN_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PLInmarsatIMN_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PLInmarsatIMN)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLInmarsatIMN_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLInmarsatIMN_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLInmarsatIMN_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKhac_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLKhac PLKhac_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
+			object[] results = this.Invoke("PLKhac_GetFromIDHopDong", new object[] {
+						idHopDong,
+						username,
+						password});
+			return ((PLKhac)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKhac_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLKhac_Save(HopDong hopDong, PLKhac plKhac, string username, string password) {
+			object[] results = this.Invoke("PLKhac_Save", new object[] {
+						hopDong,
+						plKhac,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKyThuat_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLKyThuat_Save(HopDong hopDong, PLKyThuatThietBi[] thietBis, System.Guid[] deletedPLKyThuatThietBiIds, string username, string password) {
+			object[] results = this.Invoke("PLKyThuat_Save", new object[] {
+						hopDong,
+						thietBis,
+						deletedPLKyThuatThietBiIds,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLKyThuatThietBi_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLKyThuatThietBi[] PLKyThuatThietBi_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
+			object[] results = this.Invoke("PLKyThuatThietBi_GetFromIDHopDong", new object[] {
+						idHopDong,
+						username,
+						password});
+			return ((PLKyThuatThietBi[])(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_GetFromIDHopDong", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLMMSI PLMMSI_GetFromIDHopDong(System.Guid idHopDong, string username, string password) {
+			object[] results = this.Invoke("PLMMSI_GetFromIDHopDong", new object[] {
+						idHopDong,
+						username,
+						password});
+			return ((PLMMSI)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLMMSI_Save(HopDong hopDong, PLMMSI plmmsi, EPIRB[] epirbs, System.Guid[] deletedEPIRBIds, string username, string password) {
+			object[] results = this.Invoke("PLMMSI_Save", new object[] {
+						hopDong,
+						plmmsi,
+						epirbs,
+						deletedEPIRBIds,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLMMSI_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLMMSI_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLMMSI_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVT02_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLVT02_Save(HopDong hopDong, PLVT02[] current, PLVT02[] deleted, string username, string password) {
+			object[] results = this.Invoke("PLVT02_Save", new object[] {
+						hopDong,
+						current,
+						deleted,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVT02_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLVT02_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLVT02_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHai_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLVTDHangHai_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLVTDHangHai_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHaiThueBao_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PLVTDHangHaiThueBao PLVTDHangHaiThueBao_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PLVTDHangHaiThueBao_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PLVTDHangHaiThueBao)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTDHangHaiThueBao_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PLVTDHangHaiThueBao_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PLVTDHangHaiThueBao_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PLVTHangHai_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public HopDong PLVTHangHai_Save(HopDong hopDong, System.Data.DataSet deletedIds, PLCplus[] plCplus, PLInmarsat[] plInmarsat, PLVTDHangHai[] plVTDHangHai, string username, string password) {
+			object[] results = this.Invoke("PLVTHangHai_Save", new object[] {
+						hopDong,
+						deletedIds,
+						plCplus,
+						plInmarsat,
+						plVTDHangHai,
+						username,
+						password});
+			return ((HopDong)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintDataSource_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public PrintDataSource PrintDataSource_Get(System.Guid id, string username, string password) {
 			object[] results = this.Invoke("PrintDataSource_Get", new object[] {
@@ -2595,9 +2842,38 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintTableField_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet PrintTableField_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("PrintTableField_SelectDynamic", new object[] {
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintService_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void PrintService_Delete(System.Guid id, string username, string password) {
+			this.Invoke("PrintService_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintService_Get", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PrintService PrintService_Get(System.Guid id, string username, string password) {
+			object[] results = this.Invoke("PrintService_Get", new object[] {
+						id,
+						username,
+						password});
+			return ((PrintService)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintService_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public PrintService PrintService_Save(PrintService entity, string username, string password) {
+			object[] results = this.Invoke("PrintService_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((PrintService)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintService_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PrintService_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PrintService_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -2609,6 +2885,17 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintTable_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet PrintTable_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("PrintTable_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/PrintTableField_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet PrintTableField_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("PrintTableField_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
@@ -2661,6 +2948,18 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 			object[] results = this.Invoke("RecordSecurity_SelectDynamic", new object[] {
 						where,
 						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Report_BaoCaoTongHop", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Report_BaoCaoTongHop(string tenDonViKy, string tenLoaiDV, string ngayKySql, string username, string password) {
+			object[] results = this.Invoke("Report_BaoCaoTongHop", new object[] {
+						tenDonViKy,
+						tenLoaiDV,
+						ngayKySql,
 						username,
 						password});
 			return ((System.Data.DataSet)(results[0]));
@@ -2786,6 +3085,46 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void Tinh_Delete(System.Guid id, string username, string password) {
+			this.Invoke("Tinh_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public Tinh Tinh_Save(Tinh entity, string username, string password) {
+			object[] results = this.Invoke("Tinh_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((Tinh)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_SelectByQuocGia", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Tinh_SelectByQuocGia(System.Guid idQuocGia, string username, string password) {
+			object[] results = this.Invoke("Tinh_SelectByQuocGia", new object[] {
+						idQuocGia,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet Tinh_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("Tinh_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TinhTrangCV_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public void TinhTrangCV_Delete(System.Guid id, string username, string password) {
 			this.Invoke("TinhTrangCV_Delete", new object[] {
@@ -2876,46 +3215,6 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public void Tinh_Delete(System.Guid id, string username, string password) {
-			this.Invoke("Tinh_Delete", new object[] {
-						id,
-						username,
-						password});
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public Tinh Tinh_Save(Tinh entity, string username, string password) {
-			object[] results = this.Invoke("Tinh_Save", new object[] {
-						entity,
-						username,
-						password});
-			return ((Tinh)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_SelectByQuocGia", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet Tinh_SelectByQuocGia(System.Guid idQuocGia, string username, string password) {
-			object[] results = this.Invoke("Tinh_SelectByQuocGia", new object[] {
-						idQuocGia,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/Tinh_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet Tinh_SelectDynamic(string where, string orderBy, string username, string password) {
-			object[] results = this.Invoke("Tinh_SelectDynamic", new object[] {
-						where,
-						orderBy,
-						username,
-						password});
-			return ((System.Data.DataSet)(results[0]));
-		}
-		
-		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/TyGia_HienTai", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public double TyGia_HienTai(string username, string password) {
 			object[] results = this.Invoke("TyGia_HienTai", new object[] {
@@ -2925,14 +3224,12 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
-		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-		public System.Data.DataSet UserPermission_SelectCondition(System.Guid idUser, string formName, string username, string password) {
-			object[] results = this.Invoke("UserPermission_SelectCondition", new object[] {
-						idUser,
-						formName,
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/User_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void User_Delete(System.Guid id, string username, string password) {
+			this.Invoke("User_Delete", new object[] {
+						id,
 						username,
 						password});
-			return ((System.Data.DataSet)(results[0]));
 		}
 		
 		/// <remarks/>
@@ -2955,9 +3252,60 @@ namespace GALRIVAN.Fensatro.DraneTo.WebService {
 		}
 		
 		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/User_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public User User_Save(User entity, string username, string password) {
+			object[] results = this.Invoke("User_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((User)(results[0]));
+		}
+		
+		/// <remarks/>
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/User_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
 		public System.Data.DataSet User_SelectDynamic(string where, string orderBy, string username, string password) {
 			object[] results = this.Invoke("User_SelectDynamic", new object[] {
+						where,
+						orderBy,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_Delete", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public void UserPermission_Delete(System.Guid id, string username, string password) {
+			this.Invoke("UserPermission_Delete", new object[] {
+						id,
+						username,
+						password});
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_Save", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public UserPermission UserPermission_Save(UserPermission entity, string username, string password) {
+			object[] results = this.Invoke("UserPermission_Save", new object[] {
+						entity,
+						username,
+						password});
+			return ((UserPermission)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_SelectCondition", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet UserPermission_SelectCondition(System.Guid idUser, string formName, string username, string password) {
+			object[] results = this.Invoke("UserPermission_SelectCondition", new object[] {
+						idUser,
+						formName,
+						username,
+						password});
+			return ((System.Data.DataSet)(results[0]));
+		}
+		
+		/// <remarks/>
+		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/UserPermission_SelectDynamic", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+		public System.Data.DataSet UserPermission_SelectDynamic(string where, string orderBy, string username, string password) {
+			object[] results = this.Invoke("UserPermission_SelectDynamic", new object[] {
 						where,
 						orderBy,
 						username,
