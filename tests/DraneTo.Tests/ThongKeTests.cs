@@ -107,5 +107,19 @@ namespace DraneTo.Tests
             Search(panel, p => { Day(p, "ucDateNgayTiepNhan", day); Set(p, "cboNguoiXuLy", U); });
             Assert.Equal(0, dgv.Rows.Count);
         }
+
+        [Fact]
+        public void KhieuNaiPanelListsTheDaysComplaints()
+        {
+            var day = new DateTime(2008, 1, 9);
+            ws.KhieuNai_Save(new KhieuNai { NgayTiepNhan = day, IDKhachHang = kh.Id, NoiDung = "Mất sóng" }, U, P);
+            ws.KhieuNai_Save(new KhieuNai { NgayTiepNhan = day.AddDays(1), IDKhachHang = kh.Id, NoiDung = "Cước sai" }, U, P);
+            var panel = new ucKhieuNaiThongKe();
+            DataGridView dgv = Search(panel, p => Day(p, "ucDateNgayTiepNhan", day));
+            Assert.Equal("Mất sóng", Column(dgv, "NoiDung"));
+            Assert.IsType<frmKhieuNaiAdd>(Opens(dgv));
+            Search(panel, p => { Day(p, "ucDateNgayTiepNhan", day); Set(p, "cboTinhTrang", "Không Có"); });
+            Assert.Equal(0, dgv.Rows.Count);
+        }
     }
 }
