@@ -83,7 +83,7 @@ namespace DraneTo.Tests
         public static void Pick(Control list, string column, object value)
         {
             DataGridView dgv = Find<DataGridView>(list, "dgv");
-            DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().Single(r => Equals(((DataRowView)r.DataBoundItem)[column], value));
+            DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow && Equals(((DataRowView)r.DataBoundItem)[column], value));
             dgv.ClearSelection();
             dgv.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             row.Selected = true;
