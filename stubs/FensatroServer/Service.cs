@@ -133,13 +133,11 @@ namespace FensatroServer
             return hopDong;
         }
 
-        // deletedIds holds the tables PLVTDHangHaiDeleted, PLInmarsatDeleted and PLCplusDeleted, one Guid column each.
+        // deletedIds holds the tables PLVTDHangHaiDeleted, PLInmarsatDeleted and PLCplusDeleted, one Guid column each;
+        // as in SaveChildren, the deletions come after the saves.
         public HopDong PLVTHangHai_Save(HopDong hopDong, DataSet deletedIds, PLCplus[] plCplus, PLInmarsat[] plInmarsat, PLVTDHangHai[] plVTDHangHai)
         {
             hopDong = (HopDong)Save(hopDong);
-            foreach (DataTable table in deletedIds == null ? new DataTable[0] : deletedIds.Tables.Cast<DataTable>().ToArray())
-                foreach (DataRow row in Rows(table, r => r))
-                    db.Delete(typeof(Entity).Assembly.GetType(typeof(Entity).Namespace + "." + table.TableName.Replace("Deleted", "")), Common.ParseGuid(row[0]));
             foreach (PLCplus p in plCplus ?? new PLCplus[0])
             {
                 p.IDHopDong = hopDong.Id;
@@ -158,6 +156,9 @@ namespace FensatroServer
                 db.Save(p);
                 SaveChildren(Rows(p.ThueBao, MappingWebServiceDataRow.ToEntityPLVTDHangHaiThueBao), t => t.IDPLVTDHangHai = p.Id, p.DeletedThueBao);
             }
+            foreach (DataTable table in deletedIds == null ? new DataTable[0] : deletedIds.Tables.Cast<DataTable>().ToArray())
+                foreach (DataRow row in Rows(table, r => r))
+                    db.Delete(typeof(Entity).Assembly.GetType(typeof(Entity).Namespace + "." + table.TableName.Replace("Deleted", "")), Common.ParseGuid(row[0]));
             return hopDong;
         }
 
@@ -262,9 +263,12 @@ namespace FensatroServer
             return db.Query(ds.SQL, (ds.Parameters ?? new PrintParameter[0]).Select(p => new KeyValuePair<string, object>(p.PrintParameterName.StartsWith("@") ? p.PrintParameterName : "@" + p.PrintParameterName, p.Value)));
         }
 
-        // True when no other row of the table, and none of the sibling values being edited, holds the value.
+        // True when no other row of the table, and none of the sibling values being edited, holds the value;
+        // a blank value (an optional field left empty) is no value to repeat.
         public bool Genenral_CheckUnique(string value, string columnNameOrExpr, string tableName, string idColumnName, Guid excludeId, string[] otherValues, string op)
         {
+            if (string.IsNullOrWhiteSpace(value))
+                return true;
             bool like = op.Trim().ToLower() == "like";
             if ((otherValues ?? new string[0]).Any(o => like ? (value[0] + o + value[0]).Contains(value) : o == value))
                 return false;
@@ -444,6 +448,16 @@ namespace FensatroServer
                 + " LEFT JOIN Tinh ON Tinh.IDTinh=KhachHang.DiaChiIDTinh WHERE ifnull(KhachHang.SLNhanVien,0) BETWEEN @p0 AND @p1 AND KhachHang.DoanhThuNam BETWEEN @p2 AND @p3"
                 + Is(values, "PhanLoaiKH1.TenPhanLoaiKH1", tenPhanLoaiKH1) + Is(values, "PhanLoaiKH2.TenPhanLoaiKH2", tenPhanLoaiKH2) + Is(values, "LoaiKH.TenLoaiKh", tenLoaiKH)
                 + Is(values, "Tinh.TenTinh", tenTinh) + " ORDER BY KhachHang.MaKH", values.ToArray());
+        }
+
+        // The customer list's search: the type by its name, the code and the name by a part.
+        public DataSet KhachHang_SelectCondition(string tenLoaiKH, string maKH, string tenKH)
+        {
+            var values = new List<object>();
+            return db.Query("SELECT KhachHang.IDKhachHang, KhachHang.MaKH, KhachHang.TenKH, KhachHang.TenGDQuocTe, LoaiKH.TenLoaiKh AS TenLoaiKH, KhachHang.DiaChi, Tinh.TenTinh,"
+                + " (SELECT HoTen FROM NguoiLienHe WHERE NguoiLienHe.IDKhachHang=KhachHang.IDKhachHang LIMIT 1) AS TenNguoiLH FROM KhachHang LEFT JOIN LoaiKH ON LoaiKH.IDLoaiKH=KhachHang.IDLoaiKH"
+                + " LEFT JOIN Tinh ON Tinh.IDTinh=KhachHang.DiaChiIDTinh WHERE 1=1" + Is(values, "LoaiKH.TenLoaiKh", tenLoaiKH) + Like(values, "KhachHang.MaKH", maKH)
+                + Like(values, "KhachHang.TenKH", tenKH) + " ORDER BY KhachHang.MaKH", values.ToArray());
         }
 
         // Customers by their own fields, a contact's name, a contract number, or a ship of any of their contracts.
