@@ -1,21 +1,16 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GALRIVAN.Fensatro.DraneTo;
-using GALRIVAN.Fensatro.DraneTo.Components;
 using GALRIVAN.Fensatro.DraneTo.Controls;
 using GALRIVAN.Fensatro.DraneTo.Forms;
 using GALRIVAN.Fensatro.DraneTo.WebService;
 using Xunit;
+using static DraneTo.Tests.ModalAnswers;
 
 namespace DraneTo.Tests
 {
-    // The customer node's list in a window, driven as a user would: each step runs through the
-    // message loop on the window then on top; the program's message boxes are answered Yes. At the
-    // end every window is hidden, which ends a modal one in Mono even after a FormClosing handler
-    // threw (Mono's Form then ignores every later close).
+    // Customers and their contacts through the customer node's list and frmKhachHangAdd.
     [Collection("Server")]
     public class KhachHangTests
     {
@@ -27,64 +22,12 @@ namespace DraneTo.Tests
         public KhachHangTests(ServerFixture server)
         {
             ws = server.Service();
-            Cache.UserName = U;
-            Cache.Password = P;
+            SignIn(ws.User_Login(U, P));
             loaiKH = ws.LoaiKH_Save(new LoaiKH { TenLoaiKh = "Vận tải biển" }, U, P).Id;
             phanLoai1 = ws.PhanLoaiKH1_Save(new PhanLoaiKH1 { TenPhanLoaiKH1 = "Lớn" }, U, P).Id;
             phanLoai2 = ws.PhanLoaiKH2_Save(new PhanLoaiKH2 { TenPhanLoaiKH2 = "Trong nước" }, U, P).Id;
             loaiLH = ws.LoaiLienHe_Save(new LoaiLienHe { TenLoaiLienHe = "Giám đốc" }, U, P).Id;
             tinh = ws.Tinh_Save(new Tinh { TenTinh = "Hải Phòng", IDQuocGia = ws.QuocGia_Save(new QuocGia { TenQuocGia = "Việt Nam" }, U, P).Id }, U, P).Id;
-        }
-
-        static T Find<T>(Control root, string name) where T : class
-        {
-            return ControlHelper.FindComponent(name, root) as T;
-        }
-
-        static void Click(Control root, string name)
-        {
-            object c = ControlHelper.FindComponent(name, root);
-            if (c is ToolStripItem) ((ToolStripItem)c).PerformClick(); else ((Button)c).PerformClick();
-        }
-
-        // Returns the messages of the errors the steps raised: the program's handler shows those.
-        static List<string> Run(Form host, params Action<Form>[] steps)
-        {
-            var errors = new List<string>();
-            var queue = new Queue<Action<Form>>(steps);
-            bool posted = false;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                Form top = Application.OpenForms.Cast<Form>().Last();
-                if (top.GetType().Name == "MessageBoxForm") top.DialogResult = DialogResult.Yes;
-                else if (!posted && queue.Count == 0)
-                {
-                    timer.Stop();
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToArray()) f.Hide();
-                }
-                else if (!posted)
-                {
-                    Action<Form> step = queue.Dequeue();
-                    posted = true;
-                    top.BeginInvoke((Action)delegate
-                    {
-                        posted = false;
-                        try { step(top); } catch (Exception e) { errors.Add(e.Message); }
-                    });
-                }
-            };
-            timer.Start();
-            host.ShowDialog();
-            return errors;
-        }
-
-        static Form Host(ucKhachHangList list)
-        {
-            var host = new Form { Width = 800, Height = 400 };
-            list.Dock = DockStyle.Fill;
-            host.Controls.Add(list);
-            return host;
         }
 
         void FillCustomer(Form f, string tenKH)
@@ -93,9 +36,8 @@ namespace DraneTo.Tests
             if (Find<TextBox>(f, "txtMaKH").Text == "") Find<TextBox>(f, "txtMaKH").Text = "1";
             Find<TextBox>(f, "txtTenKH").Text = tenKH;
             Find<TextBox>(f, "txtDienThoai").Text = "0313842000";
-            var diaChi = Find<ucDiaChi>(f, "ucDiaChi");
-            diaChi.DiaChi = "12 Trần Phú";
-            diaChi.IDTinh = tinh;
+            Find<ucDiaChi>(f, "ucDiaChi").DiaChi = "12 Trần Phú";
+            Find<ucDiaChi>(f, "ucDiaChi").IDTinh = tinh;
             Find<ucDiaChi>(f, "ucDiaChiHD").DiaChi = "12 Trần Phú";
         }
 
@@ -111,100 +53,110 @@ namespace DraneTo.Tests
             };
         }
 
-        KhachHang Saved(string tenKH)
-        {
-            DataTable found = ws.KhachHang_SelectCondition("", "", tenKH, U, P).Tables[0];
-            return found.Rows.Count == 0 ? null : ws.KhachHang_Get((Guid)found.Rows[0]["IDKhachHang"], U, P);
-        }
-
-        KhachHang SaveCustomer()
+        Guid SaveCustomer()
         {
             var kh = new KhachHang { MaKH = ten, TenKH = ten, IDLoaiKH = loaiKH, IDPhanLoaiKH1 = phanLoai1, IDPhanLoaiKH2 = phanLoai2,
                 DienThoai = "0313842000", DiaChi = "1 Lê Lợi", DiaChiIDTinh = tinh, DiaChiHoaDon = "1 Lê Lợi" };
-            return ws.KhachHang_Save(kh,
-                new[] { new NguoiLienHe { HoTen = "Nguyễn Văn An" }, new NguoiLienHe { HoTen = "Trần Thị Bình" } }, new Guid[0], U, P);
+            return ws.KhachHang_Save(kh, new[] { new NguoiLienHe { HoTen = "Nguyễn Văn An" }, new NguoiLienHe { HoTen = "Trần Thị Bình" } }, new Guid[0], U, P).Id;
+        }
+
+        // The customer node's list, searched by name, with the customer current.
+        ucKhachHangList Found(Guid id)
+        {
+            var list = Show(new ucKhachHangList());
+            Find<TextBox>(list, "txtTenKH").Text = ten;
+            Click(list, "btnRefresh");
+            Pick(list, "IDKhachHang", id);
+            return list;
+        }
+
+        string[] Contacts(Guid idKhachHang)
+        {
+            return ws.NguoiLienHe_SelectCondition(idKhachHang, U, P).Tables[0].Rows.Cast<DataRow>().Select(r => r["HoTen"].ToString()).ToArray();
         }
 
         [Fact]
         public void ACustomerIsAddedWithTwoContactsAndAnAddress()
         {
-            var errors = Run(Host(new ucKhachHangList()),
-                host => Click(host, "btnThem"),
-                f => { FillCustomer(f, ten); Find<TabControl>(f, "tabControl1").SelectedIndex = 1; Click(f, "btnThem"); },
-                Contact("Nguyễn Văn An"),
-                f => Click(f, "btnThem"),
-                Contact("Trần Thị Bình"),
-                f => Click(f, "btnOK"));
+            var list = Show(new ucKhachHangList());
+            using (new ModalAnswers(f =>
+            {
+                FillCustomer(f, ten);
+                Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                Click(f, "btnThem");
+                Click(f, "btnThem");
+                Click(f, "btnOK");
+            }, Contact("Nguyễn Văn An"), Yes, Contact("Trần Thị Bình"), Yes, Yes))
+                Click(list, "btnThem");
 
-            Assert.Empty(errors);
-            KhachHang kh = Saved(ten);
+            DataRow row = ws.KhachHang_SelectCondition("", "", ten, U, P).Tables[0].Rows.Cast<DataRow>().Single();
+            KhachHang kh = ws.KhachHang_Get((Guid)row["IDKhachHang"], U, P);
             Assert.Equal("12 Trần Phú", kh.DiaChi);
             Assert.Equal(tinh, kh.DiaChiIDTinh);
-            DataTable contacts = ws.NguoiLienHe_SelectCondition(kh.Id, U, P).Tables[0];
-            Assert.Equal(new[] { "Nguyễn Văn An", "Trần Thị Bình" }, contacts.Rows.Cast<DataRow>().Select(r => r["HoTen"].ToString()));
+            Assert.Equal(new[] { "Nguyễn Văn An", "Trần Thị Bình" }, Contacts(kh.Id));
         }
 
         [Fact]
         public void TheSearchFindsACustomerByPartOfItsName()
         {
             SaveCustomer();
-            var list = new ucKhachHangList();
-            Run(Host(list), host => { Find<TextBox>(host, "txtTenKH").Text = ten.Substring(3); Click(host, "btnRefresh"); });
+            var list = Show(new ucKhachHangList());
+            Find<TextBox>(list, "txtTenKH").Text = ten.Substring(3);
+            Click(list, "btnRefresh");
 
-            DataGridView dgv = Find<DataGridView>(list, "dgv");
-            Assert.Single(dgv.Rows.Cast<DataGridViewRow>());
-            Assert.Equal(ten, dgv.Rows[0].Cells["colTenKH"].Value);
-            Assert.Equal("Hải Phòng", dgv.Rows[0].Cells["colTinh"].Value);
+            DataGridViewRow row = Find<DataGridView>(list, "dgv").Rows.Cast<DataGridViewRow>().Single();
+            Assert.Equal(ten, row.Cells["colTenKH"].Value);
+            Assert.Equal("Hải Phòng", row.Cells["colTinh"].Value);
         }
 
         [Fact]
         public void OpeningACustomerShowsItAndItsContactsReadOnly()
         {
-            SaveCustomer();
+            var list = Found(SaveCustomer());
             string shown = null;
             int contacts = -1;
-            bool canSave = true;
-            Run(Host(new ucKhachHangList()),
-                host => { Find<TextBox>(host, "txtTenKH").Text = ten; Click(host, "btnRefresh"); Find<DataGridView>(host, "dgv").ContextMenuStrip.Items["btnXem"].PerformClick(); },
-                f =>
-                {
-                    Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
-                    shown = Find<TextBox>(f, "txtTenKH").Text;
-                    contacts = Find<DataGridView>(f, "dgv").Rows.Count;
-                    canSave = Find<Button>(f, "btnOK").Visible || Find<ToolStripMenuItem>(f, "btnThem").Enabled;
-                    Click(f, "btnCancel");
-                });
+            bool canChange = true;
+            using (new ModalAnswers(f =>
+            {
+                Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                shown = Find<TextBox>(f, "txtTenKH").Text;
+                contacts = Find<DataGridView>(f, "dgv").Rows.Count;
+                canChange = Find<Button>(f, "btnOK").Visible || Find<MenuStrip>(f, "menuStrip1").Items["btnThem"].Enabled;
+                Click(f, "btnCancel");
+            }))
+                Find<DataGridView>(list, "dgv").ContextMenuStrip.Items["btnXem"].PerformClick();
 
             Assert.Equal(ten, shown);
             Assert.Equal(2, contacts);
-            Assert.False(canSave);
+            Assert.False(canChange);
         }
 
         [Fact]
         public void EditingACustomerSavesItsNewNameAndTheContactRemoved()
         {
-            Guid id = SaveCustomer().Id;
-            var errors = Run(Host(new ucKhachHangList()),
-                host => { Find<TextBox>(host, "txtTenKH").Text = ten; Click(host, "btnRefresh"); Click(host, "btnSua"); },
-                f =>
-                {
-                    Find<TextBox>(f, "txtTenKH").Text = ten + " (mới)";
-                    Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
-                    Click(f, "btnXoa");
-                },
-                f => Click(f, "btnOK"));
+            Guid id = SaveCustomer();
+            var list = Found(id);
+            using (new ModalAnswers(f =>
+            {
+                Find<TextBox>(f, "txtTenKH").Text = ten + " (mới)";
+                Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                Pick(f, "HoTen", "Nguyễn Văn An");
+                Click(f, "btnXoa");
+                Click(f, "btnOK");
+            }, Yes, Yes))
+                Click(list, "btnSua");
 
-            Assert.Empty(errors);
             Assert.Equal(ten + " (mới)", ws.KhachHang_Get(id, U, P).TenKH);
-            Assert.Equal(1, ws.NguoiLienHe_SelectCondition(id, U, P).Tables[0].Rows.Count);
+            Assert.Equal(new[] { "Trần Thị Bình" }, Contacts(id));
         }
 
         [Fact]
         public void DeletingACustomerRemovesItFromTheServerAndTheList()
         {
-            Guid id = SaveCustomer().Id;
-            var list = new ucKhachHangList();
-            Run(Host(list), host => { Find<TextBox>(host, "txtTenKH").Text = ten; Click(host, "btnRefresh"); Click(host, "btnXoa"); });
+            Guid id = SaveCustomer();
+            var list = Found(id);
+            using (new ModalAnswers(Yes))
+                Click(list, "btnXoa");
 
             Assert.Null(ws.KhachHang_Get(id, U, P));
             Assert.Empty(Find<DataGridView>(list, "dgv").Rows.Cast<DataGridViewRow>());
@@ -213,12 +165,16 @@ namespace DraneTo.Tests
         [Fact]
         public void SavingWithARequiredFieldEmptyShowsTheMessageAndSavesNothing()
         {
-            var errors = Run(Host(new ucKhachHangList()),
-                host => Click(host, "btnThem"),
-                f => { FillCustomer(f, ""); Click(f, "btnOK"); });
+            var list = Show(new ucKhachHangList());
+            string shown = null;
+            int before = ws.KhachHang_SelectCondition("", "", "", U, P).Tables[0].Rows.Count;
+            // Mono's Form ignores every close once a FormClosing handler has thrown; hiding the
+            // editor ends its modal loop.
+            using (new ModalAnswers(f => { FillCustomer(f, ""); shown = Record.Exception(() => Click(f, "btnOK")).Message; f.Hide(); }, Yes))
+                Click(list, "btnThem");
 
-            Assert.Equal(new[] { "Xin nhập các trường dữ liệu bắt buộc" }, errors);
-            Assert.Equal(0, ws.KhachHang_SelectCondition("", "", "", U, P).Tables[0].Select("TenKH=''").Length);
+            Assert.Equal("Xin nhập các trường dữ liệu bắt buộc", shown);
+            Assert.Equal(before, ws.KhachHang_SelectCondition("", "", "", U, P).Tables[0].Rows.Count);
         }
     }
 }
