@@ -93,6 +93,41 @@ namespace DraneTo.Tests
         }
 
         [Fact]
+        public void VT02PanelListsTheDaysVT02Contracts()
+        {
+            var day = new DateTime(2008, 1, 2);
+            ws.PLVT02_Save(Contract("Dịch Vụ VT02", "VT02-1", day), new[] { new PLVT02 { SoPL = "1" } }, null, U, P);
+            ws.PLKhac_Save(Contract("Dịch Vụ Khác", "KHAC-0", day), new PLKhac(), U, P);
+            ContractPanel<frmDichVuVT02Add>(new ucDVVT02ThongKe(), day, "VT02-1");
+        }
+
+        [Fact]
+        public void MMSIPanelListsTheVesselsInTheTonnageRange()
+        {
+            ws.PLMMSI_Save(Contract("MMSI", "MMSI-1", DateTime.Today), new PLMMSI { TenTau = "Bình Minh", MMSI = "574000001", TongDungTich = 7001, NgayCapMa = DateTime.Today }, null, null, U, P);
+            ws.PLMMSI_Save(Contract("MMSI", "MMSI-2", DateTime.Today), new PLMMSI { TenTau = "Hoàng Hôn", MMSI = "574000002", TongDungTich = 7003, NgayCapMa = DateTime.Today }, null, null, U, P);
+            var panel = new ucMMSIThongKe();
+            DataGridView dgv = Search(panel, p => { Set(p, "txtFrom", "7000"); Set(p, "txtTo", "7002"); });
+            Assert.Equal("574000001", Column(dgv, "MMSI"));
+            Assert.IsType<frmCapMaMMSIAdd>(Opens(dgv));
+            Search(panel, p => Set(p, "cboMucDich", "Không Có"));
+            Assert.Equal(0, dgv.Rows.Count);
+        }
+
+        [Fact]
+        public void IMNPanelListsTheGMDSSMatches()
+        {
+            ws.PLIMN_Save(Contract("IMN", "IMN-1", DateTime.Today), new PLIMN { GMDSS = "gm-tk-1", SoThongBaoCapMa = "TB-1", NgayCap = DateTime.Today }, null, null, U, P);
+            ws.PLIMN_Save(Contract("IMN", "IMN-2", DateTime.Today), new PLIMN { GMDSS = "khác", SoThongBaoCapMa = "TB-2", NgayCap = DateTime.Today }, null, null, U, P);
+            var panel = new ucIMNThongKe();
+            DataGridView dgv = Search(panel, p => Set(p, "txtGMDSS", "gm-tk"));
+            Assert.Equal("TB-1", Column(dgv, "SoThongBaoCapMa"));
+            Assert.IsType<frmCapMaIMNAdd>(Opens(dgv));
+            Search(panel, p => Set(p, "cboISP", "Không Có"));
+            Assert.Equal(0, dgv.Rows.Count);
+        }
+
+        [Fact]
         public void DonHangPanelListsAndTotalsTheDaysOrders()
         {
             var day = new DateTime(2008, 1, 8);
