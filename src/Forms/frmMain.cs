@@ -169,7 +169,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
 
         private void btnExit_Click(object sender, EventArgs e)
         {
-            Application.Exit();
+            Close();
         }
 
         private void cboMode_SelectedIndexChanged(object sender, EventArgs e)

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -8,6 +9,25 @@ namespace DraneTo.Tests
 {
     public partial class StartTests
     {
+        // Answers a form that the main window opens: notes its type, signs in on a frmLogin and
+        // closes any other.
+        void Answer(Form f)
+        {
+            opened.Add(f.GetType().Name);
+            if (f is frmLogin) SignIn(f, U, P); else f.DialogResult = DialogResult.Cancel;
+        }
+
+        // Shows frmMain as Program does, signs in, runs inMain in it and closes it; the forms it
+        // opens meanwhile are answered.
+        void RunMain(Action<frmMain> inMain, int answers)
+        {
+            var main = new frmMain();
+            var steps = new List<Action<Form>> { Answer, f => { inMain(main); f.Close(); } };
+            steps.AddRange(Enumerable.Repeat<Action<Form>>(Answer, answers));
+            using (new ModalAnswers(steps.ToArray()))
+                main.ShowDialog();
+        }
+
         static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
         {
             return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes)));
@@ -16,31 +36,29 @@ namespace DraneTo.Tests
         [Fact]
         public void EveryTreeNodeButTheTwoGroupsOpensAPanel()
         {
-            var main = new frmMain();
-            var panels = new List<string>();
-            Run(main, () =>
+            var empty = new List<string>();
+            RunMain(main =>
             {
-                var tree = (TreeView)main.Controls.Find("treeView1", true)[0];
-                var panel = ((SplitContainer)main.Controls.Find("splitContainer1", true)[0]).Panel2;
+                var tree = ModalAnswers.Find<TreeView>(main, "treeView1");
+                var panel = ModalAnswers.Find<SplitContainer>(main, "splitContainer1").Panel2;
                 Assert.IsType<ucFensatro>(panel.Controls[0]);
                 foreach (TreeNode node in Nodes(tree.Nodes))
                 {
                     tree.SelectedNode = node;
-                    if (panel.Controls.Count == 0) panels.Add(node.Name);
+                    if (panel.Controls.Count == 0) empty.Add(node.Name);
                 }
-            });
+            }, 1);
             Assert.Equal(new[] { "frmLogin" }, opened);
-            Assert.Equal(new[] { "nodThongKe", "nodThongTinChung" }, panels);
+            Assert.Equal(new[] { "nodThongKe", "nodThongTinChung" }, empty);
         }
 
         [Fact]
         public void EveryMenuItemOpensItsFormAndLogOutTheLogin()
         {
-            var main = new frmMain();
             var items = new List<string>();
-            Run(main, () =>
+            RunMain(main =>
             {
-                var menu = (MenuStrip)main.Controls["menuStrip1"];
+                var menu = ModalAnswers.Find<MenuStrip>(main, "menuStrip1");
                 foreach (var item in menu.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()))
                 {
                     if (item.Name == "btnThoat") continue;
@@ -48,7 +66,7 @@ namespace DraneTo.Tests
                     item.PerformClick();
                     items.Add(item.Name + ":" + string.Join(",", opened.Skip(before)));
                 }
-            });
+            }, 24);
             Assert.Equal(23, items.Count);
             Assert.All(items, i => Assert.Matches(@"^\w+:frm\w+$", i));
             Assert.Contains("btnLogOut:frmLogin", items);
