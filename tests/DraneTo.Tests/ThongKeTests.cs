@@ -102,6 +102,37 @@ namespace DraneTo.Tests
         }
 
         [Fact]
+        public void VienThongHangHaiPanelListsTheDaysContracts()
+        {
+            var day = new DateTime(2008, 1, 3);
+            ws.PLVTHangHai_Save(Contract("Dịch Vụ Viễn Thông Hàng Hải", "HH-1", day), null, null, new[] { new PLInmarsat { SoPL = "I1", TenTau = "Hải Âu 1" } }, null, U, P);
+            ws.PLVT02_Save(Contract("Dịch Vụ VT02", "VT02-0", day), null, null, U, P);
+            ContractPanel<frmDVVienThongHangHaiAdd>(new ucDVVienThongHangHaiThongKe(), day, "HH-1");
+        }
+
+        [Fact]
+        public void KyThuatPanelListsTheDaysContractsWithTheInvoiceChoice()
+        {
+            var day = new DateTime(2008, 1, 4);
+            ws.PLKyThuat_Save(Contract("Dịch Vụ Kỹ Thuật", "KT-1", day), null, null, U, P);
+            HopDong chuaGui = Contract("Dịch Vụ Kỹ Thuật", "KT-2", day);
+            chuaGui.DaGuiHoaDon = 0;
+            ws.PLKyThuat_Save(chuaGui, null, null, U, P);
+            var panel = new ucDVKyThuatThietBiThongKe();
+            ContractPanel<frmDichVuKyThuatAdd>(panel, day, "KT-1");
+            Assert.Equal("KT-2", Column(Search(panel, p => { Set(p, "cboDonViKy", Group); Day(p, "ucDateNgayKy", day); ((RadioButton)p.Controls.Find("radGuiHDKhong", true)[0]).Checked = true; }), "SoHopDong"));
+        }
+
+        [Fact]
+        public void KhacPanelListsTheDaysContracts()
+        {
+            var day = new DateTime(2008, 1, 5);
+            ws.PLKhac_Save(Contract("Dịch Vụ Khác", "KHAC-1", day), new PLKhac { NoiDung = "Sửa máy" }, U, P);
+            ws.PLKhac_Save(Contract("Dịch Vụ Khác", "KHAC-2", day.AddDays(1)), new PLKhac(), U, P);
+            ContractPanel<frmCacDichVuKhacAdd>(new ucDVKhacThongKe(), day, "KHAC-1");
+        }
+
+        [Fact]
         public void MMSIPanelListsTheVesselsInTheTonnageRange()
         {
             ws.PLMMSI_Save(Contract("MMSI", "MMSI-1", DateTime.Today), new PLMMSI { TenTau = "Bình Minh", MMSI = "574000001", TongDungTich = 7001, NgayCapMa = DateTime.Today }, null, null, U, P);
@@ -124,6 +155,41 @@ namespace DraneTo.Tests
             Assert.Equal("TB-1", Column(dgv, "SoThongBaoCapMa"));
             Assert.IsType<frmCapMaIMNAdd>(Opens(dgv));
             Search(panel, p => Set(p, "cboISP", "Không Có"));
+            Assert.Equal(0, dgv.Rows.Count);
+        }
+
+        [Fact]
+        public void AccountPanelListsTheCplusAccounts()
+        {
+            var accounts = new DataTable("PLCPlusAccount");
+            foreach (string c in new[] { "IDPLCPlusAccount", "IDLoaiDVCPlus", "IDPLCPlus" }) accounts.Columns.Add(c, typeof(Guid));
+            foreach (string c in new[] { "Account", "NoiDung", "DNID", "GhiChu" }) accounts.Columns.Add(c);
+            accounts.Rows.Add(Guid.Empty, new Guid("5a0c1f2e-7d1b-4c55-9f0a-000000000501"), Guid.Empty, "tk-acc-1", "", "D1", "");
+            accounts.Rows.Add(Guid.Empty, new Guid("5a0c1f2e-7d1b-4c55-9f0a-000000000502"), Guid.Empty, "tk-acc-2", "", "D2", "");
+            ws.PLVTHangHai_Save(Contract("Dịch Vụ Viễn Thông Hàng Hải", "HH-2", DateTime.Today), null,
+                new[] { new PLCplus { SoPL = "C1", NgayKy = DateTime.Today, NgayThanhLy = DateTime.MaxValue, Accounts = accounts } }, null, null, U, P);
+            var panel = new ucAccountThongKe();
+            DataGridView dgv = Search(panel, p => { Set(p, "txtAccount", "tk-acc"); Set(p, "cboLoaiDVCPlus", "SMS"); });
+            Assert.Equal("tk-acc-2", Column(dgv, "Account"));
+            Assert.IsType<frmDVVienThongHangHaiAdd>(Opens(dgv));
+            Search(panel, p => Set(p, "txtAccount", "không có"));
+            Assert.Equal(0, dgv.Rows.Count);
+        }
+
+        [Fact]
+        public void BaoCaoTongHopCountsAndTotalsTheDaysContracts()
+        {
+            var day = new DateTime(2008, 1, 7);
+            HopDong vt02 = Contract("Dịch Vụ VT02", "BC-1", day);
+            vt02.TienDV = 2500;
+            ws.PLVT02_Save(vt02, null, null, U, P);
+            ws.PLKhac_Save(Contract("Dịch Vụ Khác", "BC-2", day), new PLKhac(), U, P);
+            var panel = new ucBaoCaoTongHop();
+            DataGridView dgv = Search(panel, p => { Set(p, "cboDonViKy", Group); Day(p, "ucDateNgayKy", day); });
+            Assert.Equal("BC-2 BC-1", Column(dgv, "SoHopDong"));
+            Assert.Equal(string.Format("Tổng số hợp đồng: 2    Tổng tiền DV: {0:N0}", 3500), panel.Controls["lblTong"].Text);
+            Assert.IsType<frmCacDichVuKhacAdd>(Opens(dgv));
+            Search(panel, p => { Set(p, "cboLoaiDV", "MMSI"); Day(p, "ucDateNgayKy", day); });
             Assert.Equal(0, dgv.Rows.Count);
         }
 
