@@ -177,6 +177,32 @@ namespace DraneTo.Tests
         }
 
         [Fact]
+        public void KhachHangPanelListsTheCustomersInTheRevenueRange()
+        {
+            KhachHang other = ws.KhachHang_Save(new KhachHang { MaKH = kh.MaKH + "B", TenKH = "Hải Yến", DoanhThuNam = 5123457 }, null, null, U, P);
+            kh.DoanhThuNam = 5123456;
+            ws.KhachHang_Save(kh, null, null, U, P);
+            var panel = new ucKhachHangThongKe();
+            DataGridView dgv = Search(panel, p => { Set(p, "cboTinh", ""); Set(p, "ucFromToDoanhThuNam.txtFrom", "5123456"); Set(p, "ucFromToDoanhThuNam.txtTo", "5123456"); });
+            Assert.Equal(kh.MaKH, Column(dgv, "MaKH"));
+            Assert.IsType<frmKhachHangAdd>(Opens(dgv));
+            Search(panel, p => Set(p, "cboLoaiKH", "Không Có"));
+            Assert.Equal(0, dgv.Rows.Count);
+        }
+
+        [Fact]
+        public void SearchAdvanceFindsTheCustomerByItsShipAndContact()
+        {
+            ws.PLVT02_Save(Contract("Dịch Vụ VT02", "VT02-9", DateTime.Today), new[] { new PLVT02 { SoPL = "9", TenTau = "Tàu Sông Lam " + kh.MaKH } }, null, U, P);
+            var panel = new ucKhachHangSearchAdvance();
+            DataGridView dgv = Search(panel, p => { Set(p, "txtTenTau", "sông lam " + kh.MaKH); Set(p, "txtNguoiLienHe", "bích"); });
+            Assert.Equal(kh.MaKH + " Trần Thị Bích", Column(dgv, "MaKH") + " " + Column(dgv, "TenNguoiLH"));
+            Assert.IsType<frmKhachHangAdd>(Opens(dgv));
+            Search(panel, p => Set(p, "txtSoHopDong", "không có"));
+            Assert.Equal(0, dgv.Rows.Count);
+        }
+
+        [Fact]
         public void BaoCaoTongHopCountsAndTotalsTheDaysContracts()
         {
             var day = new DateTime(2008, 1, 7);
