@@ -9,7 +9,7 @@ using Xunit;
 namespace DraneTo.Tests
 {
     [Collection("Server")]
-    public partial class StartTests
+    public class StartTests
     {
         const string U = ServerFixture.UserName, P = ServerFixture.Password;
         readonly List<string> opened = new List<string>();
@@ -43,6 +43,69 @@ namespace DraneTo.Tests
             var user = Cache.GetWebService().User_Login(U, P);
             Assert.Equal(new object[] { U, P, user.Id, user.IDGroupUser }, new object[] { Cache.UserName, Cache.Password, Cache.IDUser, Cache.IDGroupUser });
             Assert.NotEqual(Guid.Empty, Cache.IDUser);
+        }
+
+        // Answers a form that the main window opens: notes its type, signs in on a frmLogin and
+        // closes any other.
+        void Answer(Form f)
+        {
+            opened.Add(f.GetType().Name);
+            if (f is frmLogin) SignIn(f, U, P); else f.DialogResult = DialogResult.Cancel;
+        }
+
+        // Shows frmMain as Program does, signs in, runs inMain in it and closes it; the forms it
+        // opens meanwhile are answered.
+        void RunMain(Action<frmMain> inMain, int answers)
+        {
+            var main = new frmMain();
+            var steps = new List<Action<Form>> { Answer, f => { inMain(main); f.Close(); } };
+            steps.AddRange(Enumerable.Repeat<Action<Form>>(Answer, answers));
+            using (new ModalAnswers(steps.ToArray()))
+                main.ShowDialog();
+        }
+
+        static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes)));
+        }
+
+        [Fact]
+        public void EveryTreeNodeButTheTwoGroupsOpensAPanel()
+        {
+            var empty = new List<string>();
+            RunMain(main =>
+            {
+                var tree = ModalAnswers.Find<TreeView>(main, "treeView1");
+                var panel = ModalAnswers.Find<SplitContainer>(main, "splitContainer1").Panel2;
+                Assert.IsType<ucFensatro>(panel.Controls[0]);
+                foreach (TreeNode node in Nodes(tree.Nodes))
+                {
+                    tree.SelectedNode = node;
+                    if (panel.Controls.Count == 0) empty.Add(node.Name);
+                }
+            }, 1);
+            Assert.Equal(new[] { "frmLogin" }, opened);
+            Assert.Equal(new[] { "nodThongKe", "nodThongTinChung" }, empty);
+        }
+
+        [Fact]
+        public void EveryMenuItemOpensItsFormAndLogOutTheLogin()
+        {
+            var items = new List<string>();
+            RunMain(main =>
+            {
+                var menu = ModalAnswers.Find<MenuStrip>(main, "menuStrip1");
+                foreach (var item in menu.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()))
+                {
+                    if (item.Name == "btnThoat") continue;
+                    int before = opened.Count;
+                    item.PerformClick();
+                    items.Add(item.Name + ":" + string.Join(",", opened.Skip(before)));
+                }
+            }, 24);
+            Assert.Equal(23, items.Count);
+            Assert.All(items, i => Assert.Matches(@"^\w+:frm\w+$", i));
+            Assert.Contains("btnLogOut:frmLogin", items);
         }
     }
 }
