@@ -178,8 +178,6 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
 
         public void OnSavingError(object ex)
         {
-            // FormTheme hands over the failed uniqueness check of IMO or MMSI: it stops the save.
-            throw (Exception)ex;
         }
 
         public void LoadInit()

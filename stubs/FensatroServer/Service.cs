@@ -263,12 +263,9 @@ namespace FensatroServer
             return db.Query(ds.SQL, (ds.Parameters ?? new PrintParameter[0]).Select(p => new KeyValuePair<string, object>(p.PrintParameterName.StartsWith("@") ? p.PrintParameterName : "@" + p.PrintParameterName, p.Value)));
         }
 
-        // True when no other row of the table, and none of the sibling values being edited, holds the value;
-        // a blank value (an optional field left empty) is no value to repeat.
+        // True when no other row of the table, and none of the sibling values being edited, holds the value.
         public bool Genenral_CheckUnique(string value, string columnNameOrExpr, string tableName, string idColumnName, Guid excludeId, string[] otherValues, string op)
         {
-            if (string.IsNullOrWhiteSpace(value))
-                return true;
             bool like = op.Trim().ToLower() == "like";
             if ((otherValues ?? new string[0]).Any(o => like ? (value[0] + o + value[0]).Contains(value) : o == value))
                 return false;

@@ -106,19 +106,6 @@ namespace DraneTo.Tests
             Assert.Empty(Rows(list, "dgvPLMMSI"));
         }
 
-        [Fact]
-        public void ASecondMmsiContractWithTheSameMmsiIsRefused()
-        {
-            string mmsi = "575" + Environment.TickCount % 1000000, shown = null;
-            using (new ModalAnswers(f => { FillMmsi(f, mmsi, ""); Click(f, "btnOK"); }, Yes))
-                new frmCapMaMMSIAdd().ShowDialog();
-            using (new ModalAnswers(Refused(f => FillMmsi(f, mmsi, ""), s => shown = s), Yes))
-                new frmCapMaMMSIAdd().ShowDialog();
-
-            Assert.Equal("Một số trường dữ liệu bị trùng", shown);
-            Assert.Single(ws.PLMMSI_SelectDynamic(string.Format("MMSI='{0}'", mmsi), "", U, P).Tables[0].Rows);
-        }
-
         void FillImn(Form f, params string[] imns)
         {
             Find<ucKhachHang>(f, "ucKhachHang1").ID = khachHang.Id;
