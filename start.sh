@@ -4,6 +4,11 @@
 # stand-in stops when the program closes.
 set -e
 cd "$(dirname "$0")"
+# The print preview draws its pages through a printer: a PDF printer (cups-pdf) stands in for one.
+[ -e /usr/lib/cups/backend/cups-pdf ] || { apt-get update; DEBIAN_FRONTEND=noninteractive apt-get install -y cups cups-pdf; }
+service cups start
+lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -E -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd
+lpadmin -d PDF
 dotnet build src/DraneTo.csproj
 dotnet build stubs/FensatroServer/FensatroServer.csproj
 mono stubs/FensatroServer/bin/Debug/net48/FensatroServer.exe 1001 &

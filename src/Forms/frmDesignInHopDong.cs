@@ -55,6 +55,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
         {
             PrintDataSource ret = new PrintDataSource()
             {
+                Id=ds.DataBound!=null?((PrintDataSource)ds.DataBound).Id:Guid.Empty,
                 PrintDataSourceName=ds.Name,
                 SQL=ds.Sql,
                 SQLType=(int)(ds.SqlType==SQLType.DataSet?0:1),

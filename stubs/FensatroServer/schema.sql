@@ -101,3 +101,22 @@ INSERT INTO Parameter VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000404', 'TyGia', '
 INSERT INTO LoaiDVCPlus VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000501', 'Email', '');
 INSERT INTO LoaiDVCPlus VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000502', 'SMS', '');
 INSERT INTO LoaiDVCPlus VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000503', 'Poll', '');
+
+-- A print template for "In" > "MMSI / IMN": one page with the customer, the ship and its MMSI, and a
+-- line per ticked contract. Its data sources are matched by name to the tables that the print form
+-- fills (DSKhachHang, DSMMSI, DSMMSIIMN), so their SQL stays empty. Places in hundredths of an inch.
+INSERT INTO PrintService VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001601', 'Giấy Chứng Nhận MMSI / IMN');
+INSERT INTO PrintDataSource VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001611', 'DSKhachHang', '', 0);
+INSERT INTO PrintDataSource VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001612', 'DSMMSI', '', 0);
+INSERT INTO PrintDataSource VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001613', 'DSMMSIIMN', '', 0);
+INSERT INTO PrintPage (IDPrintPage, IDPrintService, PrintPageName, PageIndex, IDPrintDataSource) VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001621', '5a0c1f2e-7d1b-4c55-9f0a-000000001601', 'Giấy Chứng Nhận', 0, '5a0c1f2e-7d1b-4c55-9f0a-000000001611');
+INSERT INTO PrintItem VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001631', '5a0c1f2e-7d1b-4c55-9f0a-000000001621', 'Khách Hàng', 100, 100, 500, 20, 'TenKH', NULL);
+INSERT INTO PrintItem VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001632', '5a0c1f2e-7d1b-4c55-9f0a-000000001621', 'Mã Khách Hàng', 100, 125, 200, 20, 'MaKH', NULL);
+INSERT INTO PrintItem VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001633', '5a0c1f2e-7d1b-4c55-9f0a-000000001621', 'Địa Chỉ', 100, 150, 600, 20, 'DiaChi', NULL);
+INSERT INTO PrintItem VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001634', '5a0c1f2e-7d1b-4c55-9f0a-000000001621', 'Tên Tàu', 100, 200, 300, 20, 'TenTau', '5a0c1f2e-7d1b-4c55-9f0a-000000001612');
+INSERT INTO PrintItem VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001635', '5a0c1f2e-7d1b-4c55-9f0a-000000001621', 'MMSI', 450, 200, 200, 20, 'MMSI', '5a0c1f2e-7d1b-4c55-9f0a-000000001612');
+INSERT INTO PrintTable VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001641', '5a0c1f2e-7d1b-4c55-9f0a-000000001621', 'MMSI / IMN', '5a0c1f2e-7d1b-4c55-9f0a-000000001613', 100, 260, 20);
+INSERT INTO PrintTableField VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001651', '5a0c1f2e-7d1b-4c55-9f0a-000000001641', 'STT', 0, 'STT', 50);
+INSERT INTO PrintTableField VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001652', '5a0c1f2e-7d1b-4c55-9f0a-000000001641', 'Thiết Bị', 1, 'ThietBi', 250);
+INSERT INTO PrintTableField VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001653', '5a0c1f2e-7d1b-4c55-9f0a-000000001641', 'Serial', 2, 'Serial', 150);
+INSERT INTO PrintTableField VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000001654', '5a0c1f2e-7d1b-4c55-9f0a-000000001641', 'MMSI / IMN', 3, 'MMSIIMN', 200);

@@ -26,7 +26,7 @@ namespace DraneTo.Tests
             ws = server.Service();
         }
 
-        // A sheet as the printer gets it: the document's page drawn at 1/100 inch to the pixel.
+        // A sheet as the printer gets it: the document's first page drawn at 1/100 inch to the pixel.
         static Bitmap Sheet(PrintDocument document)
         {
             var sheet = new Bitmap(850, 1100);
@@ -34,6 +34,7 @@ namespace DraneTo.Tests
             {
                 g.Clear(Color.White);
                 var page = new PrintPageEventArgs(g, new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), new PageSettings());
+                typeof(PrintDocument).GetMethod("OnBeginPrint", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(document, new object[] { new PrintEventArgs() });
                 typeof(PrintDocument).GetMethod("OnPrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(document, new object[] { page });
             }
             return sheet;
@@ -47,41 +48,33 @@ namespace DraneTo.Tests
             return false;
         }
 
-        // The designer's user puts a page with the customer's name and a table of its IMNs on it.
-        static void Design(Form designer)
+        int PrintDataSources()
         {
-            var dsKhachHang = new DataSource { Name = "DSKhachHang", Sql = "SELECT * FROM KhachHang", SqlType = SQLType.Text };
-            var dsIMN = new DataSource { Name = "DSMMSIIMN", Sql = "SELECT * FROM PLIMN", SqlType = SQLType.Text };
-            frmPrintDataSourceAdd.DataSources.AddRange(new[] { dsKhachHang, dsIMN });
-            var page = new GALRIVAN.PrintingDesign.Page { Name = "Giấy Chứng Nhận", DataSourceDesign = dsKhachHang };
-            page.AddItem(new Item { Name = "TenKH", DataField = "TenKH", Position = new Point(100, 80), Width = 300, Height = 20 });
-            var table = new TableItem { Name = "IMN", Position = new Point(100, 150), Height = 20, DataSourceDesign = dsIMN };
-            table.AddItem(new TableItemField { Name = "Thiết Bị", DataField = "ThietBi", Width = 200, Table = table });
-            table.AddItem(new TableItemField { Name = "IMN", DataField = "MMSIIMN", Width = 150, Table = table });
-            page.AddItem(table);
-            Find<PageControl>(designer, "pageControl1").Pages.Add(page);
-            Click(designer, "btnOK");
+            var count = new PrintDataSource { SQL = "SELECT COUNT(*) FROM PrintDataSource", SQLType = Entity.SqlType.DynamicSql };
+            return Convert.ToInt32(ws.Genenral_ExecuteDataSet(count, U, P).Tables[0].Rows[0][0]);
         }
 
         [Fact]
-        public void APrintTemplateIsAddedDesignedAndAnImnContractPrintedThroughIt()
+        public void TheShippedTemplateIsSavedInTheDesignerAndAnMmsiContractPrintedThroughIt()
         {
             SignIn(ws.User_Login(U, P));
-            DataTable loaiDVs = ws.LoaiDV_SelectDynamic("TablePhuLuc='PLIMN'", "", U, P).Tables[0];
-            LoaiDV imn = loaiDVs.Rows.Count > 0 ? MappingWebServiceDataRow.ToEntityLoaiDV(loaiDVs.Rows[0]) : ws.LoaiDV_Save(new LoaiDV { TenLoaiDV = "IMN", TablePhuLuc = "PLIMN" }, U, P);
+            Guid mmsi = ws.LoaiDV_GetFromIDTenLoaiDV("MMSI", U, P).Id;
             KhachHang khachHang = ws.KhachHang_Save(new KhachHang { MaKH = "SG" + Guid.NewGuid().ToString("N").Substring(0, 6), TenKH = "Công ty Sao Biển" }, null, null, U, P);
-            ws.PLIMN_Save(new HopDong { IDLoaiDV = imn.Id, IDKhachHang = khachHang.Id, SoHopDong = "IMN-2024", NgayKy = DateTime.Today },
-                new PLIMN { TenPhuongTien = "Sao Biển 01", Serial = "SB-1", NgayCap = DateTime.Today },
-                new[] { new PLIMNDichVu { IMN = "457400001", IDDichVu = ws.LoaiDVIMN_Save(new LoaiDVIMN { TenLoaiDVIMN = "Thoại" }, U, P).Id } }, null, U, P);
+            ws.PLMMSI_Save(new HopDong { IDLoaiDV = mmsi, IDKhachHang = khachHang.Id, SoHopDong = "MMSI-1", NgayKy = DateTime.Today },
+                new PLMMSI { TenTau = "Sao Biển Số Một Trăm Linh Một", MMSI = "574000101" }, null, null, U, P);
+            ws.PLMMSI_Save(new HopDong { IDLoaiDV = mmsi, IDKhachHang = khachHang.Id, SoHopDong = "MMSI-2", NgayKy = DateTime.Today },
+                new PLMMSI { TenTau = "Hải Âu", MMSI = "574000202" }, null, null, U, P);
 
             var templates = Show(new ucPrintServiceList());
-            DataGridView dgv = Find<DataGridView>(templates, "dgv");
-            dgv.CurrentCell = dgv.Rows[dgv.NewRowIndex].Cells["colPrintServiceName"];
-            dgv.CurrentCell.Value = "Giấy Chứng Nhận IMN";
-            Click(templates, "btnCapNhat");
-            Pick(templates, "PrintServiceName", "Giấy Chứng Nhận IMN");
-            using (new ModalAnswers(Design, Yes))
+            Pick(templates, "PrintServiceName", "Giấy Chứng Nhận MMSI / IMN");
+            int sources = PrintDataSources();
+            using (new ModalAnswers(f =>
+            {
+                Assert.Equal(6, Find<PageControl>(f, "pageControl1").Pages.Single().Items.Count());
+                Click(f, "btnOK");
+            }, Yes))
                 Click(templates, "btnThietKe");
+            Assert.Equal(sources, PrintDataSources());
 
             PrintDocument printed = null;
             // The preview shows the document it is given; on a machine without a printer it says
@@ -94,16 +87,21 @@ namespace DraneTo.Tests
             using (new ModalAnswers(f =>
             {
                 Find<ucKhachHang>(f, "ucKhachHang1").ID = khachHang.Id;
-                Click(f, "btnCheckAll");
+                DataGridView dgv = Find<DataGridView>(f, "dgv");
+                dgv.Rows.Cast<DataGridViewRow>().Single(r => Equals(((DataRowView)r.DataBoundItem)["SoHopDong"], "MMSI-2")).Cells["colCheck"].Value = true;
                 Click(f, "btnPrint");
                 Click(f, "btnClose");
             }, preview, preview))
                 Click(templates, "btnInMMSIIMN");
 
+            // The customer, the ticked contract's ship (a short name, the other's is long) and MMSI, one table line.
             Bitmap sheet = Sheet(printed);
-            Assert.True(Written(sheet, new Rectangle(100, 80, 300, 20)));
-            Assert.True(Written(sheet, new Rectangle(100, 150, 350, 20)));
-            Assert.False(Written(sheet, new Rectangle(100, 170, 350, 20)));
+            Assert.True(Written(sheet, new Rectangle(100, 100, 500, 20)));
+            Assert.True(Written(sheet, new Rectangle(100, 200, 100, 20)));
+            Assert.False(Written(sheet, new Rectangle(200, 200, 200, 20)));
+            Assert.True(Written(sheet, new Rectangle(450, 200, 200, 20)));
+            Assert.True(Written(sheet, new Rectangle(100, 260, 650, 20)));
+            Assert.False(Written(sheet, new Rectangle(100, 280, 650, 20)));
         }
     }
 }
