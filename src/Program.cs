@@ -31,7 +31,7 @@ namespace GALRIVAN.Fensatro.DraneTo
         {
             // The connection failure is recognised by this exact message text. The user is offered
             // the opposite mode from the current Cache.Offline value.
-            if (e.Exception.Message == "Unable to connect to the remote server" && !Cache.Offline)
+            if ((e.Exception.Message == "Unable to connect to the remote server" || e.Exception.Message.StartsWith("Error: ConnectFailure")) && !Cache.Offline)
             {
                 DialogResult mr = MessageBox.Show("Không thể kết nối đến máy chủ.Bạn muốn chuyển sang chế độ Offline không?", "Lỗi Kết Nối", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (mr == DialogResult.Yes)
@@ -42,7 +42,7 @@ namespace GALRIVAN.Fensatro.DraneTo
                     MessageBox.Show("Chuyển sang chế độ Offline thành công. Xin thực hiện lại chức năng vừa rồi");
                 }
             }
-            else if (e.Exception.Message == "Unable to connect to the remote server" && Cache.Offline)
+            else if ((e.Exception.Message == "Unable to connect to the remote server" || e.Exception.Message.StartsWith("Error: ConnectFailure")) && Cache.Offline)
             {
                 DialogResult mr = MessageBox.Show("Không thể kết nối đến máy chủ nội bộ.Bạn muốn chuyển sang chế độ Online không?", "Lỗi Kết Nối", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (mr == DialogResult.Yes)

@@ -127,11 +127,11 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
         }
         private void form_Load(object sender, EventArgs e)
         {
-            doubleClick = new DataGridViewAddOn(this.form, formType == GALRIVAN.Interface.FormType.LIST);
+            doubleClick = new DataGridViewAddOn(this.form, formType == GALRIVAN.Interface.FormType.LIST) { IsEditWhenDoubleClick = doubleClick.IsEditWhenDoubleClick };
             this.enterForSearch = new EnterForSearch(this.form, formType == GALRIVAN.Interface.FormType.LIST);
             this.setupTheme = new SetupTheme(this.form, true);
             this.requireField = new ValidateComponent(this.form, true);
-            this.listMenu = new ListContextMenu(this.form, true);
+            this.listMenu = new ListContextMenu(this.form, true) { IsExportExcel = listMenu.IsExportExcel };
             this.extendDataGridColumns = new ExtendDataGridColumns(this.form, true);
             
             if (this.form is GALRIVAN.Interface.IFormManage)

@@ -210,8 +210,7 @@ ctlNgayCapSo}
             Common.SetValueDateTimePicker(ctlNgayCapSo, enPLIMN.NgayCap);
             Common.SetValueDateTimePicker(ctlNgayHoaMang, enPLIMN.NgayHoaMang);
             Common.SetValueDateTimePicker(ctlNgayHuyHoaMang, enPLIMN.NgayHuyHoaMang);
-            // The fee is converted to text to match the values bound from the TienDV column.
-            cboTienCapMa.SelectedValue = enPLIMN.TienCap + "";
+            cboTienCapMa.SelectedValue = enPLIMN.TienCap;
             txtGhiChu.Text = enPLIMN.GhiChu;
             //IMN
             foreach (PLIMNDichVu entity in lsPLIMNDichVu)

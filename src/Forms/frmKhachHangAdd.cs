@@ -301,10 +301,10 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             printData.SQLType = Entity.SqlType.DynamicSql;
             printData.SQL = "select max(convert(int,MaKH))+1 MaKH from KhachHang";
             DataTable dt = Cache.GetWebService().Genenral_ExecuteDataSet(printData, Cache.UserName, Cache.Password).Tables[0];
-            if (dt.Rows.Count > 0)
+            if (dt.Rows.Count > 0 && dt.Rows[0]["MaKH"] != DBNull.Value)
                 return dt.Rows[0]["MaKH"] + "";
             else
-                return "";
+                return "1";
 
         }
         

@@ -181,6 +181,23 @@ namespace DraneTo.Tests
         }
 
         [Fact]
+        public void EditingAnImnContractKeepsItsFee()
+        {
+            string imn = "4" + Environment.TickCount % 100000000;
+            Guid loaiPL = (Guid)ws.LoaiPL_SelectDynamic("TenLoaiPL='IMN'", "", U, P).Tables[0].Rows[0]["IDLoaiPL"];
+            ws.TienDichVu_Save(new TienDichVu { IDLoaiPL = loaiPL, TienDV = 800 }, U, P);
+            var list = Show(new ucIMNList());
+            using (new ModalAnswers(f => { FillImn(f, imn); Find<ComboBox>(f, "cboTienCapMa").SelectedValue = 800.0; Click(f, "btnOK"); }, Yes))
+                list.AddNew();
+            Find<TextBox>(list, "txtIMN").Text = imn;
+            list.Search();
+
+            using (new ModalAnswers(f => Click(f, "btnOK"), Yes))
+                list.Edit();
+            Assert.Equal(800, ws.PLIMN_GetFromIDHopDong((Guid)Rows(list, "dgvPLIMN").Single()["IDHopDong"], U, P).TienCap);
+        }
+
+        [Fact]
         public void AnImnAlreadyGivenIsRefused()
         {
             string imn = "4" + Environment.TickCount % 100000000, shown = null;

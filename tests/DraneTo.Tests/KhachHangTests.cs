@@ -97,6 +97,22 @@ namespace DraneTo.Tests
         }
 
         [Fact]
+        public void TheFirstCustomerGetsTheCodeOne()
+        {
+            Execute(ws, "DELETE FROM KhachHang");
+            using (new ModalAnswers(f => { FillCustomer(f, ten); Click(f, "btnOK"); }, Yes))
+                Click(Show(new ucKhachHangList()), "btnThem");
+
+            Assert.Equal("1", ws.KhachHang_SelectCondition("", "", ten, U, P).Tables[0].Rows[0]["MaKH"]);
+        }
+
+        [Fact]
+        public void TheCustomerListOffersExcel()
+        {
+            Assert.True(Find<DataGridView>(Show(new ucKhachHangList()), "dgv").ContextMenuStrip.Items["btnExportExcel"].Available);
+        }
+
+        [Fact]
         public void TheSearchFindsACustomerByPartOfItsName()
         {
             SaveCustomer();

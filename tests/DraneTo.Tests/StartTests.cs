@@ -1,9 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using GALRIVAN.Fensatro.DraneTo;
 using GALRIVAN.Fensatro.DraneTo.Forms;
+using GALRIVAN.Fensatro.DraneTo.WebService;
 using Xunit;
 
 namespace DraneTo.Tests
@@ -43,6 +48,23 @@ namespace DraneTo.Tests
             var user = Cache.GetWebService().User_Login(U, P);
             Assert.Equal(new object[] { U, P, user.Id, user.IDGroupUser }, new object[] { Cache.UserName, Cache.Password, Cache.IDUser, Cache.IDGroupUser });
             Assert.NotEqual(Guid.Empty, Cache.IDUser);
+        }
+
+        [Fact]
+        public void AnUnreachableServerOffersTheOtherAndYesSwitches()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            probe.Stop();
+            var ws = new FensatroWebService { Url = "http://localhost:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/FensatroWebService.asmx" };
+            var failure = new ThreadExceptionEventArgs(Record.Exception(() => ws.User_Login(U, P)));
+            // Program's handler of Application.ThreadException, as Main attaches it, given the failure.
+            using (new ModalAnswers(f => { opened.Add(f.Text); f.DialogResult = DialogResult.Yes; }, f => f.DialogResult = DialogResult.OK))
+                typeof(frmMain).Assembly.GetType("GALRIVAN.Fensatro.DraneTo.Program").GetMethod("Application_ThreadException", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { null, failure });
+            bool offline = Cache.Offline;
+            Cache.Offline = false;
+            Assert.Equal(new[] { "Lỗi Kết Nối" }, opened);
+            Assert.True(offline);
         }
 
         // Answers a form that the main window opens: notes its type, signs in on a frmLogin and
