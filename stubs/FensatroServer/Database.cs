@@ -93,7 +93,19 @@ namespace FensatroServer
 
         public void Delete(Type t, Guid id)
         {
-            Execute("DELETE FROM [" + t.Name + "] WHERE ID" + t.Name + "=@p0", id);
+            Delete(t.Name, id);
+        }
+
+        // The row and, first, the rows that belong to it: those whose column schema.sql declares
+        // REFERENCES the table ON DELETE CASCADE. (PRAGMA foreign_keys stays off: it would take them
+        // with the delete half of Save's INSERT OR REPLACE as well.)
+        void Delete(string table, Guid id)
+        {
+            foreach (DataRow child in Query("SELECT m.name, f.[from] FROM sqlite_master m JOIN pragma_foreign_key_list(m.name) f"
+                + " WHERE m.type='table' AND f.[table]=@p0 COLLATE NOCASE AND f.on_delete='CASCADE'", table).Tables[0].Rows)
+                foreach (DataRow row in Query("SELECT ID" + child[0] + " FROM [" + child[0] + "] WHERE [" + child[1] + "]=@p0", id).Tables[0].Rows)
+                    Delete((string)child[0], (Guid)row[0]);
+            Execute("DELETE FROM [" + table + "] WHERE ID" + table + "=@p0", id);
         }
 
         static System.Reflection.MethodInfo Mapping(string direction, Type t)

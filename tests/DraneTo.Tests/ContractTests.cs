@@ -12,7 +12,7 @@ using static DraneTo.Tests.ModalAnswers;
 namespace DraneTo.Tests
 {
     // The MMSI, IMN and VT02 contracts, each added with its appendix rows, found by its list's
-    // search, edited and deleted through the list of its node; a repeated MMSI or IMN is refused.
+    // search, edited and deleted (with its appendix rows) through the list of its node; a repeated MMSI or IMN is refused.
     [Collection("Server")]
     public class ContractTests
     {
@@ -178,6 +178,8 @@ namespace DraneTo.Tests
             using (new ModalAnswers(Yes))
                 list.Delete();
             Assert.Null(ws.HopDong_Get(id, U, P));
+            Assert.Null(ws.PLIMN_GetFromIDHopDong(id, U, P));
+            Assert.Empty(ws.PLIMNDichVu_SelectDynamic(string.Format("IDPLIMN='{0}'", plimn.Id), "", U, P).Tables[0].Rows);
         }
 
         [Fact]
