@@ -306,7 +306,14 @@ namespace FensatroServer
             return " AND ifnull(" + column + ",'') like '%'||@p" + (values.Count - 1) + "||'%'";
         }
 
-        const string HopDongColumns = "SELECT DISTINCT H.IDHopDong, KhachHang.MaKH, KhachHang.TenKH, LoaiKH.TenLoaiKh AS TenLoaiKH, H.SoHopDong, H.NgayKy, LDV.TenLoaiDV, H.GhiChu AS MoTa";
+        // What the lists show of a contract's annexes, whichever its kind: its IMN numbers (IMN, VT02), its MMSI, the
+        // content of its other service, its C-plus accounts (maritime telecom), its devices and their serials (shore
+        // maintenance); '' when none, so that the column is text whatever the first row holds.
+        const string MoTa = "ifnull((SELECT group_concat(V, ', ') FROM (SELECT D.IMN AS V FROM PLIMN P JOIN PLIMNDichVu D ON D.IDPLIMN=P.IDPLIMN WHERE P.IDHopDong=H.IDHopDong"
+            + " UNION ALL SELECT IMNs FROM PLVT02 P WHERE P.IDHopDong=H.IDHopDong UNION ALL SELECT MMSI FROM PLMMSI P WHERE P.IDHopDong=H.IDHopDong"
+            + " UNION ALL SELECT NoiDung FROM PLKhac P WHERE P.IDHopdong=H.IDHopDong UNION ALL SELECT A.Account FROM PLCplus P JOIN PLCPlusAccount A ON A.IDPLCPlus=P.IDPLCplus WHERE P.IDHopDong=H.IDHopDong"
+            + " UNION ALL SELECT trim(ifnull(T.TenLoaiThietBi,'')||' '||ifnull(P.Serial,'')) FROM PLKyThuatThietBi P LEFT JOIN LoaiThietBi T ON T.IDLoaiThietBi=P.IDThietBi WHERE P.IDHopDong=H.IDHopDong)), '') AS MoTa";
+        const string HopDongColumns = "SELECT DISTINCT H.IDHopDong, KhachHang.MaKH, KhachHang.TenKH, LoaiKH.TenLoaiKh AS TenLoaiKH, H.SoHopDong, H.NgayKy, LDV.TenLoaiDV, " + MoTa;
         const string HopDongFrom = " FROM HopDong H LEFT JOIN KhachHang ON KhachHang.IDKhachHang=H.IDKhachHang LEFT JOIN LoaiKH ON LoaiKH.IDLoaiKH=KhachHang.IDLoaiKH"
             + " LEFT JOIN LoaiDV LDV ON LDV.IDLoaiDV=H.IDLoaiDV";
         const string HopDongPL = " LEFT JOIN PLMMSI ON PLMMSI.IDHopDong=H.IDHopDong LEFT JOIN PLIMN ON PLIMN.IDHopDong=H.IDHopDong LEFT JOIN PLVT02 ON PLVT02.IDHopDong=H.IDHopDong"
@@ -419,7 +426,7 @@ namespace FensatroServer
         public DataSet HopDong_SelectPLIMNThongKe(string tenLoaiPhuongTien, string gmdss, string tenISP, string tenChungLoaiThietBi, string tenLoaiThietBi, string ngayCapSql, string ngayHoaMangSql, string ngayHuyHoaMangSql, string p9)
         {
             var values = new List<object>();
-            return db.Query("SELECT DISTINCT H.IDHopDong, KhachHang.MaKH, KhachHang.TenKH, PLIMN.NgayCap, PLIMN.SoThongBaoCapMa, H.GhiChu AS MoTa, PLIMN.TenPhuongTien, ISP.TenISP"
+            return db.Query("SELECT DISTINCT H.IDHopDong, KhachHang.MaKH, KhachHang.TenKH, PLIMN.NgayCap, PLIMN.SoThongBaoCapMa, " + MoTa + ", PLIMN.TenPhuongTien, ISP.TenISP"
                 + " FROM PLIMN JOIN HopDong H ON H.IDHopDong=PLIMN.IDHopDong LEFT JOIN KhachHang ON KhachHang.IDKhachHang=H.IDKhachHang LEFT JOIN ISP ON ISP.IDISP=PLIMN.IDISP"
                 + " LEFT JOIN LoaiPhuongTien ON LoaiPhuongTien.IDLoaiPhuongTien=PLIMN.IDLoaiPhuongTien LEFT JOIN ChungLoaiThietBi ON ChungLoaiThietBi.IDChungLoaiThietBi=PLIMN.IDChungLoaiThietBi"
                 + " LEFT JOIN LoaiThietBi ON LoaiThietBi.IDLoaiThietBi=PLIMN.IDLoaiThietbi WHERE 1=1" + Is(values, "LoaiPhuongTien.TenLoaiPhuongTien", tenLoaiPhuongTien)

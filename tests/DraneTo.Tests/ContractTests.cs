@@ -154,6 +154,7 @@ namespace DraneTo.Tests
             Find<TextBox>(list, "txtIMN").Text = imn;
             list.Search();
             Guid id = (Guid)Rows(list, "dgvPLIMN").Single()["IDHopDong"];
+            Assert.Equal(imn, Rows(list, "dgvPLIMN").Single()["MoTa"]);
 
             using (new ModalAnswers(f =>
             {
