@@ -1,7 +1,7 @@
 #!/bin/sh
 # Builds the program and the web service stand-in, starts the stand-in on port 1001 (the client's
 # online address) and then the program under Mono, under Xvfb when there is no display. The
-# stand-in stops when the program closes.
+# stand-in stops when the program closes. The program runs in its output folder, where it finds its files.
 set -e
 cd "$(dirname "$0")"
 dotnet build src/DraneTo.csproj
@@ -9,4 +9,5 @@ dotnet build stubs/FensatroServer/FensatroServer.csproj
 mono stubs/FensatroServer/bin/Debug/net48/FensatroServer.exe 1001 &
 trap "kill $!" EXIT
 sleep 3
-if [ -n "$DISPLAY" ]; then mono src/bin/Debug/net48/DraneTo.exe; else xvfb-run -a mono src/bin/Debug/net48/DraneTo.exe; fi
+cd src/bin/Debug/net48
+if [ -n "$DISPLAY" ]; then mono DraneTo.exe; else xvfb-run -a mono DraneTo.exe; fi

@@ -318,7 +318,8 @@ namespace FensatroServer
             + " LEFT JOIN LoaiDV LDV ON LDV.IDLoaiDV=H.IDLoaiDV";
         const string HopDongPL = " LEFT JOIN PLMMSI ON PLMMSI.IDHopDong=H.IDHopDong LEFT JOIN PLIMN ON PLIMN.IDHopDong=H.IDHopDong LEFT JOIN PLVT02 ON PLVT02.IDHopDong=H.IDHopDong"
             + " LEFT JOIN PLKhac ON PLKhac.IDHopdong=H.IDHopDong LEFT JOIN PLKyThuatThietBi ON PLKyThuatThietBi.IDHopDong=H.IDHopDong LEFT JOIN PLCplus ON PLCplus.IDHopDong=H.IDHopDong"
-            + " LEFT JOIN PLInmarsat ON PLInmarsat.IDHopDong=H.IDHopDong LEFT JOIN PLVTDHangHai ON PLVTDHangHai.IDHopDong=H.IDHopDong";
+            + " LEFT JOIN PLInmarsat ON PLInmarsat.IDHopDong=H.IDHopDong LEFT JOIN PLVTDHangHai ON PLVTDHangHai.IDHopDong=H.IDHopDong"
+            + " LEFT JOIN PLIMNDichVu ON PLIMNDichVu.IDPLIMN=PLIMN.IDPLIMN LEFT JOIN PLCPlusAccount ON PLCPlusAccount.IDPLCPlus=PLCplus.IDPLCplus";
 
         string HopDongCondition(List<object> values, string tenLoaiKH, string maKH, string tenKH, string soHopDong, string soPL, string extraSql, string dateSql)
         {

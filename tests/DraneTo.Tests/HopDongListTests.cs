@@ -26,7 +26,7 @@ namespace DraneTo.Tests
         }
 
         [Fact]
-        public void TheContractsOfACustomerAreListedOnOnePageAndOpenInTheirEditor()
+        public void TheContractsOfACustomerAreListedOnOnePageNarrowedByTheSearchPanelAndOpenInTheirEditor()
         {
             ws.PLVT02_Save(new HopDong { IDKhachHang = khachHang.Id, IDLoaiDV = ws.LoaiDV_GetFromIDTenLoaiDV("Dịch Vụ VT02", U, P).Id, NgayKy = DateTime.Now },
                 new[] { new PLVT02 { SoPL = "01", TenTau = "Hải Âu" } }, null, U, P);
@@ -41,6 +41,13 @@ namespace DraneTo.Tests
                 Click(f, "btnRefresh");
                 Assert.Equal(new[] { "Dịch Vụ VT02", "MMSI" }, ((DataTable)Find<DataGridView>(f, "dgv").DataSource).Rows.Cast<DataRow>().Select(r => r["TenLoaiDV"]).OrderBy(t => t));
                 Assert.Equal(1, Find<ucPaging>(f, "ucPaging1").NumberOfPages);
+                // The search panel: the MMSI kind ticked, its MMSI field filled.
+                var kinds = Find<CheckedListBox>(f, "chlLoaiDV");
+                kinds.SelectedIndex = kinds.Items.Cast<object>().Select(i => i.ToString()).ToList().IndexOf("MMSI");
+                kinds.SetItemChecked(kinds.SelectedIndex, true);
+                Find<DataGridView>(f, "dgvField").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colField"].Value == "MMSI").Cells["colValue"].Value = khachHang.MaKH;
+                Click(f, "btnRefresh");
+                Assert.Equal(new[] { "MMSI" }, ((DataTable)Find<DataGridView>(f, "dgv").DataSource).Rows.Cast<DataRow>().Select(r => r["TenLoaiDV"]));
                 Pick(f, "TenLoaiDV", "MMSI");
                 Click(f, "btnSua");
                 Click(f, "btnDong");
