@@ -131,6 +131,8 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
                             if (c1 is DataGridView)
                             {
                                 DataGridView dgv = (DataGridView)c1;
+                                dgv.CellFormatting -= ComboCellFormatting;
+                                dgv.CellFormatting += ComboCellFormatting;
                                 for (int i = 0; i < dgv.Columns.Count; i++)
                                 {
                                     // "Ngay" is tested first, so a column whose name contains both
@@ -181,6 +183,25 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
                         cAll.Enter += new EventHandler(control_Enter);
                         cAll.LostFocus += new EventHandler(control_LostFocus);
                     }
+                }
+            }
+        }
+        /// <summary>
+        /// Mono's combo cells show their raw value: the text is the DisplayMember of the item whose
+        /// ValueMember holds it, as .NET shows it.
+        /// </summary>
+        private static void ComboCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewComboBoxCell cell = ((DataGridView)sender)[e.ColumnIndex, e.RowIndex] as DataGridViewComboBoxCell;
+            if (cell == null || e.Value == null || string.IsNullOrEmpty(cell.ValueMember)) return;
+            foreach (object item in cell.Items)
+            {
+                System.Data.DataRowView row = item as System.Data.DataRowView;
+                if (row != null && Equals(row[cell.ValueMember], e.Value))
+                {
+                    e.Value = row[cell.DisplayMember];
+                    e.FormattingApplied = true;
+                    return;
                 }
             }
         }

@@ -85,8 +85,9 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
             if (listItems == null) return;
             foreach (ToolStripItem item in listItems)
             {
-                Control button = ControlHelper.FindComponent(item.Name, form) as Control;
-                if (button != null) item.Enabled = button.Enabled;
+                Component button = ControlHelper.FindComponent(item.Name, form);
+                if (button is Control) item.Enabled = ((Control)button).Enabled;
+                if (button is ToolStripItem) item.Enabled = ((ToolStripItem)button).Enabled;
             }
         }
 

@@ -83,6 +83,53 @@ CREATE TABLE [UserPermission] (IDUserPermission uniqueidentifier COLLATE NOCASE 
 -- the appendix kinds and services its forms look up by name, the currency, the SMTP settings.
 INSERT INTO GroupUser VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000001', 'Quản Trị', '');
 INSERT INTO [User] (IDUser, Username, Password, Name, IDGroupUser, AdminGroup) VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000002', 'admin', 'admin', 'Quản Trị', '5a0c1f2e-7d1b-4c55-9f0a-000000000001', 1);
+-- The permissions that Security.CheckSecurity applies: ControlName is the Name of a control of the form
+-- or list whose Name FormName holds (the main window's menu items, the Thêm, Xem/Sửa and Xóa buttons
+-- of the tree's lists), grouped by Module; the administrators' group holds them all.
+INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010001', 'Khách Hàng');
+INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010002', 'Dịch Vụ');
+INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010003', 'Danh Mục');
+INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010004', 'Người Dùng');
+INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010005', 'Công Việc');
+INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010006', 'Khiếu Nại');
+INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010007', 'Đơn Hàng');
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020001', 'Menu: Danh Sách Khách Hàng', 'frmMain', 'btnKHList', '5a0c1f2e-7d1b-4c55-9f0a-000000010001', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020002', 'Menu: Thêm Khách Hàng', 'frmMain', 'btnKHAdd', '5a0c1f2e-7d1b-4c55-9f0a-000000010001', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020003', 'Menu: Danh Sách Dịch Vụ', 'frmMain', 'btnDVList', '5a0c1f2e-7d1b-4c55-9f0a-000000010002', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020004', 'Menu: Thêm MMSI', 'frmMain', 'btnMMSIThem', '5a0c1f2e-7d1b-4c55-9f0a-000000010002', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020005', 'Menu: Thêm VT02', 'frmMain', 'btnVT02Them', '5a0c1f2e-7d1b-4c55-9f0a-000000010002', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020006', 'Menu: Thêm IMN', 'frmMain', 'btnIMNThem', '5a0c1f2e-7d1b-4c55-9f0a-000000010002', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020007', 'Menu: Thêm Dịch Vụ Viễn Thông', 'frmMain', 'btnVTHHThem', '5a0c1f2e-7d1b-4c55-9f0a-000000010002', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020008', 'Menu: Thêm Dịch Vụ Bảo Dưỡng Bờ', 'frmMain', 'btnDVKTThem', '5a0c1f2e-7d1b-4c55-9f0a-000000010002', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020009', 'Menu: Thêm Dịch Vụ Khác', 'frmMain', 'btnDVKhachThem', '5a0c1f2e-7d1b-4c55-9f0a-000000010002', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020010', 'Menu: Lĩnh Vực', 'frmMain', 'btnLoaiKHList', '5a0c1f2e-7d1b-4c55-9f0a-000000010003', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020011', 'Menu: Loại Dịch Vụ IMN', 'frmMain', 'btnLoaiDVIMNList', '5a0c1f2e-7d1b-4c55-9f0a-000000010003', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020012', 'Menu: Chủng Loại Thiết Bị', 'frmMain', 'btnChungLoaiThietBiList', '5a0c1f2e-7d1b-4c55-9f0a-000000010003', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020013', 'Menu: Loại Thiết Bị', 'frmMain', 'btnLoaiThietBiList', '5a0c1f2e-7d1b-4c55-9f0a-000000010003', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020014', 'Menu: Loại Tàu', 'frmMain', 'btnLoaiTauList', '5a0c1f2e-7d1b-4c55-9f0a-000000010003', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020015', 'Menu: Site', 'frmMain', 'btnSiteList', '5a0c1f2e-7d1b-4c55-9f0a-000000010003', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020016', 'Menu: Tỉnh / TP', 'frmMain', 'btnTinhList', '5a0c1f2e-7d1b-4c55-9f0a-000000010003', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020017', 'Menu: Quốc Gia', 'frmMain', 'btnQuocGiaList', '5a0c1f2e-7d1b-4c55-9f0a-000000010003', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020018', 'Menu: Loại Tiền Tệ', 'frmMain', 'btnTienTeList', '5a0c1f2e-7d1b-4c55-9f0a-000000010003', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020019', 'Menu: Thêm Nhóm Người Dùng', 'frmMain', 'btnNNDAdd', '5a0c1f2e-7d1b-4c55-9f0a-000000010004', 0);
+INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020020', 'Menu: Thêm Người Dùng', 'frmMain', 'btnNguoiDungAdd', '5a0c1f2e-7d1b-4c55-9f0a-000000010004', 0);
+WITH List(n, Ten, FormName, IDModule) AS (VALUES
+    (1, 'Khách Hàng', 'ucKhachHangList', '5a0c1f2e-7d1b-4c55-9f0a-000000010001'),
+    (2, 'Dịch Vụ Khách Hàng', 'ucHopDongList', '5a0c1f2e-7d1b-4c55-9f0a-000000010002'),
+    (3, 'MMSI', 'ucMMSIList', '5a0c1f2e-7d1b-4c55-9f0a-000000010002'),
+    (4, 'IMN', 'ucIMNList', '5a0c1f2e-7d1b-4c55-9f0a-000000010002'),
+    (5, 'VT02', 'ucDVVT02List', '5a0c1f2e-7d1b-4c55-9f0a-000000010002'),
+    (6, 'Dịch Vụ Viễn Thông', 'ucDVVienThongHangHaiList', '5a0c1f2e-7d1b-4c55-9f0a-000000010002'),
+    (7, 'Dịch Vụ Bảo Dưỡng Bờ', 'ucDVKyThuatThietBiList', '5a0c1f2e-7d1b-4c55-9f0a-000000010002'),
+    (8, 'Dịch Vụ Khác', 'ucDVKhacList', '5a0c1f2e-7d1b-4c55-9f0a-000000010002'),
+    (9, 'Nhóm Người Dùng', 'ucGroupUserList', '5a0c1f2e-7d1b-4c55-9f0a-000000010004'),
+    (10, 'Người Dùng', 'ucUserList', '5a0c1f2e-7d1b-4c55-9f0a-000000010004'),
+    (11, 'Công Việc', 'ucCongViecList', '5a0c1f2e-7d1b-4c55-9f0a-000000010005'),
+    (12, 'Khiếu Nại', 'ucKhieuNaiList', '5a0c1f2e-7d1b-4c55-9f0a-000000010006'),
+    (13, 'Đơn Hàng', 'ucDonHangList', '5a0c1f2e-7d1b-4c55-9f0a-000000010007')),
+  Button(n, Ten, ControlName) AS (VALUES (1, 'Thêm', 'btnThem'), (2, 'Xem/Sửa', 'btnSua'), (3, 'Xóa', 'btnXoa'))
+INSERT INTO Permission SELECT '5a0c1f2e-7d1b-4c55-9f0a-' || printf('%012d', 20100 + List.n * 10 + Button.n), List.Ten || ': ' || Button.Ten, FormName, ControlName, IDModule, 0 FROM List, Button;
+INSERT INTO GroupUserPermission SELECT replace(IDPermission, '-00000002', '-00000003'), '5a0c1f2e-7d1b-4c55-9f0a-000000000001', IDPermission FROM Permission;
 INSERT INTO LoaiDV VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000101', 'IMN', '', 'PLIMN');
 INSERT INTO LoaiDV VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000102', 'MMSI', '', 'PLMMSI');
 INSERT INTO LoaiDV VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000103', 'Dịch Vụ Khác', '', 'PLKhac');
