@@ -73,7 +73,31 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
                 this.extendDataGridColumns = new ExtendDataGridColumns(this.form, true);
             }
         }
+        private bool refused;
         private void FormTheme_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Form form = (Form)sender;
+            // Mono raises FormClosing when the OK button sets DialogResult; after a refused save, the
+            // Close() that the OK handler then calls comes again with DialogResult None: kept off.
+            if (refused && form.DialogResult == DialogResult.None)
+            {
+                e.Cancel = true;
+                return;
+            }
+            try
+            {
+                SaveOnClosing(sender, e);
+            }
+            catch (Exception ex)
+            {
+                // As .NET does when a closing throws: the editor stays open, the program shows the message.
+                e.Cancel = true;
+                Application.OnThreadException(ex);
+                refused = true;
+                form.BeginInvoke((MethodInvoker)delegate { refused = false; });
+            }
+        }
+        private void SaveOnClosing(object sender, FormClosingEventArgs e)
         {
             Form form = (Form)sender;
             GALRIVAN.Interface.IFormAdd iform = (GALRIVAN.Interface.IFormAdd)sender;

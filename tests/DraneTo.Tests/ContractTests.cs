@@ -41,15 +41,12 @@ namespace DraneTo.Tests
         }
 
         // The message the program shows when the save that closing with OK runs is refused; the
-        // editor, left open, is then closed.
-        static Action<Form> Refused(Action<Form> fill, Action<string> shown)
+        // editor, left open, is then closed with Bỏ Qua.
+        static string Refused(Form editor, Action<Form> fill)
         {
-            return f =>
-            {
-                fill(f);
-                shown(Record.Exception(() => Click(f, "btnOK")).Message);
-                f.Dispose();
-            };
+            var answers = new ModalAnswers(f => { fill(f); Click(f, "btnOK"); Click(f, "btnCancel"); }, Yes);
+            editor.ShowDialog();
+            return Assert.Single(Assert.Throws<AggregateException>(() => answers.Dispose()).InnerExceptions).Message;
         }
 
         void FillMmsi(Form f, string mmsi, string imo)
@@ -109,11 +106,10 @@ namespace DraneTo.Tests
         [Fact]
         public void ASecondMmsiContractWithTheSameMmsiIsRefused()
         {
-            string mmsi = "575" + Environment.TickCount % 1000000, shown = null;
+            string mmsi = "575" + Environment.TickCount % 1000000;
             using (new ModalAnswers(f => { FillMmsi(f, mmsi, ""); Click(f, "btnOK"); }, Yes))
                 new frmCapMaMMSIAdd().ShowDialog();
-            using (new ModalAnswers(Refused(f => FillMmsi(f, mmsi, ""), s => shown = s), Yes))
-                new frmCapMaMMSIAdd().ShowDialog();
+            string shown = Refused(new frmCapMaMMSIAdd(), f => FillMmsi(f, mmsi, ""));
 
             Assert.Equal("Một số trường dữ liệu bị trùng", shown);
             Assert.Single(ws.PLMMSI_SelectDynamic(string.Format("MMSI='{0}'", mmsi), "", U, P).Tables[0].Rows);
@@ -183,11 +179,10 @@ namespace DraneTo.Tests
         [Fact]
         public void AnImnAlreadyGivenIsRefused()
         {
-            string imn = "4" + Environment.TickCount % 100000000, shown = null;
+            string imn = "4" + Environment.TickCount % 100000000;
             using (new ModalAnswers(f => { FillImn(f, imn); Click(f, "btnOK"); }, Yes))
                 new frmCapMaIMNAdd().ShowDialog();
-            using (new ModalAnswers(Refused(f => FillImn(f, imn + "9", imn), s => shown = s), Yes))
-                new frmCapMaIMNAdd().ShowDialog();
+            string shown = Refused(new frmCapMaIMNAdd(), f => FillImn(f, imn + "9", imn));
 
             Assert.Equal("IMN " + imn + " bị trùng", shown);
             Assert.Single(ws.PLIMNDichVu_SelectDynamic(string.Format("IMN='{0}'", imn), "", U, P).Tables[0].Rows);

@@ -163,18 +163,24 @@ namespace DraneTo.Tests
         }
 
         [Fact]
-        public void SavingWithARequiredFieldEmptyShowsTheMessageAndSavesNothing()
+        public void ARefusedSaveKeepsTheEditorOpenAndTheCorrectedCustomerIsSaved()
         {
             var list = Show(new ucKhachHangList());
-            string shown = null;
             int before = ws.KhachHang_SelectCondition("", "", "", U, P).Tables[0].Rows.Count;
-            // Mono's Form ignores every close once a FormClosing handler has thrown; hiding the
-            // editor ends its modal loop.
-            using (new ModalAnswers(f => { FillCustomer(f, ""); shown = Record.Exception(() => Click(f, "btnOK")).Message; f.Hide(); }, Yes))
-                Click(list, "btnThem");
+            var answers = new ModalAnswers(f =>
+            {
+                FillCustomer(f, "");
+                Click(f, "btnOK");
+                Find<TextBox>(f, "txtTenKH").Text = ten;
+                Click(f, "btnOK");
+            }, Yes, Yes);
+            Click(list, "btnThem");
 
-            Assert.Equal("Xin nhập các trường dữ liệu bắt buộc", shown);
-            Assert.Equal(before, ws.KhachHang_SelectCondition("", "", "", U, P).Tables[0].Rows.Count);
+            // The refusal reaches the program's error handler, which shows its message.
+            Assert.Equal("Xin nhập các trường dữ liệu bắt buộc", Assert.Single(Assert.Throws<AggregateException>(() => answers.Dispose()).InnerExceptions).Message);
+            Assert.Equal(before + 1, ws.KhachHang_SelectCondition("", "", "", U, P).Tables[0].Rows.Count);
+            DataRow row = ws.KhachHang_SelectCondition("", "", ten, U, P).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("0313842000", ws.KhachHang_Get((Guid)row["IDKhachHang"], U, P).DienThoai);
         }
     }
 }
