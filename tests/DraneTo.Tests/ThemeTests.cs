@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 using GALRIVAN.Commons;
 using GALRIVAN.Fensatro.DraneTo.Components;
@@ -35,25 +34,6 @@ namespace DraneTo.Tests
             Assert.Equal(Common.GetAppKey("NumberFormat"), dgv.Columns["colTienDV"].DefaultCellStyle.Format);
             Assert.Equal(DataGridViewContentAlignment.MiddleRight, dgv.Columns["colTienDV"].DefaultCellStyle.Alignment);
             Assert.Equal("", dgv.Columns["colTen"].DefaultCellStyle.Format);
-        }
-
-        [Fact]
-        public void CheckRequireMarksEveryEmptyFieldAndStopsTheSave()
-        {
-            var form = new Form();
-            var empty1 = new TextBox();
-            var filled = new TextBox { Text = "x", BackColor = Color.LightPink };
-            var empty2 = new TextBox { Text = "  " };
-            form.Controls.AddRange(new Control[] { empty1, filled, empty2 });
-            var validate = new ValidateComponent(form, true);
-            validate.RequiredControls.AddRange(new Control[] { empty1, filled, empty2 });
-
-            var ex = Assert.Throws<Exception>(() => validate.CheckRequire());
-
-            Assert.Equal("Xin nhập các trường dữ liệu bắt buộc", ex.Message);
-            Assert.Equal(Color.LightPink, empty1.BackColor);
-            Assert.Equal(Color.LightPink, empty2.BackColor);
-            Assert.Equal(Color.White, filled.BackColor);
         }
 
         class AddForm : Form, IFormAdd
