@@ -19,7 +19,7 @@ namespace GALRIVAN.Fensatro.DraneTo
 
             // The handler is attached before Run, so errors raised on the UI thread while frmMain
             // is running reach it.
-            Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
+            Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadExceptionLater);
             // CatchException sends UI-thread exceptions to Application_ThreadException so the
             // application keeps running.
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
@@ -73,6 +73,16 @@ namespace GALRIVAN.Fensatro.DraneTo
 
             // Runs after every handled exception, whichever branch was taken.
             FormTheme.ShowStaticNormal();
+        }
+
+        /// <summary>
+        /// Runs Application_ThreadException once Mono has left its own handling of the exception:
+        /// Mono ends the program when a second exception comes while a handler runs, as one does when
+        /// the handler's message box takes the focus from a grid that is editing.
+        /// </summary>
+        static void Application_ThreadExceptionLater(object sender, ThreadExceptionEventArgs e)
+        {
+            SynchronizationContext.Current.Post(delegate { Application_ThreadException(sender, e); }, null);
         }
 
     }

@@ -1,3 +1,6 @@
+using System;
+using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using GALRIVAN.Interface;
 
@@ -6,7 +9,8 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
     /// <summary>
     /// Opens a list's record when a row of its grid is double-clicked: View, or Edit when
     /// IsEditWhenDoubleClick is set. Lists of every FormType open their rows (the statistics panels
-    /// of types Main, Search and Report have no other way to open a row).
+    /// of types Main, Search and Report have no other way to open a row). Under Mono it also mends
+    /// the grids of every form that users type into (MendForMono).
     /// </summary>
     public class DataGridViewAddOn
     {
@@ -24,6 +28,115 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
                 if (dgv != null)
                     dgv.CellDoubleClick += new DataGridViewCellEventHandler(dgv_CellDoubleClick);
             }
+            if (form != null && Type.GetType("Mono.Runtime") != null) MendForMono(form);
+        }
+
+        private static readonly MethodInfo onUserDeletingRow = typeof(DataGridView).GetMethod("OnUserDeletingRow", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        /// <summary>
+        /// Mono's DataGridView puts a row typed into the new row of a grid bound to a DataTable into
+        /// the table twice and then fails, raises no UserDeletingRow, and maps no combo cell between
+        /// its value and its item's text. So such a grid keeps a blank row at the end of its table in
+        /// place of its new row; the Delete key raises UserDeletingRow first; a pick sets the cell's
+        /// value and a combo cell shows its item's text. The handlers are static, so a form's second
+        /// FormTheme pass hooks nothing twice.
+        /// </summary>
+        private static void MendForMono(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                DataGridView dgv = c as DataGridView;
+                if (dgv != null)
+                {
+                    dgv.KeyDown -= dgv_KeyDown;
+                    dgv.KeyDown += dgv_KeyDown;
+                    dgv.EditingControlShowing -= dgv_EditingControlShowing;
+                    dgv.EditingControlShowing += dgv_EditingControlShowing;
+                    dgv.CellFormatting -= dgv_CellFormatting;
+                    dgv.CellFormatting += dgv_CellFormatting;
+                    if (dgv.AllowUserToAddRows && !dgv.ReadOnly)
+                    {
+                        dgv.DataSourceChanged -= KeepBlankRow;
+                        dgv.DataSourceChanged += KeepBlankRow;
+                        dgv.CellValueChanged -= KeepBlankRow;
+                        dgv.CellValueChanged += KeepBlankRow;
+                        dgv.RowsRemoved -= KeepBlankRow;
+                        dgv.RowsRemoved += KeepBlankRow;
+                        KeepBlankRow(dgv, EventArgs.Empty);
+                    }
+                }
+                MendForMono(c);
+            }
+        }
+
+        /// <summary>A row with nothing in it but its columns' defaults, as DataTable.NewRow makes it.</summary>
+        public static bool IsBlank(DataRow row)
+        {
+            foreach (DataColumn column in row.Table.Columns)
+                if (!row[column].Equals(column.DefaultValue)) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// Adds a blank row to a bound grid's table when its last row is not blank. A click on a column
+        /// header sorts nothing: Mono fails when an edit moves a row of a sorted grid.
+        /// </summary>
+        private static void KeepBlankRow(object sender, EventArgs e)
+        {
+            DataGridView dgv = (DataGridView)sender;
+            DataTable table = dgv.DataSource as DataTable;
+            if (table == null) return;
+            dgv.AllowUserToAddRows = false;
+            foreach (DataGridViewColumn column in dgv.Columns)
+                column.SortMode = DataGridViewColumnSortMode.NotSortable;
+            DataView view = table.DefaultView;
+            if (view.Count == 0 || !IsBlank(view[view.Count - 1].Row)) table.Rows.Add(table.NewRow());
+        }
+
+        private static void dgv_KeyDown(object sender, KeyEventArgs e)
+        {
+            DataGridView dgv = (DataGridView)sender;
+            if (e.KeyCode != Keys.Delete || !dgv.AllowUserToDeleteRows) return;
+            foreach (DataGridViewRow row in dgv.SelectedRows)
+            {
+                DataRowView item = row.DataBoundItem as DataRowView;
+                if (!row.IsNewRow && (item == null || !IsBlank(item.Row)))
+                    onUserDeletingRow.Invoke(dgv, new object[] { new DataGridViewRowCancelEventArgs(row) });
+            }
+        }
+
+        private static void dgv_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            ComboBox combo = e.Control as ComboBox;
+            if (combo == null) return;
+            combo.SelectionChangeCommitted -= combo_SelectionChangeCommitted;
+            combo.SelectionChangeCommitted += combo_SelectionChangeCommitted;
+        }
+
+        /// <summary>Shows the text of a combo cell's item, where Mono would show its value.</summary>
+        private static void dgv_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewComboBoxCell cell = ((DataGridView)sender)[e.ColumnIndex, e.RowIndex] as DataGridViewComboBoxCell;
+            DataTable items = cell == null ? null : cell.DataSource as DataTable;
+            if (items == null || e.Value == null) return;
+            foreach (DataRow item in items.Rows)
+                if (item[cell.ValueMember].Equals(e.Value)) e.Value = item[cell.DisplayMember];
+        }
+
+        /// <summary>
+        /// Ends the edit (Mono would parse the item's text as its value) and sets the picked value; a
+        /// pick in the new row of an unbound grid first makes it a row, as a typed value does.
+        /// </summary>
+        private static void combo_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            ComboBox combo = (ComboBox)sender;
+            DataGridView dgv = ((IDataGridViewEditingControl)combo).EditingControlDataGridView;
+            object value = combo.SelectedValue;
+            DataGridViewCell cell = dgv.CurrentCell;
+            dgv.CancelEdit();
+            if (cell.OwningRow.IsNewRow)
+                dgv.CurrentCell = cell = dgv.Rows[dgv.Rows.Add()].Cells[cell.ColumnIndex];
+            cell.Value = value;
         }
 
         public bool IsEditWhenDoubleClick

@@ -215,6 +215,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             frmLoaiKHList f = new frmLoaiKHList(FormType.Search);
             if (f.ShowDialog() == DialogResult.OK)
             {
+                LoadInitLoaiKH();
                 cboLoaiKH.SelectedValue = f.SelectedID;
             }
         }

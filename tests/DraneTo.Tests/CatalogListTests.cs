@@ -39,8 +39,8 @@ namespace DraneTo.Tests
             return (Guid)type.GetProperty("Id").GetValue(Call(entity + "_Save", o));
         }
 
-        // The catalog lists are the controls keyed "ucThongTinChungList" for security. Rows are added
-        // through the grid's binding: Mono's DataGridView loses what is typed into a bound grid's new row.
+        // The catalog lists are the controls keyed "ucThongTinChungList" for security. A row is edited,
+        // one deleted with the Delete key and two typed into the grid's last row, as the user does.
         [Fact]
         public void EveryCatalogListShowsSavesEditsAndDeletesTheServersRows()
         {
@@ -58,21 +58,18 @@ namespace DraneTo.Tests
                     host.Controls.Add(uc);
                     host.Show();
 
-                    var rows = dgv.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+                    var rows = dgv.Rows.Cast<DataGridViewRow>().Where(r => GALRIVAN.Commons.Common.ParseGuid(r.Cells[0].Value) != Guid.Empty).ToList();
                     Assert.True(rows.Count == ((DataSet)Call(entity + "_SelectDynamic", "1=1", "")).Tables[0].Rows.Count, entity);
-                    rows.First(r => GALRIVAN.Commons.Common.ParseGuid(r.Cells[0].Value) == edited).Cells["col" + name].Value = 3;
-                    rows.First(r => GALRIVAN.Commons.Common.ParseGuid(r.Cells[0].Value) == deleted).Selected = true;
-                    // The Delete key, as .NET's grid handles it (Mono's raises no UserDeletingRow).
-                    typeof(DataGridView).GetMethod("OnUserDeletingRow", Any).Invoke(dgv, new object[] { new DataGridViewRowCancelEventArgs(dgv.SelectedRows[0]) });
-                    typeof(DataGridView).GetMethod("ProcessDeleteKey", Any).Invoke(dgv, new object[] { Keys.Delete });
-                    var binding = (CurrencyManager)dgv.BindingContext[dgv.DataSource];
-                    binding.AddNew();
-                    ((DataRowView)binding.Current)[name] = 4;
-                    binding.EndCurrentEdit();
+                    ModalAnswers.Type(dgv, rows.First(r => (Guid)r.Cells[0].Value == edited), "col" + name, "3");
+                    dgv.ClearSelection();
+                    rows.First(r => (Guid)r.Cells[0].Value == deleted).Selected = true;
+                    typeof(DataGridView).GetMethod("OnKeyDown", Any).Invoke(dgv, new object[] { new KeyEventArgs(Keys.Delete) });
+                    ModalAnswers.Type(dgv, dgv.Rows[dgv.Rows.Count - 1], "col" + name, "4");
+                    ModalAnswers.Type(dgv, dgv.Rows[dgv.Rows.Count - 1], "col" + name, "5");
                     ((Button)uc.Controls["btnCapNhat"]).PerformClick();
 
-                    DataTable now = ((DataSet)Call(entity + "_SelectDynamic", name + " in ('1','2','3','4')", name)).Tables[0];
-                    Assert.Equal(entity + " 3 4", entity + " " + string.Join(" ", now.Rows.Cast<DataRow>().Select(r => r[name])));
+                    DataTable now = ((DataSet)Call(entity + "_SelectDynamic", name + " in ('1','2','3','4','5')", name)).Tables[0];
+                    Assert.Equal(entity + " 3 4 5", entity + " " + string.Join(" ", now.Rows.Cast<DataRow>().Select(r => r[name])));
                     Assert.Equal(edited, now.Rows[0][0]);
                 }
         }
@@ -94,7 +91,7 @@ namespace DraneTo.Tests
             frm.Shown += (s, e) => frm.BeginInvoke((Action)(() =>
             {
                 var dgv = (DataGridView)uc.Controls["dgv"];
-                listed = dgv.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+                listed = dgv.Rows.Cast<DataGridViewRow>().Count(r => GALRIVAN.Commons.Common.ParseGuid(r.Cells[0].Value) != Guid.Empty);
                 dgv.CurrentCell = dgv.Rows[0].Cells["colTienDV"];
                 ToolStripItem btnSelect = ((MenuStrip)uc.Controls["menuStrip1"]).Items["btnSelect"];
                 selectShown = btnSelect.Available;

@@ -94,7 +94,7 @@ namespace DraneTo.Tests
         [Fact]
         public void AShoreMaintenanceContractKeepsItsEquipmentLines()
         {
-            ChungLoaiThietBi chungLoai = ws.ChungLoaiThietBi_Save(new ChungLoaiThietBi { TenChungLoaiThietBi = "Phao EPIRB" }, U, P);
+            ChungLoaiThietBi chungLoai = ws.ChungLoaiThietBi_Save(new ChungLoaiThietBi { TenChungLoaiThietBi = "Phao SART" }, U, P);
             LoaiThietBi loai = ws.LoaiThietBi_Save(new LoaiThietBi { TenLoaiThietBi = "SA-50", IDChungLoaiThietBi = chungLoai.Id }, U, P);
             NhaSXTB nhaSX = ws.NhaSXTB_Save(new NhaSXTB { TenNhaSXTB = "JRC" }, U, P);
             Guid loaiPL = (Guid)ws.LoaiPL_SelectDynamic("TenLoaiPL=N'PL Kỹ Thuật'", "", U, P).Tables[0].Rows[0]["IDLoaiPL"];
@@ -106,7 +106,11 @@ namespace DraneTo.Tests
                 Find<ucKhachHang>(f, "ucKhachHang1").ID = khachHang.Id;
                 Find<TextBox>(f, "txtSoHopDong").Text = "BDB-1";
                 Find<TextBox>(f, "txtTenPhuongTien").Text = "Tàu Hải Âu 05";
-                Find<DataGridView>(f, "dgvDanhSachThietBi").Rows.Add(0, null, chungLoai.Id, loai.Id, "SN-778", nhaSX.Id);
+                var devices = Find<DataGridView>(f, "dgvDanhSachThietBi");
+                Choose(devices, devices.Rows[0], "colChungLoai", "Phao SART");
+                Choose(devices, devices.Rows[0], "colThietBi", "SA-50");
+                Type(devices, devices.Rows[0], "colSerial", "SN-778");
+                Choose(devices, devices.Rows[0], "colNhaSX", "JRC");
                 Click(f, "btnOK");
             }, Yes))
                 list.AddNew();
@@ -175,11 +179,10 @@ namespace DraneTo.Tests
             {
                 Find<TextBox>(f, "txtSoPL").Text = "CP-1";
                 Find<TextBox>(f, "txtTienKyQuy").Text = "1500000";
-                var accounts = (DataTable)Find<DataGridView>(f, "dgvAccount").DataSource;
-                accounts.Rows.Add(accounts.NewRow());
-                accounts.Rows[0]["Account"] = "haiau05";
-                accounts.Rows[0]["DNID"] = "10321";
-                accounts.Rows[0]["IDLoaiDVCPlus"] = ws.LoaiDVCPlus_SelectDynamic("TenLoaiDVCPlus='Email'", "", U, P).Tables[0].Rows[0]["IDLoaiDVCPlus"];
+                var accounts = Find<DataGridView>(f, "dgvAccount");
+                Type(accounts, accounts.Rows[0], "colAccount", "haiau05");
+                Type(accounts, accounts.Rows[0], "colDNID", "10321");
+                Choose(accounts, accounts.Rows[0], "colLoaiDVCPlus", "Email");
                 Click(f, "btnOK");
             }, f =>
             {
@@ -217,8 +220,11 @@ namespace DraneTo.Tests
                 Click(f, "btnOK");
             }, Yes, Yes))
                 list.Edit();
-            Assert.Equal("CP-2", ws.PLCplus_SelectDynamic(string.Format("IDHopDong='{0}'", id), "", U, P).Tables[0].Rows[0]["SoPL"]);
-            Assert.Equal(1, ws.PLCPlusAccount_SelectDynamic("Account='haiau05'", "", U, P).Tables[0].Rows.Count);
+            DataRow cplus = ws.PLCplus_SelectDynamic(string.Format("IDHopDong='{0}'", id), "", U, P).Tables[0].Rows[0];
+            Assert.Equal("CP-2", cplus["SoPL"]);
+            DataTable account = ws.PLCPlusAccount_SelectDynamic(string.Format("IDPLCPlus='{0}'", cplus["IDPLCPlus"]), "", U, P).Tables[0];
+            Assert.Equal("haiau05", account.Rows.Cast<DataRow>().Single()["Account"]);
+            Assert.Equal(ws.LoaiDVCPlus_SelectDynamic("TenLoaiDVCPlus='Email'", "", U, P).Tables[0].Rows[0]["IDLoaiDVCPlus"], account.Rows[0]["IDLoaiDVCPlus"]);
             Assert.Null(ws.PLInmarsat_Get(inmarsat.Id, U, P));
 
             using (new ModalAnswers(Yes))

@@ -90,13 +90,13 @@ namespace DraneTo.Tests
             {
                 var parameters = Show(new ucParameterList());
                 DataGridView dgv = Find<DataGridView>(parameters, "dgv");
-                int server = dgv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["colParameterName"].Value == "SMTPServer").Index;
+                int server = dgv.Rows.Cast<DataGridViewRow>().Single(r => Equals(r.Cells["colParameterName"].Value, "SMTPServer")).Index;
                 SetCell(dgv, server, "colValue", "127.0.0.1:" + smtp.Port);
                 Click(parameters, "btnCapNhat");
 
                 var emails = Show(new ucEmailList());
                 dgv = Find<DataGridView>(emails, "dgv");
-                int template = dgv.NewRowIndex;
+                int template = dgv.Rows.Count - 1;
                 SetCell(dgv, template, "colLoaiDV", imn.Id);
                 SetCell(dgv, template, "colSubject", "Hợp đồng {HopDong.SoHopDong}");
                 SetCell(dgv, template, "colFromAddress", "fensatro@example.com");

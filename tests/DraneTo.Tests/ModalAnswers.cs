@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using GALRIVAN.Fensatro.DraneTo;
@@ -87,6 +88,27 @@ namespace DraneTo.Tests
             dgv.ClearSelection();
             dgv.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
             row.Selected = true;
+        }
+
+        // Types text into a grid's cell as the user does: the cell made current, its edit begun, the
+        // text put in its editing control, the edit ended.
+        public static void Type(DataGridView dgv, DataGridViewRow row, string column, string text)
+        {
+            dgv.CurrentCell = row.Cells[column];
+            dgv.BeginEdit(true);
+            dgv.EditingControl.Text = text;
+            dgv.EndEdit();
+        }
+
+        // Picks the item of that text in a grid's combo cell, as a click in its drop-down list does.
+        public static void Choose(DataGridView dgv, DataGridViewRow row, string column, string text)
+        {
+            dgv.CurrentCell = row.Cells[column];
+            dgv.BeginEdit(true);
+            var combo = (ComboBox)dgv.EditingControl;
+            combo.SelectedIndex = combo.FindStringExact(text);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
+            dgv.EndEdit();
         }
 
         public static readonly Action<Form> Yes = f => f.DialogResult = DialogResult.Yes;

@@ -76,7 +76,7 @@ namespace DraneTo.Tests
 
             var templates = Show(new ucPrintServiceList());
             DataGridView dgv = Find<DataGridView>(templates, "dgv");
-            dgv.CurrentCell = dgv.Rows[dgv.NewRowIndex].Cells["colPrintServiceName"];
+            dgv.CurrentCell = dgv.Rows[dgv.Rows.Count - 1].Cells["colPrintServiceName"];
             dgv.CurrentCell.Value = "Giấy Chứng Nhận IMN";
             Click(templates, "btnCapNhat");
             Pick(templates, "PrintServiceName", "Giấy Chứng Nhận IMN");

@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using GALRIVAN.Commons;
 using GALRIVAN.Interface;
+using GALRIVAN.Fensatro.DraneTo.Components;
 using GALRIVAN.Fensatro.DraneTo.FensatroInterface;
 using GALRIVAN.Fensatro.DraneTo.WebService;
 
@@ -35,9 +36,16 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms.DVVienThongHangHai
 
         private List<Guid> lsDeleted = new List<Guid>();
 
+        /// <summary>The accounts, without the blank row that the grid keeps at its end under Mono.</summary>
         public DataTable PLCplusAccount
         {
-            get { return (DataTable)dgvAccount.DataSource; }
+            get
+            {
+                DataTable table = ((DataTable)dgvAccount.DataSource).Copy();
+                foreach (DataRow row in table.Select())
+                    if (DataGridViewAddOn.IsBlank(row)) table.Rows.Remove(row);
+                return table;
+            }
         }
 
         public List<Guid> DeletedPLCplusAccount
