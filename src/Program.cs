@@ -19,7 +19,7 @@ namespace GALRIVAN.Fensatro.DraneTo
 
             // The handler is attached before Run, so errors raised on the UI thread while frmMain
             // is running reach it.
-            Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
+            Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadExceptionLater);
             // CatchException sends UI-thread exceptions to Application_ThreadException so the
             // application keeps running.
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
@@ -29,7 +29,7 @@ namespace GALRIVAN.Fensatro.DraneTo
 
         static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
         {
-            // The connection failure is recognised by this exact message text. The user is offered
+            // The connection failure is recognised by its message text, .NET's or Mono's. The user is offered
             // the opposite mode from the current Cache.Offline value.
             if ((e.Exception.Message == "Unable to connect to the remote server" || e.Exception.Message.StartsWith("Error: ConnectFailure")) && !Cache.Offline)
             {
@@ -73,6 +73,16 @@ namespace GALRIVAN.Fensatro.DraneTo
 
             // Runs after every handled exception, whichever branch was taken.
             FormTheme.ShowStaticNormal();
+        }
+
+        /// <summary>
+        /// Runs Application_ThreadException once Mono has left its own handling of the exception:
+        /// Mono ends the program when a second exception comes while a handler runs, as one does when
+        /// the handler's message box takes the focus from a grid that is editing.
+        /// </summary>
+        static void Application_ThreadExceptionLater(object sender, ThreadExceptionEventArgs e)
+        {
+            SynchronizationContext.Current.Post(delegate { Application_ThreadException(sender, e); }, null);
         }
 
     }
