@@ -32,13 +32,17 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
         }
 
         private static readonly MethodInfo onUserDeletingRow = typeof(DataGridView).GetMethod("OnUserDeletingRow", BindingFlags.NonPublic | BindingFlags.Instance);
+        private static readonly MethodInfo onRowsAdded = typeof(DataGridView).GetMethod("OnRowsAdded", BindingFlags.NonPublic | BindingFlags.Instance);
 
         /// <summary>
         /// Mono's DataGridView puts a row typed into the new row of a grid bound to a DataTable into
         /// the table twice and then fails, and raises no UserDeletingRow. So such a grid keeps a blank
         /// row at the end of its table in place of its new row; the Delete key raises UserDeletingRow
-        /// first; a pick sets the cell's value. The handlers are static, so a form's second
-        /// FormTheme pass hooks nothing twice.
+        /// first; a pick sets the cell's value. Mono raises no RowsAdded for its own new row or for a
+        /// bound grid's rows, and commits a combo cell's text as its value whether or not anything was
+        /// picked (.NET commits no unchanged cell): RowsAdded is raised for them, and a combo cell's
+        /// edit ends without Mono's commit. The handlers are static, so a form's second FormTheme
+        /// pass hooks nothing twice.
         /// </summary>
         private static void MendForMono(Control parent)
         {
@@ -51,6 +55,12 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
                     dgv.KeyDown += dgv_KeyDown;
                     dgv.EditingControlShowing -= dgv_EditingControlShowing;
                     dgv.EditingControlShowing += dgv_EditingControlShowing;
+                    dgv.UserAddedRow -= dgv_UserAddedRow;
+                    dgv.UserAddedRow += dgv_UserAddedRow;
+                    dgv.MouseDown -= CancelComboEdit;
+                    dgv.MouseDown += CancelComboEdit;
+                    dgv.CellValidating -= CancelComboEdit;
+                    dgv.CellValidating += CancelComboEdit;
                     if (dgv.AllowUserToAddRows && !dgv.ReadOnly)
                     {
                         dgv.DataSourceChanged -= KeepBlankRow;
@@ -87,7 +97,38 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
             foreach (DataGridViewColumn column in dgv.Columns)
                 column.SortMode = DataGridViewColumnSortMode.NotSortable;
             DataView view = table.DefaultView;
+            int count = dgv.Rows.Count;
             if (view.Count == 0 || !IsBlank(view[view.Count - 1].Row)) table.Rows.Add(table.NewRow());
+            // A new table (or a grid bound before this pass) has all its rows to announce.
+            RaiseRowsAdded(dgv, e is DataGridViewCellEventArgs || e is DataGridViewRowsRemovedEventArgs ? count : 0);
+        }
+
+        private static void RaiseRowsAdded(DataGridView dgv, int from)
+        {
+            for (int i = from; i < dgv.Rows.Count; i++)
+                onRowsAdded.Invoke(dgv, new object[] { new DataGridViewRowsAddedEventArgs(i, 1) });
+        }
+
+        /// <summary>
+        /// Mono raises UserAddedRow when the current cell enters its new row, which it added without
+        /// RowsAdded.
+        /// </summary>
+        private static void dgv_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            RaiseRowsAdded((DataGridView)sender, e.Row.Index);
+        }
+
+        /// <summary>
+        /// Ends a combo cell's edit without Mono's commit: before a click in the grid, whose EndEdit
+        /// would commit it, and in a commit that comes another way (leaving the grid, a key).
+        /// </summary>
+        private static void CancelComboEdit(object sender, EventArgs e)
+        {
+            DataGridView dgv = (DataGridView)sender;
+            if (!(dgv.CurrentCell is DataGridViewComboBoxCell) || !dgv.IsCurrentCellInEditMode) return;
+            dgv.CancelEdit();
+            DataGridViewCellValidatingEventArgs validating = e as DataGridViewCellValidatingEventArgs;
+            if (validating != null) validating.Cancel = true;
         }
 
         private static void dgv_KeyDown(object sender, KeyEventArgs e)

@@ -74,6 +74,27 @@ namespace DraneTo.Tests
                 }
         }
 
+        // Loại Thiết Bị: a row loaded from the server shows its Chủng Loại, and one picked from a
+        // typed row's drop-down is saved with it.
+        [Fact]
+        public void DeviceTypesShowAndSaveTheirCategory()
+        {
+            string n = Guid.NewGuid().ToString("N").Substring(0, 6);
+            Guid epirb = ws.ChungLoaiThietBi_Save(new ChungLoaiThietBi { TenChungLoaiThietBi = "EPIRB " + n }, U, P).Id;
+            Guid sart = ws.ChungLoaiThietBi_Save(new ChungLoaiThietBi { TenChungLoaiThietBi = "SART " + n }, U, P).Id;
+            ws.LoaiThietBi_Save(new LoaiThietBi { TenLoaiThietBi = "TB-1", IDChungLoaiThietBi = epirb }, U, P);
+            var uc = ModalAnswers.Show(new ucLoaiThietBiList());
+            var dgv = (DataGridView)uc.Controls["dgv"];
+            DataGridViewRow loaded = dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["colTenLoaiThietBi"].Value + "" == "TB-1");
+            Assert.Equal("EPIRB " + n, loaded.Cells["colChungLoaiThietBi"].FormattedValue);
+
+            ModalAnswers.Type(dgv, dgv.Rows[dgv.Rows.Count - 1], "colTenLoaiThietBi", "TB-2");
+            ModalAnswers.Choose(dgv, dgv.Rows[dgv.Rows.Count - 2], "colChungLoaiThietBi", "SART " + n);
+            ((Button)uc.Controls["btnCapNhat"]).PerformClick();
+            Assert.Equal(sart, ws.LoaiThietBi_SelectDynamic("TenLoaiThietBi='TB-2'", "", U, P).Tables[0].Rows[0]["IDChungLoaiThietBi"]);
+            uc.FindForm().Close();
+        }
+
         // As frmCapMaMMSIAdd picks the charge of its annex kind: a List-mode host, whose list shows
         // only that kind's charges, returns the one chosen with Chọn.
         [Fact]

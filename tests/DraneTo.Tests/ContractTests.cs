@@ -19,7 +19,7 @@ namespace DraneTo.Tests
         const string U = ServerFixture.UserName, P = ServerFixture.Password;
         readonly FensatroWebService ws;
         readonly KhachHang khachHang;
-        readonly Guid loaiPhuongTien, mucDich, chungLoaiThietBi, nhaSXTB, isp, loaiThietBi, loaiDVIMN;
+        readonly Guid loaiPhuongTien, mucDich, chungLoaiThietBi, nhaSXTB, isp, loaiThietBi;
 
         public ContractTests(ServerFixture server)
         {
@@ -32,7 +32,7 @@ namespace DraneTo.Tests
             nhaSXTB = ws.NhaSXTB_Save(new NhaSXTB { TenNhaSXTB = "McMurdo" }, U, P).Id;
             isp = ws.ISP_Save(new ISP { TenISP = "VNPT" }, U, P).Id;
             loaiThietBi = ws.LoaiThietBi_Save(new LoaiThietBi { TenLoaiThietBi = "Inmarsat C", IDChungLoaiThietBi = chungLoaiThietBi }, U, P).Id;
-            loaiDVIMN = ws.LoaiDVIMN_Save(new LoaiDVIMN { TenLoaiDVIMN = "Thoại" }, U, P).Id;
+            ws.LoaiDVIMN_Save(new LoaiDVIMN { TenLoaiDVIMN = "Thoại" }, U, P);
         }
 
         static DataRow[] Rows(Control root, string grid)
@@ -116,14 +116,18 @@ namespace DraneTo.Tests
             AddImns(f, imns);
         }
 
+        // Each IMN typed into the grid's new row, and its service picked from that row's drop-down;
+        // a drop-down left with no pick opens no "Tạo mới..." picker.
         void AddImns(Form f, params string[] imns)
         {
             DataGridView dgv = Find<DataGridView>(f, "dgvPLIMNDichVu");
             foreach (string imn in imns)
             {
-                DataGridViewRow row = dgv.Rows[dgv.Rows.Add()];
-                row.Cells["colIMN"].Value = imn;
-                row.Cells["colDichVuIMN"].Value = loaiDVIMN;
+                dgv.CurrentCell = dgv.Rows[dgv.Rows.Count - 1].Cells["colDichVuIMN"];
+                dgv.BeginEdit(true);
+                dgv.EndEdit();
+                Type(dgv, dgv.Rows[dgv.Rows.Count - 1], "colIMN", imn);
+                Choose(dgv, dgv.Rows[dgv.Rows.Count - 2], "colDichVuIMN", "Thoại");
             }
         }
 
@@ -148,7 +152,9 @@ namespace DraneTo.Tests
             }, Yes))
                 list.Edit();
             PLIMN plimn = ws.PLIMN_GetFromIDHopDong(id, U, P);
-            Assert.Equal(2, ws.PLIMNDichVu_SelectDynamic(string.Format("IDPLIMN='{0}'", plimn.Id), "", U, P).Tables[0].Rows.Count);
+            DataTable numbers = ws.PLIMNDichVu_SelectDynamic(string.Format("IDPLIMN='{0}'", plimn.Id), "", U, P).Tables[0];
+            Assert.Equal(2, numbers.Rows.Count);
+            Assert.All(numbers.Rows.Cast<DataRow>(), r => Assert.Equal("Thoại", ws.LoaiDVIMN_Get((Guid)r["IDDichVu"], U, P).TenLoaiDVIMN));
 
             list.FormType = GALRIVAN.Interface.FormType.Edit;
             using (new ModalAnswers(f =>
