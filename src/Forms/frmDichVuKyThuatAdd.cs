@@ -119,10 +119,11 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             txtGhiChu.Text = enHD.GhiChu;
             foreach (PLKyThuatThietBi pl in lsPLKyThuatThietBi)
             {                
-                // The leading 0 only fills the STT cell. Adding the row raises RowsAdded, which
-                // binds the row's combo lists and then overwrites STT with the row position.
+                // STT is the row's number: the new row is last, so Rows.Count. Adding the row raises
+                // RowsAdded, which binds the row's combo lists and sets STT too, but Mono raises
+                // it before it sets these values.
                 dgvDanhSachThietBi.Rows.Add(
-0
+dgvDanhSachThietBi.Rows.Count
 ,pl.Id
 ,pl.IDChungLoaiThietBi
 ,pl.IDThietBi

@@ -28,6 +28,8 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             colQuocGia.DataSource = dt;
             colQuocGia.DisplayMember = "TenQuocGia";
             colQuocGia.ValueMember = "IDQuocGia";
+            // Mono gives the column's list only to its cell template, not to the rows shown.
+            foreach (DataGridViewRow row in dgv.Rows) ((DataGridViewComboBoxCell)row.Cells[colQuocGia.Index]).DataSource = dt;
         }
 
         protected override DataSet SelectDynamic(string where)

@@ -95,6 +95,28 @@ namespace DraneTo.Tests
             uc.FindForm().Close();
         }
 
+        // Tỉnh / TP: a country added through a row's "Tạo mới..." shows by its name.
+        [Fact]
+        public void ACountryAddedFromAProvinceRowShowsItsName()
+        {
+            string n = "Thailand " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            var uc = ModalAnswers.Show(new ucTinhList());
+            var dgv = (DataGridView)uc.Controls["dgv"];
+            ModalAnswers.Type(dgv, dgv.Rows[dgv.Rows.Count - 1], "colTenTinh", "Bangkok");
+            DataGridViewRow row = dgv.Rows[dgv.Rows.Count - 2];
+            using (new ModalAnswers(f =>
+            {
+                var countries = ModalAnswers.Find<DataGridView>(f, "dgv");
+                ModalAnswers.Type(countries, countries.Rows[countries.Rows.Count - 1], "colTenQuocGia", n);
+                ModalAnswers.Click(f, "btnCapNhat");
+                ModalAnswers.Pick(f, "TenQuocGia", n);
+                ModalAnswers.Click(f, "btnSelect");
+            }))
+                ModalAnswers.Choose(dgv, row, "colIDQuocGia", "Tạo mới...");
+            Assert.Equal(n, row.Cells["colIDQuocGia"].FormattedValue);
+            uc.FindForm().Close();
+        }
+
         // As frmCapMaMMSIAdd picks the charge of its annex kind: a List-mode host, whose list shows
         // only that kind's charges, returns the one chosen with Chọn.
         [Fact]

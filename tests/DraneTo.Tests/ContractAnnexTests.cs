@@ -126,6 +126,7 @@ namespace DraneTo.Tests
             {
                 var dgv = Find<DataGridView>(f, "dgvDanhSachThietBi");
                 Assert.Equal(loai.Id, dgv.Rows[0].Cells["colThietBi"].Value);
+                Assert.Equal(1, dgv.Rows[0].Cells["colSTT"].Value);
                 Click(f, "btnCancel");
             }))
                 list.View();
