@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
@@ -8,9 +9,10 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
 {
     /// <summary>
     /// Opens a list's record when a row of its grid is double-clicked: View, or Edit when
-    /// IsEditWhenDoubleClick is set. Lists of every FormType open their rows (the statistics panels
-    /// of types Main, Search and Report have no other way to open a row). Under Mono it also mends
-    /// the grids of every form that users type into (MendForMono).
+    /// IsEditWhenDoubleClick is set, unless the list's Xem/Sửa button is disabled. Lists of every
+    /// FormType open their rows (the statistics panels of types Main, Search and Report have no
+    /// other way to open a row). Under Mono it also mends the grids of every form that users type
+    /// into (MendForMono).
     /// </summary>
     public class DataGridViewAddOn
     {
@@ -175,8 +177,9 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
 
         private void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            // A double-click on a header opens nothing.
-            if (e.RowIndex < 0) return;
+            // A double-click on a header opens nothing, nor one in a list whose Xem/Sửa is withheld.
+            Component button = ControlHelper.FindComponent("btnSua", form);
+            if (e.RowIndex < 0 || button is Control && !((Control)button).Enabled || button is ToolStripItem && !((ToolStripItem)button).Enabled) return;
             if (isEditWhenDoubleClick)
                 ((IFormManage)form).Edit();
             else

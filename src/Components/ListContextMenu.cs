@@ -12,7 +12,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
     /// The context menu of a form's grid. While Active it runs a list's AddNew, View, Edit and
     /// Delete; with IsExportExcel it also saves the grid as a file that Excel opens. The items
     /// carry the names of the list's buttons, so Security disables them with the buttons, and an
-    /// item is enabled only while its button is.
+    /// item is enabled only while its button is; Xem, whose button no list has, follows Xem/Sửa.
     /// </summary>
     public class ListContextMenu
     {
@@ -85,7 +85,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
             if (listItems == null) return;
             foreach (ToolStripItem item in listItems)
             {
-                Component button = ControlHelper.FindComponent(item.Name, form);
+                Component button = ControlHelper.FindComponent(item.Name == "btnXem" ? "btnSua" : item.Name, form);
                 if (button is Control) item.Enabled = ((Control)button).Enabled;
                 if (button is ToolStripItem) item.Enabled = ((ToolStripItem)button).Enabled;
             }

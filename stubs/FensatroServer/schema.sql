@@ -85,7 +85,9 @@ INSERT INTO GroupUser VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000001', 'Quản Tr
 INSERT INTO [User] (IDUser, Username, Password, Name, IDGroupUser, AdminGroup) VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000002', 'admin', 'admin', 'Quản Trị', '5a0c1f2e-7d1b-4c55-9f0a-000000000001', 1);
 -- The permissions that Security.CheckSecurity applies: ControlName is the Name of a control of the form
 -- or list whose Name FormName holds (the main window's menu items, the Thêm, Xem/Sửa and Xóa buttons
--- of the tree's lists), grouped by Module; the administrators' group holds them all.
+-- of the lists, as the tree names them and as the menu's list dialogs do, the editors' Lưu, the user
+-- editor's group and permissions), grouped by Module; the administrators' group holds them all. To a
+-- holder of an editor's Lưu, the editor refuses a record that another group keeps Nội Bộ.
 INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010001', 'Khách Hàng');
 INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010002', 'Dịch Vụ');
 INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010003', 'Danh Mục');
@@ -93,6 +95,7 @@ INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010004', 'Người Dù
 INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010005', 'Công Việc');
 INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010006', 'Khiếu Nại');
 INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010007', 'Đơn Hàng');
+INSERT INTO Module VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000010008', 'In Biểu Mẫu');
 INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020001', 'Menu: Danh Sách Khách Hàng', 'frmMain', 'btnKHList', '5a0c1f2e-7d1b-4c55-9f0a-000000010001', 0);
 INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020002', 'Menu: Thêm Khách Hàng', 'frmMain', 'btnKHAdd', '5a0c1f2e-7d1b-4c55-9f0a-000000010001', 0);
 INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020003', 'Menu: Danh Sách Dịch Vụ', 'frmMain', 'btnDVList', '5a0c1f2e-7d1b-4c55-9f0a-000000010002', 0);
@@ -114,8 +117,8 @@ INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020018', 'Menu: Lo
 INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020019', 'Menu: Thêm Nhóm Người Dùng', 'frmMain', 'btnNNDAdd', '5a0c1f2e-7d1b-4c55-9f0a-000000010004', 0);
 INSERT INTO Permission VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000020020', 'Menu: Thêm Người Dùng', 'frmMain', 'btnNguoiDungAdd', '5a0c1f2e-7d1b-4c55-9f0a-000000010004', 0);
 WITH List(n, Ten, FormName, IDModule) AS (VALUES
-    (1, 'Khách Hàng', 'ucKhachHangList', '5a0c1f2e-7d1b-4c55-9f0a-000000010001'),
-    (2, 'Dịch Vụ Khách Hàng', 'ucHopDongList', '5a0c1f2e-7d1b-4c55-9f0a-000000010002'),
+    (1, 'Khách Hàng', 'ucKhachHangList,ucKhachHangList1', '5a0c1f2e-7d1b-4c55-9f0a-000000010001'),
+    (2, 'Dịch Vụ Khách Hàng', 'ucHopDongList,ucHopDongList1', '5a0c1f2e-7d1b-4c55-9f0a-000000010002'),
     (3, 'MMSI', 'ucMMSIList', '5a0c1f2e-7d1b-4c55-9f0a-000000010002'),
     (4, 'IMN', 'ucIMNList', '5a0c1f2e-7d1b-4c55-9f0a-000000010002'),
     (5, 'VT02', 'ucDVVT02List', '5a0c1f2e-7d1b-4c55-9f0a-000000010002'),
@@ -129,6 +132,18 @@ WITH List(n, Ten, FormName, IDModule) AS (VALUES
     (13, 'Đơn Hàng', 'ucDonHangList', '5a0c1f2e-7d1b-4c55-9f0a-000000010007')),
   Button(n, Ten, ControlName) AS (VALUES (1, 'Thêm', 'btnThem'), (2, 'Xem/Sửa', 'btnSua'), (3, 'Xóa', 'btnXoa'))
 INSERT INTO Permission SELECT '5a0c1f2e-7d1b-4c55-9f0a-' || printf('%012d', 20100 + List.n * 10 + Button.n), List.Ten || ': ' || Button.Ten, FormName, ControlName, IDModule, 0 FROM List, Button;
+INSERT INTO Permission VALUES
+    ('5a0c1f2e-7d1b-4c55-9f0a-000000020301', 'Khách Hàng: Lưu', 'frmKhachHangAdd', 'btnOK', '5a0c1f2e-7d1b-4c55-9f0a-000000010001', 0),
+    ('5a0c1f2e-7d1b-4c55-9f0a-000000020302', 'Công Việc: Lưu', 'frmCongViecAdd', 'btnOK', '5a0c1f2e-7d1b-4c55-9f0a-000000010005', 0),
+    ('5a0c1f2e-7d1b-4c55-9f0a-000000020303', 'Đơn Hàng: Lưu', 'frmDonHangAdd', 'btnOK', '5a0c1f2e-7d1b-4c55-9f0a-000000010007', 0),
+    ('5a0c1f2e-7d1b-4c55-9f0a-000000020304', 'MMSI: Lưu', 'frmCapMaMMSIAdd', 'btnOK', '5a0c1f2e-7d1b-4c55-9f0a-000000010002', 0),
+    ('5a0c1f2e-7d1b-4c55-9f0a-000000020305', 'IMN: Lưu', 'frmCapMaIMNAdd', 'btnOK', '5a0c1f2e-7d1b-4c55-9f0a-000000010002', 0),
+    ('5a0c1f2e-7d1b-4c55-9f0a-000000020306', 'VT02: Lưu', 'frmDichVuVT02Add', 'btnOK', '5a0c1f2e-7d1b-4c55-9f0a-000000010002', 0),
+    ('5a0c1f2e-7d1b-4c55-9f0a-000000020307', 'Dịch Vụ Viễn Thông: Lưu', 'frmDVVienThongHangHaiAdd', 'btnOK', '5a0c1f2e-7d1b-4c55-9f0a-000000010002', 0),
+    ('5a0c1f2e-7d1b-4c55-9f0a-000000020308', 'Dịch Vụ Bảo Dưỡng Bờ: Lưu', 'frmDichVuKyThuatAdd', 'btnOK', '5a0c1f2e-7d1b-4c55-9f0a-000000010002', 0),
+    ('5a0c1f2e-7d1b-4c55-9f0a-000000020309', 'Dịch Vụ Khác: Lưu', 'frmCacDichVuKhacAdd', 'btnOK', '5a0c1f2e-7d1b-4c55-9f0a-000000010002', 0),
+    ('5a0c1f2e-7d1b-4c55-9f0a-000000020310', 'In Biểu Mẫu: Lưu', 'frmDesignInHopDong', 'btnOK', '5a0c1f2e-7d1b-4c55-9f0a-000000010008', 0),
+    ('5a0c1f2e-7d1b-4c55-9f0a-000000020311', 'Người Dùng: Nhóm và Quyền', 'frmUserAdd', 'cboGroupUser,dgvPermission', '5a0c1f2e-7d1b-4c55-9f0a-000000010004', 0);
 INSERT INTO GroupUserPermission SELECT replace(IDPermission, '-00000002', '-00000003'), '5a0c1f2e-7d1b-4c55-9f0a-000000000001', IDPermission FROM Permission;
 INSERT INTO LoaiDV VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000101', 'IMN', '', 'PLIMN');
 INSERT INTO LoaiDV VALUES ('5a0c1f2e-7d1b-4c55-9f0a-000000000102', 'MMSI', '', 'PLMMSI');

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using GALRIVAN.Fensatro.DraneTo;
 using GALRIVAN.Fensatro.DraneTo.Forms;
@@ -34,7 +35,7 @@ namespace DraneTo.Tests
         }
 
         [Fact]
-        public void AGroupWithTwoPermissionsAndAUserInItAreAddedEditedAndDeletedAndTheUserGetsOnlyThoseControls()
+        public void AGroupWithThreePermissionsAndAUserInItAreAddedEditedAndDeletedAndTheUserGetsOnlyThoseControls()
         {
             User admin = ws.User_Login(U, P);
             SignIn(admin);
@@ -42,12 +43,12 @@ namespace DraneTo.Tests
             using (new ModalAnswers(f =>
             {
                 Find<TextBox>(f, "txtGroupUserName").Text = "Kinh Doanh";
-                Tick(f, "Người Dùng: Thêm", "Người Dùng: Xem/Sửa");
+                Tick(f, "Người Dùng: Thêm", "Người Dùng: Xem/Sửa", "Khách Hàng: Lưu");
                 Click(f, "btnOK");
             }, Yes))
                 Click(groups, "btnThem");
             GroupUser group = MappingWebServiceDataRow.ToEntityGroupUser(ws.GroupUser_SelectDynamic("GROUPUSERNAME='Kinh Doanh'", "", U, P).Tables[0].Rows[0]);
-            Assert.Equal(2, ws.GroupUserPermission_SelectDynamic(string.Format("IDGroupUser='{0}'", group.Id), "", U, P).Tables[0].Rows.Count);
+            Assert.Equal(3, ws.GroupUserPermission_SelectDynamic(string.Format("IDGroupUser='{0}'", group.Id), "", U, P).Tables[0].Rows.Count);
 
             var users = Show(new ucUserList());
             using (new ModalAnswers(f =>
@@ -61,6 +62,7 @@ namespace DraneTo.Tests
                 Click(users, "btnThem");
             User lan = ws.User_Get((Guid)Find<DataGridView>(users, "dgv").Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row).Single(r => (string)r["Username"] == "lan")["IDUser"], U, P);
             Assert.Equal(group.Id, lan.IDGroupUser);
+            KhachHang kept = ws.KhachHang_Get(ws.KhachHang_Save(new KhachHang { MaKH = "NB", TenKH = "Nội Bộ", RecordSecurityLevel = 1 }, new NguoiLienHe[0], new Guid[0], U, P).Id, U, P);
 
             SignIn(lan);
             var hers = Show(new ucUserList());
@@ -70,8 +72,16 @@ namespace DraneTo.Tests
             var orders = Show(new ucDonHangList());
             ContextMenuStrip menu = Find<DataGridView>(orders, "dgv").ContextMenuStrip;
             menu.Show(orders, 0, 0);
-            Assert.False(menu.Items["btnThem"].Enabled || menu.Items["btnSua"].Enabled || menu.Items["btnXoa"].Enabled);
+            Assert.False(menu.Items["btnThem"].Enabled || menu.Items["btnXem"].Enabled || menu.Items["btnSua"].Enabled || menu.Items["btnXoa"].Enabled);
             menu.Close();
+            // Nor in the customer list the menu opens.
+            var customers = new frmKhachHangList();
+            customers.Show();
+            Assert.False(Enabled(customers, "btnThem") || Enabled(customers, "btnSua") || Enabled(customers, "btnXoa"));
+            customers.Close();
+            // Holding its Lưu, she is refused a customer that Quản Trị keeps Nội Bộ (a box, then no editor).
+            using (new ModalAnswers(f => f.DialogResult = DialogResult.OK))
+                Assert.Equal(DialogResult.Cancel, new frmKhachHangAdd(kept).ShowDialog());
 
             SignIn(admin);
             Pick(groups, "IDGROUPUSER", group.Id);
@@ -86,6 +96,11 @@ namespace DraneTo.Tests
             hers = Show(new ucUserList());
             Assert.True(Enabled(hers, "btnThem"));
             Assert.False(Enabled(hers, "btnSua") || Enabled(hers, "btnXoa"));
+            // Nor does a double-click on a row open it.
+            bool opened = false;
+            using (new ModalAnswers(f => { opened = true; f.DialogResult = DialogResult.Cancel; }))
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<DataGridView>(hers, "dgv"), new object[] { new DataGridViewCellEventArgs(0, 0) });
+            Assert.False(opened);
 
             SignIn(admin);
             Pick(users, "IDUser", lan.Id);
