@@ -59,6 +59,8 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
                     dgv.UserAddedRow += dgv_UserAddedRow;
                     dgv.MouseDown -= CancelComboEdit;
                     dgv.MouseDown += CancelComboEdit;
+                    dgv.MouseDown -= TakeFocus;
+                    dgv.MouseDown += TakeFocus;
                     dgv.CellValidating -= CancelComboEdit;
                     dgv.CellValidating += CancelComboEdit;
                     if (dgv.AllowUserToAddRows && !dgv.ReadOnly)
@@ -129,6 +131,16 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
             dgv.CancelEdit();
             DataGridViewCellValidatingEventArgs validating = e as DataGridViewCellValidatingEventArgs;
             if (validating != null) validating.Cancel = true;
+        }
+
+        /// <summary>
+        /// A click in the grid gives it the keys. Mono's click focuses a control only while its form
+        /// holds the focus, which it no longer does once the focused control was removed (its panel
+        /// replaced) or a dialog closed.
+        /// </summary>
+        private static void TakeFocus(object sender, MouseEventArgs e)
+        {
+            if (!((Control)sender).ContainsFocus) ((Control)sender).Focus();
         }
 
         private static void dgv_KeyDown(object sender, KeyEventArgs e)

@@ -11,7 +11,20 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
         {
             AddColumn("TenSite", "Tên", 150);
             AddColumn("WebSevice", "Web Service", 250);
-            AddColumn(new DataGridViewCheckBoxColumn() { TrueValue = 1, FalseValue = 0 }, "IsHead", "Trụ Sở", 60);
+            AddColumn(new DataGridViewCheckBoxColumn() { CellTemplate = new HeadCell(), TrueValue = 1, FalseValue = 0 }, "IsHead", "Trụ Sở", 60);
+        }
+
+        /// <summary>
+        /// Mono's check box cell ticks only a true value, whatever TrueValue is: the int IsHead reads
+        /// as true or false (a click still stores 1 or 0).
+        /// </summary>
+        private class HeadCell : DataGridViewCheckBoxCell
+        {
+            protected override object GetValue(int rowIndex)
+            {
+                object value = base.GetValue(rowIndex);
+                return value is int ? (object)value.Equals(TrueValue) : value;
+            }
         }
 
         protected override DataSet SelectDynamic(string where)

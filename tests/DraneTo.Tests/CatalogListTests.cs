@@ -95,6 +95,22 @@ namespace DraneTo.Tests
             uc.FindForm().Close();
         }
 
+        // Site: a click in a head office's Trụ Sở box clears it (IsHead is an int).
+        [Fact]
+        public void AClickClearsASitesHeadBox()
+        {
+            Guid id = ws.Site_Save(new Site { TenSite = "HQ", IsHead = 1 }, U, P).Id;
+            var uc = ModalAnswers.Show(new ucSiteList());
+            var dgv = (DataGridView)uc.Controls["dgv"];
+            DataGridViewCell box = dgv.Rows.Cast<DataGridViewRow>().Single(r => id.Equals(r.Cells[0].Value)).Cells["colIsHead"];
+            dgv.CurrentCell = box;
+            typeof(DataGridView).GetMethod("OnCellContentClick", Any).Invoke(dgv, new object[] { new DataGridViewCellEventArgs(box.ColumnIndex, box.RowIndex) });
+            dgv.EndEdit();
+            ((Button)uc.Controls["btnCapNhat"]).PerformClick();
+            Assert.Equal(0, ws.Site_SelectDynamic("IDSite='" + id + "'", "", U, P).Tables[0].Rows[0]["IsHead"]);
+            uc.FindForm().Close();
+        }
+
         // As frmCapMaMMSIAdd picks the charge of its annex kind: a List-mode host, whose list shows
         // only that kind's charges, returns the one chosen with Chọn.
         [Fact]

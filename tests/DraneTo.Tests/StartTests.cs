@@ -110,6 +110,38 @@ namespace DraneTo.Tests
             Assert.Equal(new[] { "nodThongKe", "nodThongTinChung" }, empty);
         }
 
+        // A click of the mouse at x, y in c: its button's down and up messages.
+        static void Click(Control c, int x, int y)
+        {
+            foreach (int msg in new[] { 0x201, 0x202 })
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), (IntPtr)(y << 16 | x)) });
+            for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(20); }
+        }
+
+        // A click on a tree node replaces the panel of the grid that holds the keys; a click in the
+        // new grid's blank row gives that grid the keys.
+        [Fact]
+        public void AClickedGridTakesTheKeysAfterAPanelSwitch()
+        {
+            var focus = new List<bool>();
+            RunMain(main =>
+            {
+                var tree = ModalAnswers.Find<TreeView>(main, "treeView1");
+                var panel = ModalAnswers.Find<SplitContainer>(main, "splitContainer1").Panel2;
+                foreach (string name in new[] { "nodTTQuocGia", "nodTTLoaiDV" })
+                {
+                    TreeNode node = Nodes(tree.Nodes).Single(n => n.Name == name);
+                    node.EnsureVisible();
+                    Click(tree, node.Bounds.X + 5, node.Bounds.Y + 5);
+                    var dgv = ModalAnswers.Find<DataGridView>(panel, "dgv");
+                    var blank = dgv.GetCellDisplayRectangle(dgv.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, dgv.Rows.Count - 1, true);
+                    Click(dgv, blank.X + 5, blank.Y + 5);
+                    focus.Add(dgv.ContainsFocus);
+                }
+            }, 0);
+            Assert.Equal(new[] { true, true }, focus);
+        }
+
         [Fact]
         public void EveryMenuItemOpensItsFormAndLogOutTheLogin()
         {
