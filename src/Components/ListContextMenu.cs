@@ -77,7 +77,8 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
             if (listItems != null)
                 foreach (ToolStripItem item in listItems) item.Visible = active;
             exportItem.Visible = isExportExcel;
-            dgv.ContextMenuStrip = (active && listItems != null) || isExportExcel ? menu : null;
+            // A form holding a list leaves the list's own menu in place.
+            dgv.ContextMenuStrip = (active && listItems != null) || isExportExcel ? menu : dgv.ContextMenuStrip == menu ? null : dgv.ContextMenuStrip;
         }
 
         private void menu_Opening(object sender, CancelEventArgs e)

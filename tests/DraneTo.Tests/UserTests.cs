@@ -78,6 +78,7 @@ namespace DraneTo.Tests
             var customers = new frmKhachHangList();
             customers.Show();
             Assert.False(Enabled(customers, "btnThem") || Enabled(customers, "btnSua") || Enabled(customers, "btnXoa"));
+            Assert.NotNull(Find<DataGridView>(customers, "dgv").ContextMenuStrip);
             customers.Close();
             // Holding its Lưu, she is refused a customer that Quản Trị keeps Nội Bộ (a box, then no editor).
             using (new ModalAnswers(f => f.DialogResult = DialogResult.OK))
