@@ -110,6 +110,12 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
             }
         }
 
+        /// <summary>Whether a button, a control or a menu item, is enabled; true for none.</summary>
+        public static bool IsEnabled(Component button)
+        {
+            return button is Control ? ((Control)button).Enabled : !(button is ToolStripItem) || ((ToolStripItem)button).Enabled;
+        }
+
         /// <summary>
         /// Returns the first component whose Name equals name exactly, searched depth-first in
         /// collection order, or null if there is none.

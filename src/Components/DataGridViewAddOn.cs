@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
@@ -190,8 +189,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
         private void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // A double-click on a header opens nothing, nor one in a list whose Xem/Sửa is withheld.
-            Component button = ControlHelper.FindComponent("btnSua", form);
-            if (e.RowIndex < 0 || button is Control && !((Control)button).Enabled || button is ToolStripItem && !((ToolStripItem)button).Enabled) return;
+            if (e.RowIndex < 0 || !ControlHelper.IsEnabled(ControlHelper.FindComponent("btnSua", form))) return;
             if (isEditWhenDoubleClick)
                 ((IFormManage)form).Edit();
             else

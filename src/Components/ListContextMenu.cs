@@ -87,8 +87,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
             foreach (ToolStripItem item in listItems)
             {
                 Component button = ControlHelper.FindComponent(item.Name == "btnXem" ? "btnSua" : item.Name, form);
-                if (button is Control) item.Enabled = ((Control)button).Enabled;
-                if (button is ToolStripItem) item.Enabled = ((ToolStripItem)button).Enabled;
+                if (button != null) item.Enabled = ControlHelper.IsEnabled(button);
             }
         }
 
