@@ -186,11 +186,14 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
             set { isEditWhenDoubleClick = value; }
         }
 
+        /// <summary>Set for a list held by an editor opened read-only: a double-click views its row.</summary>
+        public bool IsViewOnly { get; set; }
+
         private void dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // A double-click on a header opens nothing, nor one in a list whose Xem/Sửa is withheld.
-            if (e.RowIndex < 0 || !ControlHelper.IsEnabled(ControlHelper.FindComponent("btnSua", form))) return;
-            if (isEditWhenDoubleClick)
+            if (e.RowIndex < 0 || !IsViewOnly && !ControlHelper.IsEnabled(ControlHelper.FindComponent("btnSua", form))) return;
+            if (isEditWhenDoubleClick && !IsViewOnly)
                 ((IFormManage)form).Edit();
             else
                 ((IFormManage)form).View();

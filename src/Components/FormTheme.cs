@@ -177,6 +177,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
                             SetButtonEnable(ControlHelper.FindComponent("btnThem", this.form), false);
                             SetButtonEnable(ControlHelper.FindComponent("btnSua", this.form), false);
                             SetButtonEnable(ControlHelper.FindComponent("btnXoa", this.form), false);
+                            doubleClick.IsViewOnly = listMenu.IsViewOnly = true;
 
                         }
                     }

@@ -12,7 +12,8 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
     /// The context menu of a form's grid. While Active it runs a list's AddNew, View, Edit and
     /// Delete; with IsExportExcel it also saves the grid as a file that Excel opens. The items
     /// carry the names of the list's buttons, so Security disables them with the buttons, and an
-    /// item is enabled only while its button is; Xem, whose button no list has, follows Xem/Sửa.
+    /// item is enabled only while its button is; Xem, whose button no list has, follows Xem/Sửa, or
+    /// is enabled in a list held by an editor opened read-only (IsViewOnly).
     /// </summary>
     public class ListContextMenu
     {
@@ -59,6 +60,8 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
             set { active = value; Update(); }
         }
 
+        public bool IsViewOnly { get; set; }
+
         public bool IsExportExcel
         {
             get { return isExportExcel; }
@@ -87,7 +90,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
             foreach (ToolStripItem item in listItems)
             {
                 Component button = ControlHelper.FindComponent(item.Name == "btnXem" ? "btnSua" : item.Name, form);
-                if (button != null) item.Enabled = ControlHelper.IsEnabled(button);
+                if (button != null) item.Enabled = ControlHelper.IsEnabled(button) || IsViewOnly && item.Name == "btnXem";
             }
         }
 

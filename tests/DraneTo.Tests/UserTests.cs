@@ -34,6 +34,11 @@ namespace DraneTo.Tests
             return Find<MenuStrip>(list, "menuStrip1").Items[item].Enabled;
         }
 
+        static void DoubleClick(DataGridView dgv)
+        {
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { new DataGridViewCellEventArgs(0, 0) });
+        }
+
         [Fact]
         public void AGroupWithThreePermissionsAndAUserInItAreAddedEditedAndDeletedAndTheUserGetsOnlyThoseControls()
         {
@@ -62,7 +67,7 @@ namespace DraneTo.Tests
                 Click(users, "btnThem");
             User lan = ws.User_Get((Guid)Find<DataGridView>(users, "dgv").Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row).Single(r => (string)r["Username"] == "lan")["IDUser"], U, P);
             Assert.Equal(group.Id, lan.IDGroupUser);
-            KhachHang kept = ws.KhachHang_Get(ws.KhachHang_Save(new KhachHang { MaKH = "NB", TenKH = "Nội Bộ", RecordSecurityLevel = 1 }, new NguoiLienHe[0], new Guid[0], U, P).Id, U, P);
+            KhachHang kept = ws.KhachHang_Get(ws.KhachHang_Save(new KhachHang { MaKH = "NB", TenKH = "Nội Bộ", RecordSecurityLevel = 1 }, new[] { new NguoiLienHe { HoTen = "An" } }, new Guid[0], U, P).Id, U, P);
 
             SignIn(lan);
             var hers = Show(new ucUserList());
@@ -100,10 +105,27 @@ namespace DraneTo.Tests
             // Nor does a double-click on a row open it.
             bool opened = false;
             using (new ModalAnswers(f => { opened = true; f.DialogResult = DialogResult.Cancel; }))
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<DataGridView>(hers, "dgv"), new object[] { new DataGridViewCellEventArgs(0, 0) });
+                DoubleClick(Find<DataGridView>(hers, "dgv"));
             Assert.False(opened);
 
             SignIn(admin);
+            // A customer opened read-only opens its contact read-only, by Xem and by a double-click.
+            GALRIVAN.Interface.FormType viewed = GALRIVAN.Interface.FormType.None;
+            using (new ModalAnswers(f =>
+            {
+                Find<TabControl>(f, "tabControl1").SelectedIndex = 1;
+                DataGridView contacts = Find<DataGridView>(Find<UserControl>(f, "ucNguoiLienHeList1"), "dgv");
+                ContextMenuStrip items = contacts.ContextMenuStrip;
+                items.Show(f, 0, 0);
+                Assert.True(items.Items["btnXem"].Enabled);
+                Assert.False(items.Items["btnThem"].Enabled || items.Items["btnSua"].Enabled || items.Items["btnXoa"].Enabled);
+                items.Close();
+                DoubleClick(contacts);
+                f.DialogResult = DialogResult.Cancel;
+            }, f => { viewed = ((frmNguoiLienHeAdd)f).FormType; f.DialogResult = DialogResult.Cancel; }))
+                new frmKhachHangAdd(kept) { FormType = GALRIVAN.Interface.FormType.View }.ShowDialog();
+            Assert.Equal(GALRIVAN.Interface.FormType.View, viewed);
+
             Pick(users, "IDUser", lan.Id);
             using (new ModalAnswers(Yes))
                 Click(users, "btnXoa");
