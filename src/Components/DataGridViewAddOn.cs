@@ -75,8 +75,25 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
                         KeepBlankRow(dgv, EventArgs.Empty);
                     }
                 }
+                ComboBox combo = c as ComboBox;
+                if (combo != null)
+                {
+                    combo.SelectionChangeCommitted -= ShowPick;
+                    combo.SelectionChangeCommitted += ShowPick;
+                }
                 MendForMono(c);
             }
+        }
+
+        /// <summary>
+        /// A pick from a combo box's drop-down shows the picked item's text: Mono's writes it only when
+        /// the pick changes SelectedIndex, which a Text cleared to "" leaves on its item. A drop-down
+        /// list, such as a grid's combo cell, already shows its item's text and is left as it is.
+        /// </summary>
+        private static void ShowPick(object sender, EventArgs e)
+        {
+            ComboBox combo = (ComboBox)sender;
+            combo.Text = combo.GetItemText(combo.SelectedItem);
         }
 
         /// <summary>A row with nothing in it but its columns' defaults, as DataTable.NewRow makes it.</summary>

@@ -135,12 +135,23 @@ namespace DraneTo.Tests
         [Fact]
         public void MMSIPanelListsTheVesselsInTheTonnageRange()
         {
-            ws.PLMMSI_Save(Contract("MMSI", "MMSI-1", DateTime.Today), new PLMMSI { TenTau = "Bình Minh", MMSI = "574000001", TongDungTich = 7001, NgayCapMa = DateTime.Today }, null, null, U, P);
+            CoQuan coQuan = ws.CoQuan_Save(new CoQuan { TenCoQuan = "Cục Hàng Hải" }, U, P);
+            ws.PLMMSI_Save(Contract("MMSI", "MMSI-1", DateTime.Today), new PLMMSI { TenTau = "Bình Minh", MMSI = "574000001", TongDungTich = 7001, NgayCapMa = DateTime.Today, IDCQDangKy = coQuan.Id }, null, null, U, P);
             ws.PLMMSI_Save(Contract("MMSI", "MMSI-2", DateTime.Today), new PLMMSI { TenTau = "Hoàng Hôn", MMSI = "574000002", TongDungTich = 7003, NgayCapMa = DateTime.Today }, null, null, U, P);
             var panel = new ucMMSIThongKe();
             DataGridView dgv = Search(panel, p => { Set(p, "txtFrom", "7000"); Set(p, "txtTo", "7002"); });
             Assert.Equal("574000001", Column(dgv, "MMSI"));
             Assert.IsType<frmCapMaMMSIAdd>(Opens(dgv));
+            // A click on CQ Đăng Ký's first (only) item in its drop-down list.
+            Search(panel, p =>
+            {
+                Set(p, "txtTo", "7003");
+                var combo = (ComboBox)p.Controls.Find("cboCoQuanDangKy", true)[0];
+                combo.DroppedDown = true;
+                var list = (Control)typeof(ComboBox).GetField("listbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(combo);
+                typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            });
+            Assert.Equal("574000001", Column(dgv, "MMSI"));
             Search(panel, p => Set(p, "cboMucDich", "Không Có"));
             Assert.Equal(0, dgv.Rows.Count);
         }
