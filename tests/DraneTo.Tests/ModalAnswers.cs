@@ -100,6 +100,12 @@ namespace DraneTo.Tests
             dgv.EndEdit();
         }
 
+        // A double-click on a grid's first row.
+        public static void DoubleClick(DataGridView dgv)
+        {
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { new DataGridViewCellEventArgs(0, 0) });
+        }
+
         // Picks the item of that text in a grid's combo cell, as a click in its drop-down list does.
         public static void Choose(DataGridView dgv, DataGridViewRow row, string column, string text)
         {

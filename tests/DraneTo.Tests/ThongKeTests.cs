@@ -77,7 +77,7 @@ namespace DraneTo.Tests
             Form opened = null;
             dgv.CurrentCell = dgv.Rows[0].Cells[0];
             using (new ModalAnswers(f => { opened = f; f.DialogResult = DialogResult.Cancel; }))
-                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                ModalAnswers.DoubleClick(dgv);
             return opened;
         }
 

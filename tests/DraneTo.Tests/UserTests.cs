@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GALRIVAN.Fensatro.DraneTo;
 using GALRIVAN.Fensatro.DraneTo.Forms;
@@ -32,11 +31,6 @@ namespace DraneTo.Tests
         static bool Enabled(Control list, string item)
         {
             return Find<MenuStrip>(list, "menuStrip1").Items[item].Enabled;
-        }
-
-        static void DoubleClick(DataGridView dgv)
-        {
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dgv, new object[] { new DataGridViewCellEventArgs(0, 0) });
         }
 
         [Fact]
