@@ -139,6 +139,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
             // 4. The Frozen state is copied from the column at that position.
             int columnOrder = enColumn.ColumnOrder >= dataGridView.Columns.Count ? dataGridView.Columns.Count - 1 : enColumn.ColumnOrder;
             result.Frozen = dataGridView.Columns[columnOrder].Frozen;
+            result.DisplayIndex = columnOrder;
             result.Width = enColumn.ColumnSize;
             return result;
         }
