@@ -137,7 +137,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
                         }
                         catch (Exception ex)
                         {
-                            iform.OnSavingError(null);
+                            iform.OnSavingError(ex);
                         }
                         iform.Save();
                     }
