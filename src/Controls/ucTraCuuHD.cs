@@ -85,7 +85,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Controls
             {
                 if (dtTraCuuConfig != null)
                 {
-                    DataView view = dtTraCuuConfig.DefaultView;
+                    DataView view = new DataView(dtTraCuuConfig);
                     string str = "1=0 ";
                     if (chlLoaiDV.CheckedItems.Count > 0)
                     {
