@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace GALRIVAN.Fensatro.DraneTo.Controls
@@ -197,7 +198,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Controls
                         str = string.Format(" and year(eximdate)={0} and month(eximdate)={1}", MYear, MMonth);
                         break;
                     case SearchDateType.Date:
-                        str = string.Format(" and datediff(day,eximdate,'{0}')=0 ", DDate.ToShortDateString());
+                        str = string.Format(" and datediff(day,eximdate,'{0}')=0 ", DDate.ToString("yyyyMMdd", CultureInfo.InvariantCulture));
                         break;
                     case SearchDateType.FromTo:
                         DateTime from = FTFromDate;
@@ -205,14 +206,14 @@ namespace GALRIVAN.Fensatro.DraneTo.Controls
                         string s1 = "";
                         if (from != DateTime.MinValue)
                         {
-                            s1 = from.ToShortDateString();
+                            s1 = from.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
                             s1 = string.Format(" and datediff(day,'{0}',eximdate) >=0 ", s1);
                         }
 
                         string s2 = "";
                         if (to != DateTime.MinValue)
                         {
-                            s2 = to.ToShortDateString();
+                            s2 = to.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
                             s2 = string.Format(" and datediff(day,'{0}',eximdate) <=0 ", s2);
                         }
                         str = s1 + s2;

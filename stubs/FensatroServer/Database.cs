@@ -114,7 +114,7 @@ namespace FensatroServer
         }
 
         // The client's T-SQL as SQLite takes it: isnull, convert(int, x), year(x), month(x),
-        // datediff(day, a, b) with dates written in the client's culture, getdate(), N'...' and +
+        // datediff(day, a, b) with dates written as yyyyMMdd, getdate(), N'...' and +
         // joining strings. Text inside quotes is set aside first and left as it is.
         public static string FromTSql(string sql)
         {
@@ -154,12 +154,12 @@ namespace FensatroServer
             return sql;
         }
 
-        // A quoted date of the client's culture (its ToShortDateString) as SQLite's yyyy-MM-dd.
+        // A quoted yyyyMMdd date, which SQL Server reads whatever its date format, as SQLite's yyyy-MM-dd.
         static string Day(string argument, List<string> literals)
         {
             Match m = Regex.Match(argument, "^\u0001(\\d+)\u0002$");
             DateTime day;
-            if (m.Success && DateTime.TryParse(literals[int.Parse(m.Groups[1].Value)].Trim('\''), CultureInfo.CurrentCulture, DateTimeStyles.None, out day))
+            if (m.Success && DateTime.TryParseExact(literals[int.Parse(m.Groups[1].Value)].Trim('\''), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out day))
                 return "'" + day.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "'";
             return argument;
         }
