@@ -248,7 +248,7 @@ namespace GALRIVAN.Fensatro.DraneTo
             DataSet ds = IMNEmailDataSet(id);
 
             DataTable dtEmail = ds.Tables["Email"];
-            if (dtEmail.Rows.Count > 0)
+            if (dtEmail != null && dtEmail.Rows.Count > 0)
             {
                 Email entityEmail = MappingWebServiceDataRow.ToEntityEmail(dtEmail.Rows[0]);
                 SendMailDialog sendMailDialog = new SendMailDialog();
@@ -440,14 +440,14 @@ namespace GALRIVAN.Fensatro.DraneTo
         /// </summary>
         public static void SendMailCPlus(Guid id)
         {
-            DataSet ds = CPlusEmailDataSet(id);
+            DataSet ds = id == Guid.Empty ? CPlusEmailEmptyDataSet() : CPlusEmailDataSet(id);
 
             DataTable dtLoaiDV = ds.Tables["LoaiDV"];
             if (dtLoaiDV.Rows.Count > 0)
             {
                 LoaiDV entityLoaiDV = MappingWebServiceDataRow.ToEntityLoaiDV(dtLoaiDV.Rows[0]);
                 DataTable dtEmail = ds.Tables["Email"];
-                if (dtEmail.Rows.Count > 0)
+                if (dtEmail != null && dtEmail.Rows.Count > 0)
                 {
                     Email entityEmail = MappingWebServiceDataRow.ToEntityEmail(dtEmail.Rows[0]);
                     SendMailDialog sendMailDialog = new SendMailDialog();
