@@ -241,6 +241,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms.DVVienThongHangHai
                         lstIndexRemove.Add(dgv.SelectedRows[i].Index);
                         i++;
                     }
+                    lstIndexRemove.Sort((a, b) => b.CompareTo(a));
                     foreach (var index in lstIndexRemove)
                     {
                         DataRow row = ((DataRowView)dgv.Rows[index].DataBoundItem).Row;
