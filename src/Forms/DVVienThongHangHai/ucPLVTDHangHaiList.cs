@@ -268,9 +268,9 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms.DVVienThongHangHai
 
         public void CheckValidData()
         {
-            // The last grid row is left out of the check, which only matters for the new-row
-            // placeholder. AllowUserToAddRows is false, so the final real row is never checked.
-            for (int i = 0; i < dgv.Rows.Count - 1; i++)
+            // The check stops at the new-row placeholder, if one is shown, so every real row is
+            // checked.
+            for (int i = 0; i < dgv.Rows.Count && !dgv.Rows[i].IsNewRow; i++)
             {
                 bool isValid = true;
                 // Concatenating with "" turns both null and DBNull into an empty string, so a
