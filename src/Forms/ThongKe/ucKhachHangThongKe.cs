@@ -134,13 +134,13 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms.ThongKe
         {
             formTheme1.ShowBusy();
             // Blank range bounds widen to 0 and the type maximum, so an empty box leaves that side
-            // open. Staff count goes up to int.MaxValue, revenue up to double.MaxValue, yet a
-            // typed revenue bound goes through ParseInt and is cut to int range. The text filters
+            // open. Staff count goes up to int.MaxValue, revenue up to double.MaxValue, and a
+            // typed revenue bound is parsed as a double. The text filters
             // pass the combo text, not the selected value, so typed text filters too.
             DataTable dt = Cache.GetWebService().KhachHang_SelectThongKe(cboPhanLoaiKH1.Text.Trim(), cboPhanLoaiKH2.Text.Trim(),
                                                                         cboLoaiKH.Text.Trim(), cboTinh.Text.Trim(),
                                                                         ucFromToSLNhanVien.FromValue == "" ? 0 : Common.ParseInt(ucFromToSLNhanVien.FromValue), ucFromToSLNhanVien.ToValue == "" ? int.MaxValue : Common.ParseInt(ucFromToSLNhanVien.ToValue), 
-                                                                        ucFromToDoanhThuNam.FromValue == "" ? 0 : Common.ParseInt(ucFromToDoanhThuNam.FromValue), ucFromToDoanhThuNam.ToValue == "" ? double.MaxValue : Common.ParseInt(ucFromToDoanhThuNam.ToValue),
+                                                                        ucFromToDoanhThuNam.FromValue == "" ? 0 : Common.ParseDouble(ucFromToDoanhThuNam.FromValue), ucFromToDoanhThuNam.ToValue == "" ? double.MaxValue : Common.ParseDouble(ucFromToDoanhThuNam.ToValue),
                                                                         Cache.UserName, Cache.Password).Tables[0];
             Common.FilterDate(dt);
             dgv.DataSource = dt;
