@@ -339,6 +339,8 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
 
         private void btnLogInformation_Click(object sender, EventArgs e)
         {
+            if (entity == null)
+                return;
             frmLogInformation frmLogInformation_Dialog = new frmLogInformation(entity.Id, "CongViec");
             frmLogInformation_Dialog.ShowDialog();
         }
