@@ -208,6 +208,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             ucKhachHang1.CheckValidData();
             ucPLVTDHangHaiList1.CheckValidData();
             ucPLInmarsatList1.CheckValidData();
+            ucPLCPlusList1.CheckValidData();
         }
 
         public Entity GeneralEntity
