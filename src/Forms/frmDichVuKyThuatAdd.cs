@@ -490,7 +490,7 @@ dgvDanhSachThietBi.Rows.Count
 
         private void btnXoa_Click(object sender, EventArgs e)
         {
-            if (dgvDanhSachThietBi.CurrentRow != null)
+            if (dgvDanhSachThietBi.CurrentRow != null && !dgvDanhSachThietBi.CurrentRow.IsNewRow)
             {
                 if (MessageBox.Show("Bạn có muốn xóa mục này không?", "Xóa", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
