@@ -110,10 +110,9 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             cboMode.SelectedItem = "Online";
             Cache.ModeChageEvent += new ModeChange(Cache_ModeChageEvent);
 
-            // Application.Exit only posts the quit request and does not return early, so when
-            // sign-in is cancelled the rest of this method still runs, including the login log
-            // call.
-            if (new frmLogin().ShowDialog() != DialogResult.OK) Application.Exit();
+            // Application.Exit only posts the quit request, so when sign-in is cancelled this
+            // method returns right after it and the rest, including the login log call, is skipped.
+            if (new frmLogin().ShowDialog() != DialogResult.OK) { Application.Exit(); return; }
 
             // Every login, logout and exit is recorded by the web service with the cached
             // credentials. A failed call is not caught here.
