@@ -126,6 +126,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             LoadInitHinhThucDichVu();
             LoadInitChucDanh();
             LoadInitLoaiPhuongTien();
+            LoadInitRequiredControls();
         }
 
         public void LoadInformation()

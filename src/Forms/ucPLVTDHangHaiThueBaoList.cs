@@ -132,6 +132,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
         public void AddNew()
         {
             frmPLVTDHangHaiThueBaoAdd frm = new frmPLVTDHangHaiThueBaoAdd();
+            frm.LsEntities = GetData();
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 PLVTDHangHaiThueBao entity = frm.Entity;
@@ -158,6 +159,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             {
                 frmPLVTDHangHaiThueBaoAdd frm = new frmPLVTDHangHaiThueBaoAdd(entity);
                 frm.FormType = FormType.View;
+                frm.LsEntities = GetDataExceptCurrentRow();
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     DataRow dataRow = GetRowSelected();

@@ -194,6 +194,8 @@ namespace DraneTo.Tests
             {
                 Find<TextBox>(f, "txtTenTau").Text = "Tàu Hải Âu 05";
                 Find<TextBox>(f, "txtSoThueBao").Text = "0903123456";
+                Find<TextBox>(f, "txtNguoiSuDung").Text = "Trần Văn Hải";
+                Find<ComboBox>(f, "cboHinhThucDichVu").SelectedIndex = 0;
                 Click(f, "btnOK");
             }, Yes))
                 list.AddNew();
