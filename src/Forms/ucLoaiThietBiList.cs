@@ -208,7 +208,8 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
         }
         private void dgv_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
-            LoadInitChungLoaiThietBi(e.RowIndex);
+            for (int i = e.RowIndex; i < e.RowIndex + e.RowCount; i++)
+                LoadInitChungLoaiThietBi(i);
         }
 
         private void dgv_DataError(object sender, DataGridViewDataErrorEventArgs e)
