@@ -205,6 +205,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
                     List<int> lsIndexRemove = new List<int>();
                     for (int i = 0; i < dgv.SelectedRows.Count; i++)
                         lsIndexRemove.Add(dgv.SelectedRows[i].Index);
+                    lsIndexRemove.Sort((a, b) => b.CompareTo(a));
                     foreach (int index in lsIndexRemove)
                     {
                         // The ID is read before the row is removed, while the index still points
