@@ -246,6 +246,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
         {
             formTheme1.ShowBusy();
             dgv.AutoGenerateColumns = false;
+            lsDeleted.Clear();
             DataSet ds = Cache.GetWebService().TinhTrangKhieuNai_SelectDynamic(string.Format("TenTinhTrangKhieuNai like '%{0}%'", txtTenChungLoai.Text.Trim().Replace("'", "''")), "", Cache.UserName, Cache.Password);
             dgv.DataSource = ds.Tables[0];
             formTheme1.ShowNormal();
