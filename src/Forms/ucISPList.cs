@@ -60,6 +60,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
 
             dgv.AutoGenerateColumns = false;
 
+            lsDeleted.Clear();
             DataSet ds = Cache.GetWebService().ISP_SelectDynamic(string.Format("TenISP like '%{0}%'", txtTenISP.Text.Trim().Replace("'", "''")), "", Cache.UserName, Cache.Password);
             dgv.DataSource = ds.Tables[0];
 

@@ -68,6 +68,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
 		{
 			this.formTheme1.ShowBusy();
 			this.dgv.AutoGenerateColumns = false;
+			this.lsDeleted.Clear();
 			DataSet dataSet = Cache.GetWebService().LoaiDVCPlus_SelectDynamic(string.Format("TenLoaiDVCPlus like '%{0}%'", this.txtTenChungLoai.Text.Trim().Replace("'", "''")), "", Cache.UserName, Cache.Password);
 			this.dgv.DataSource = dataSet.Tables[0];
 			this.formTheme1.ShowNormal();

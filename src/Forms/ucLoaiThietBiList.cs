@@ -52,6 +52,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
         {
             formTheme1.ShowBusy();
             dgv.AutoGenerateColumns = false;
+            lsDeleted.Clear();
             DataSet ds = Cache.GetWebService().LoaiThietBi_SelectDynamic(string.Format("TenLoaiThietBi like '%{0}%'", txtTenChungLoai.Text.Trim().Replace("'", "''")),"",Cache.UserName,Cache.Password);
             dgv.DataSource = ds.Tables[0];
             formTheme1.ShowNormal();
