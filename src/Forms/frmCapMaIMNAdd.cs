@@ -537,7 +537,8 @@ ctlNgayCapSo}
 
         private void dgvPLIMNDichVu_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
-            LoadInitDichVuIMN(e.RowIndex);
+            for (int i = e.RowIndex; i < e.RowIndex + e.RowCount; i++)
+                LoadInitDichVuIMN(i);
         }
 
         private void dgvPLIMNDichVu_CellValueChanged(object sender, DataGridViewCellEventArgs e)

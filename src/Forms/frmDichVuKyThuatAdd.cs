@@ -288,7 +288,8 @@ dgvDanhSachThietBi.Rows.Count
 
         private void dgvDanhSachThietBi_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
-            LoadInitKyThuatThietBi(e.RowIndex);
+            for (int i = e.RowIndex; i < e.RowIndex + e.RowCount; i++)
+                LoadInitKyThuatThietBi(i);
         }
 
         void LoadInitChungLoaiThietBi(int rowindex)
