@@ -74,6 +74,27 @@ namespace DraneTo.Tests
                 }
         }
 
+        // The lists that keep the ids of removed rows themselves: a row removed with the Delete key
+        // and brought back by Refresh is kept by Cập Nhật.
+        [Fact]
+        public void ARowBroughtBackByRefreshIsNotDeleted()
+        {
+            foreach (UserControl uc in new UserControl[] { new ucISPList(), new ucLoaiDVCPlusList(), new ucLoaiThietBiList(), new ucTinhTrangKhieuNaiList() })
+            {
+                var dgv = (DataGridView)uc.Controls["dgv"];
+                string entity = dgv.Columns[0].DataPropertyName.Substring(2);
+                Guid id = Seed(entity, "Ten" + entity, "kept");
+                ModalAnswers.Show(uc);
+                dgv.ClearSelection();
+                dgv.Rows.Cast<DataGridViewRow>().Single(r => id.Equals(r.Cells[0].Value)).Selected = true;
+                typeof(DataGridView).GetMethod("OnKeyDown", Any).Invoke(dgv, new object[] { new KeyEventArgs(Keys.Delete) });
+                ModalAnswers.Click(uc, "btnRefresh");
+                ((Button)uc.Controls["btnCapNhat"]).PerformClick();
+                Assert.True(((DataSet)Call(entity + "_SelectDynamic", string.Format("ID{0}='{1}'", entity, id), "")).Tables[0].Rows.Count == 1, entity);
+                uc.FindForm().Close();
+            }
+        }
+
         // Loại Thiết Bị: a row loaded from the server shows its Chủng Loại, and one picked from a
         // typed row's drop-down is saved with it.
         [Fact]
