@@ -190,11 +190,11 @@ namespace DraneTo.Tests
         [Fact]
         public void KhachHangPanelListsTheCustomersInTheRevenueRange()
         {
-            KhachHang other = ws.KhachHang_Save(new KhachHang { MaKH = kh.MaKH + "B", TenKH = "Hải Yến", DoanhThuNam = 5123457 }, null, null, U, P);
-            kh.DoanhThuNam = 5123456;
+            KhachHang other = ws.KhachHang_Save(new KhachHang { MaKH = kh.MaKH + "B", TenKH = "Hải Yến", DoanhThuNam = 5123456790 }, null, null, U, P);
+            kh.DoanhThuNam = 5123456789;
             ws.KhachHang_Save(kh, null, null, U, P);
             var panel = new ucKhachHangThongKe();
-            DataGridView dgv = Search(panel, p => { Set(p, "cboTinh", ""); Set(p, "ucFromToDoanhThuNam.txtFrom", "5123456"); Set(p, "ucFromToDoanhThuNam.txtTo", "5123456"); });
+            DataGridView dgv = Search(panel, p => { Set(p, "cboTinh", ""); Set(p, "ucFromToDoanhThuNam.txtFrom", "5123456789"); Set(p, "ucFromToDoanhThuNam.txtTo", "5123456789"); });
             Assert.Equal(kh.MaKH, Column(dgv, "MaKH"));
             Assert.IsType<frmKhachHangAdd>(Opens(dgv));
             Search(panel, p => Set(p, "cboLoaiKH", "Không Có"));
