@@ -132,8 +132,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
 					loaiDVCPlus.Id = Common.ParseGuid(dataGridViewRow.Cells["colIDLoaiDVCPlus"].Value);
 					loaiDVCPlus.TenLoaiDVCPlus = dataGridViewRow.Cells["colTenLoaiDVCPlus"].Value + "";
 					loaiDVCPlus.GhiChu = dataGridViewRow.Cells["colGhiChu"].Value + "";
-					LoaiDVCPlus loaiDVCPlus2 = loaiDVCPlus;
-					Cache.GetWebService().LoaiDVCPlus_Save(loaiDVCPlus2, Cache.UserName, Cache.Password);
+					Cache.GetWebService().LoaiDVCPlus_Save(loaiDVCPlus, Cache.UserName, Cache.Password);
 				}
 			}
 			foreach (Guid id in this.lsDeleted)

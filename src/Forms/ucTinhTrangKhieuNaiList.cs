@@ -309,8 +309,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
                     oTinhTrangKhieuNai.Id = Common.ParseGuid(r.Cells["colIDTinhTrangKhieuNai"].Value);
                     oTinhTrangKhieuNai.TenTinhTrangKhieuNai = Convert.ToString(r.Cells["colTenTinhTrangKhieuNai"].Value);
                     oTinhTrangKhieuNai.GhiChu = Convert.ToString(r.Cells["colGhiChu"].Value);
-                    TinhTrangKhieuNai o = oTinhTrangKhieuNai;
-                    Cache.GetWebService().TinhTrangKhieuNai_Save(o, Cache.UserName, Cache.Password);
+                    Cache.GetWebService().TinhTrangKhieuNai_Save(oTinhTrangKhieuNai, Cache.UserName, Cache.Password);
                 }
             }
             foreach (Guid id in lsDeleted)
