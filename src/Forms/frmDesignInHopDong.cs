@@ -58,7 +58,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
                 Id=ds.DataBound!=null?((PrintDataSource)ds.DataBound).Id:Guid.Empty,
                 PrintDataSourceName=ds.Name,
                 SQL=ds.Sql,
-                SQLType=(int)(ds.SqlType==SQLType.DataSet?0:1),
+                SQLType=ds.SqlType==SQLType.DataSet?0:1,
             };
             List<WebService.PrintParameter> printParameters = new List<WebService.PrintParameter>();
             foreach (Param param in ds.Parameters)

@@ -124,7 +124,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
 		private void btnCapNhat_Click(object sender, EventArgs e)
 		{
 			this.formTheme1.ShowBusy();
-			foreach (DataGridViewRow dataGridViewRow in (IEnumerable)this.dgv.Rows)
+			foreach (DataGridViewRow dataGridViewRow in this.dgv.Rows)
 			{
 				if (dataGridViewRow.Cells["colTenLoaiDVCPlus"].Value + "" != "")
 				{
