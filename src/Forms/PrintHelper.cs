@@ -32,7 +32,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             GALRIVAN.PrintingDesign.DataSource dataSource = new GALRIVAN.PrintingDesign.DataSource();
             dataSource.Name = printDataSource.PrintDataSourceName;
             dataSource.Sql = printDataSource.SQL;
-            dataSource.SqlType = printDataSource.SQLType == 0 ? GALRIVAN.PrintingDesign.SQLType.Text : GALRIVAN.PrintingDesign.SQLType.SP;
+            dataSource.SqlType = printDataSource.SQLType == Entity.SqlType.DynamicSql ? GALRIVAN.PrintingDesign.SQLType.Text : GALRIVAN.PrintingDesign.SQLType.SP;
             dataSource.DataBound = printDataSource;
 
             

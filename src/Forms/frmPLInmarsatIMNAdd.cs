@@ -112,7 +112,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             string sql = "Select * from {0} where {1} {5} N'{2}' and {3}<>'{4}'";
             sql = string.Format(sql, "PLInmarsatIMN", "IMN", this.txtIMN.Text.Trim().Replace("'", "''"), "IDPLInmarsatIMN", (entity == null) ? Guid.Empty : entity.Id, "=");
             PrintDataSource ds = new PrintDataSource();
-            ds.SQLType = 0;
+            ds.SQLType = WebService.Entity.SqlType.DynamicSql;
             ds.SQL = sql;
             DataSet dsVo = Cache.GetWebService().Genenral_ExecuteDataSet(ds, Cache.UserName, Cache.Password);
             if (dsVo.Tables[0].Rows.Count > 0)

@@ -28,7 +28,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms.User
         {
             PrintDataSource printdatase = new PrintDataSource()
                                               {
-                                                  SQLType = 0,
+                                                  SQLType = Entity.SqlType.DynamicSql,
                                                   SQL =
                                                       "Select distinct ActionLogName From ActionLog order by ActionLogName asc"
                                               };
