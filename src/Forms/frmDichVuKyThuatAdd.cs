@@ -288,7 +288,8 @@ dgvDanhSachThietBi.Rows.Count
 
         private void dgvDanhSachThietBi_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
         {
-            LoadInitKyThuatThietBi(e.RowIndex);
+            for (int i = e.RowIndex; i < e.RowIndex + e.RowCount; i++)
+                LoadInitKyThuatThietBi(i);
         }
 
         void LoadInitChungLoaiThietBi(int rowindex)
@@ -490,7 +491,7 @@ dgvDanhSachThietBi.Rows.Count
 
         private void btnXoa_Click(object sender, EventArgs e)
         {
-            if (dgvDanhSachThietBi.CurrentRow != null)
+            if (dgvDanhSachThietBi.CurrentRow != null && !dgvDanhSachThietBi.CurrentRow.IsNewRow)
             {
                 if (MessageBox.Show("Bạn có muốn xóa mục này không?", "Xóa", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {

@@ -68,6 +68,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
 		{
 			this.formTheme1.ShowBusy();
 			this.dgv.AutoGenerateColumns = false;
+			this.lsDeleted.Clear();
 			DataSet dataSet = Cache.GetWebService().LoaiDVCPlus_SelectDynamic(string.Format("TenLoaiDVCPlus like '%{0}%'", this.txtTenChungLoai.Text.Trim().Replace("'", "''")), "", Cache.UserName, Cache.Password);
 			this.dgv.DataSource = dataSet.Tables[0];
 			this.formTheme1.ShowNormal();
@@ -123,7 +124,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
 		private void btnCapNhat_Click(object sender, EventArgs e)
 		{
 			this.formTheme1.ShowBusy();
-			foreach (DataGridViewRow dataGridViewRow in (IEnumerable)this.dgv.Rows)
+			foreach (DataGridViewRow dataGridViewRow in this.dgv.Rows)
 			{
 				if (dataGridViewRow.Cells["colTenLoaiDVCPlus"].Value + "" != "")
 				{
@@ -131,8 +132,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
 					loaiDVCPlus.Id = Common.ParseGuid(dataGridViewRow.Cells["colIDLoaiDVCPlus"].Value);
 					loaiDVCPlus.TenLoaiDVCPlus = dataGridViewRow.Cells["colTenLoaiDVCPlus"].Value + "";
 					loaiDVCPlus.GhiChu = dataGridViewRow.Cells["colGhiChu"].Value + "";
-					LoaiDVCPlus loaiDVCPlus2 = loaiDVCPlus;
-					Cache.GetWebService().LoaiDVCPlus_Save(loaiDVCPlus2, Cache.UserName, Cache.Password);
+					Cache.GetWebService().LoaiDVCPlus_Save(loaiDVCPlus, Cache.UserName, Cache.Password);
 				}
 			}
 			foreach (Guid id in this.lsDeleted)

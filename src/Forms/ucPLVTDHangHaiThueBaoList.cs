@@ -132,6 +132,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
         public void AddNew()
         {
             frmPLVTDHangHaiThueBaoAdd frm = new frmPLVTDHangHaiThueBaoAdd();
+            frm.LsEntities = GetData();
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 PLVTDHangHaiThueBao entity = frm.Entity;
@@ -158,6 +159,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
             {
                 frmPLVTDHangHaiThueBaoAdd frm = new frmPLVTDHangHaiThueBaoAdd(entity);
                 frm.FormType = FormType.View;
+                frm.LsEntities = GetDataExceptCurrentRow();
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     DataRow dataRow = GetRowSelected();
@@ -203,6 +205,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms
                     List<int> lsIndexRemove = new List<int>();
                     for (int i = 0; i < dgv.SelectedRows.Count; i++)
                         lsIndexRemove.Add(dgv.SelectedRows[i].Index);
+                    lsIndexRemove.Sort((a, b) => b.CompareTo(a));
                     foreach (int index in lsIndexRemove)
                     {
                         // The ID is read before the row is removed, while the index still points

@@ -241,6 +241,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms.DVVienThongHangHai
                         lstIndexRemove.Add(dgv.SelectedRows[i].Index);
                         i++;
                     }
+                    lstIndexRemove.Sort((a, b) => b.CompareTo(a));
                     foreach (var index in lstIndexRemove)
                     {
                         DataRow row = ((DataRowView)dgv.Rows[index].DataBoundItem).Row;
@@ -306,7 +307,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms.DVVienThongHangHai
 
         public void CheckValidData()
         {
-            for (int i = 0; i < dgv.Rows.Count - 1; i++)
+            for (int i = 0; i < dgv.Rows.Count && !dgv.Rows[i].IsNewRow; i++)
             {
                 
                 bool flag_error = true;
