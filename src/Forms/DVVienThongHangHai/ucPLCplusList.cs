@@ -297,7 +297,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms.DVVienThongHangHai
         public void CheckValidData()
         {
 
-            for (int i = 0; i < dgv.Rows.Count && !dgv.Rows[i].IsNewRow; i++)
+            for (int i = 0; i < dgv.Rows.Count; i++)
             {
 
                 bool isValid = true;

@@ -307,7 +307,7 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms.DVVienThongHangHai
 
         public void CheckValidData()
         {
-            for (int i = 0; i < dgv.Rows.Count && !dgv.Rows[i].IsNewRow; i++)
+            for (int i = 0; i < dgv.Rows.Count; i++)
             {
                 
                 bool flag_error = true;

@@ -268,9 +268,8 @@ namespace GALRIVAN.Fensatro.DraneTo.Forms.DVVienThongHangHai
 
         public void CheckValidData()
         {
-            // The check stops at the new-row placeholder, if one is shown, so every real row is
-            // checked.
-            for (int i = 0; i < dgv.Rows.Count && !dgv.Rows[i].IsNewRow; i++)
+            // The grid shows no new row (AllowUserToAddRows is false), so every row is checked.
+            for (int i = 0; i < dgv.Rows.Count; i++)
             {
                 bool isValid = true;
                 // Concatenating with "" turns both null and DBNull into an empty string, so a
