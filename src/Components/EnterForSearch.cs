@@ -5,8 +5,8 @@ using GALRIVAN.Interface;
 namespace GALRIVAN.Fensatro.DraneTo.Components
 {
     /// <summary>
-    /// Runs a list's Search when Enter is pressed in one of its search fields. FormTheme makes it
-    /// active for List forms only.
+    /// Runs a list's Search when Enter is pressed in one of its search fields, while the list's
+    /// FormTheme has IsEnterForSearch set.
     /// </summary>
     public class EnterForSearch
     {

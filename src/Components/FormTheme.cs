@@ -152,11 +152,11 @@ namespace GALRIVAN.Fensatro.DraneTo.Components
         private void form_Load(object sender, EventArgs e)
         {
             doubleClick = new DataGridViewAddOn(this.form, formType == GALRIVAN.Interface.FormType.LIST) { IsEditWhenDoubleClick = doubleClick.IsEditWhenDoubleClick };
-            this.enterForSearch = new EnterForSearch(this.form, formType == GALRIVAN.Interface.FormType.LIST);
-            this.setupTheme = new SetupTheme(this.form, true);
-            this.requireField = new ValidateComponent(this.form, true);
-            this.listMenu = new ListContextMenu(this.form, true) { IsExportExcel = listMenu.IsExportExcel };
-            this.extendDataGridColumns = new ExtendDataGridColumns(this.form, true);
+            this.enterForSearch = new EnterForSearch(this.form, enterForSearch.Active);
+            this.setupTheme = new SetupTheme(this.form, setupTheme.Active);
+            this.requireField = new ValidateComponent(this.form, requireField.Active);
+            this.listMenu = new ListContextMenu(this.form, listMenu.Active) { IsExportExcel = listMenu.IsExportExcel };
+            this.extendDataGridColumns = new ExtendDataGridColumns(this.form, extendDataGridColumns.Active);
             
             if (this.form is GALRIVAN.Interface.IFormManage)
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using GALRIVAN.Fensatro.DraneTo;
 using GALRIVAN.Fensatro.DraneTo.Controls;
@@ -146,6 +147,10 @@ namespace DraneTo.Tests
                 Click(f, "btnOK");
             }, Yes))
                 Click(orders, "btnThem");
+            // Enter in a search field searches, as the list's designer sets IsEnterForSearch.
+            Find<TextBox>(orders, "txtMaKH").Text = "KHONG-CO";
+            typeof(TextBox).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<TextBox>(orders, "txtMaKH"), new object[] { new KeyEventArgs(Keys.Enter) });
+            Assert.Empty(Column(orders, "IDDonHang"));
             Find<TextBox>(orders, "txtMaKH").Text = khachHang.MaKH;
             Click(orders, "btnRefresh");
             Assert.Equal(new[] { "DH-0042 " + khachHang.TenKH + " Cấp Mã MMSI admin" },
